@@ -1,0 +1,95 @@
+using Ivi.Driver;
+
+using IVINET.Internal;
+
+namespace VelreFen.PelteRen
+{
+	/// <summary>
+	/// Spectrogram marker; the Y-prefixed moves search along the frame axis.
+	/// </summary>
+	public interface IPelteRenTestReceiverMeasurementSpectrogramMarker : IRCValue, 
+                          IIviRepeatedCapabilityIdentification
+	{
+		IPelteRenTestReceiverMeasurementSpectrogramMarkerDelta Delta
+		{
+			get;
+		}
+
+		/// <summary>
+		///  Defines the frame number at which the spectrogram marker is placed.
+		/// </summary>
+		double Frame
+		{
+			get;set;
+		}
+
+		/// <summary>
+		///  Sets the frame time stamp of the spectrogram marker.
+		/// </summary>
+		double FrameTime
+		{
+			get;set;
+		}
+
+		/// <summary>
+		///  Sets the area within the spectrogram that is taken into account by the spectrogram
+		/// marker search.
+		/// </summary>
+		SearchArea SearchArea
+		{
+			get;set;
+		}
+
+		/// <summary>
+		/// Moves the marker to the maximum level within the area chosen by SearchArea.
+		/// </summary>
+		void MaximumLevel();
+
+		/// <summary>
+		/// Moves the marker to the minimum level within the area chosen by SearchArea.
+		/// </summary>
+		void MinimumLevel();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the next level peak with a higher frame number.
+		/// </summary>
+		void YNextPeakAbove();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the next level peak with a lower frame number.
+		/// </summary>
+		void YNextPeakBelow();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the next level peak with a higher or a lower frame
+		/// number, depending on which peak is closest to the current marker position.
+		/// </summary>
+		void YNextPeak();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the highest level peak within the spectrogram.
+		/// </summary>
+		void YPeak();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the next level minimum with a higher frame number.
+		/// </summary>
+		void YNextMinimumAbove();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the next level minimum with a lower frame number.
+		/// </summary>
+		void YNextMinimumBelow();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the next level minimum with a higher or a lower
+		/// frame number, depending on which peak is closest to the current marker position.
+		/// </summary>
+		void YNextMinimum();
+
+		/// <summary>
+		///  Sets the spectrogram marker to the lowest level minimum within the spectrogram.
+		/// </summary>
+		void YMinimum();
+	}
+}

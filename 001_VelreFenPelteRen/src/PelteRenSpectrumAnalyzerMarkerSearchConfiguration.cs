@@ -1,0 +1,151 @@
+using IVINET.Internal;
+
+namespace VelreFen.PelteRen
+{
+    /// <summary>
+    /// The conditions that restrict marker searches: threshold, peak excursion and left/right
+    /// limits. They are stored on the instrument and affect later Search calls.
+    /// </summary>
+    [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+    public class PelteRenSpectrumAnalyzerMarkerSearchConfiguration : IPelteRenSpectrumAnalyzerMarkerSearchConfiguration, IRCValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        public bool ThresholdEnabled 
+        {
+            get 
+            {
+                bool value_local;
+                Core.GetAttribute(this, 1150407L, out value_local);
+                return (bool)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150407L, value);
+            }
+        }
+        /// <summary>
+        /// This has an effect only while ThresholdEnabled is true. Writing the value does not
+        /// enable it.
+        /// </summary>
+        public double Threshold 
+        {
+            get 
+            {
+                double value_local;
+                Core.GetAttribute(this, 1150408L, out value_local);
+                return (double)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150408L, value);
+            }
+        }
+        public double PeakExcursion 
+        {
+            get 
+            {
+                double value_local;
+                Core.GetAttribute(this, 1150409L, out value_local);
+                return (double)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150409L, value);
+            }
+        }
+        public bool LimitsEnabled 
+        {
+            get 
+            {
+                bool value_local;
+                Core.GetAttribute(this, 1150410L, out value_local);
+                return (bool)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150410L, value);
+            }
+        }
+        /// <summary>
+        /// The limits take effect only while LimitsEnabled is true. Nothing here enforces that left
+        /// is less than or equal to right.
+        /// </summary>
+        public double LeftLimits 
+        {
+            get 
+            {
+                double value_local;
+                Core.GetAttribute(this, 1150411L, out value_local);
+                return (double)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150411L, value);
+            }
+        }
+        public double RightLimits 
+        {
+            get 
+            {
+                double value_local;
+                Core.GetAttribute(this, 1150412L, out value_local);
+                return (double)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150412L, value);
+            }
+        }
+        /// <summary>
+        /// A separate flag from LimitsEnabled. Setting it does not turn the limits on.
+        /// </summary>
+        public bool LimitsZoom 
+        {
+            get 
+            {
+                bool value_local;
+                Core.GetAttribute(this, 1150413L, out value_local);
+                return (bool)value_local;
+            }
+            set 
+            {
+                Core.SetAttribute(this, 1150413L, value);
+            }
+        }
+        public IRCValue Parent 
+        {
+            get;
+            set;
+        }
+        public string RCName 
+        {
+            get;
+            set;
+        }
+        public string RCKey 
+        {
+            get;
+            set;
+        }
+        internal Core Core 
+        {
+            get;
+            set;
+        }
+        public string Name 
+        {
+            get 
+            {
+                return RCKey;
+            }
+        }
+        internal PelteRenSpectrumAnalyzerMarkerSearchConfiguration(IRCValue parent, Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+        internal static IPelteRenSpectrumAnalyzerMarkerSearchConfiguration Create(IRCValue parent, Core core)
+        {
+            return new PelteRenSpectrumAnalyzerMarkerSearchConfiguration(parent, core);
+        }
+   }
+}

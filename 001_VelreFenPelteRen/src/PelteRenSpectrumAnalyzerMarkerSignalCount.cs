@@ -1,0 +1,123 @@
+namespace VelreFen.PelteRen
+{
+    using System.Diagnostics.CodeAnalysis;
+    using System.ComponentModel;
+    
+    using Ivi.Driver;
+    using Ivi.SpecAn;
+    using Ivi.ConfigServer.Interop;
+    using IVINET;
+    using IVINET.Internal;
+
+    // Signal-count settings for the owning marker. Each property is one driver attribute addressed
+    // through this object.
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    #pragma warning restore 1591
+    public class PelteRenSpectrumAnalyzerMarkerSignalCount : IPelteRenSpectrumAnalyzerMarkerSignalCount, IVINET.Internal.IRCValue, IIviRepeatedCapabilityIdentification
+	{
+        #region IPelteRenSpectrumAnalyzerMarkerSignalCount
+
+        public bool Enabled
+        {
+  
+            get
+            {
+                bool rc;
+                
+                 Core.GetAttribute(this, 1150712L
+                                                    ,out rc);
+               
+                return rc;
+                
+            }
+    
+             set
+            {
+                
+                 Core.SetAttribute(this, 1150712L
+                                                       ,value);
+ 
+            }
+        }
+    
+        public double Resolution
+        {
+  
+            get
+            {
+                double rc;
+                
+                 Core.GetAttribute(this, 1150713L
+                                                    ,out rc);
+               
+                return rc;
+                
+            }
+    
+             set
+            {
+                
+                 Core.SetAttribute(this, 1150713L
+                                                       ,value);
+ 
+            }
+        }
+    
+        /// <summary>
+        /// Read-only result, with no setter. Its value depends on the instrument having counted
+        /// with Enabled set, which this class does not enforce.
+        /// </summary>
+        public double Result
+        {
+             get
+            {
+                double rc;
+                
+                 Core.GetAttribute(this, 1150714L
+                                                    ,out rc);
+               
+                return rc;
+                
+            }
+    
+        }
+    
+        #endregion
+
+        #region IRCValue support
+        public IRCValue Parent { get; set; } 
+        public string RCName { get; set; } 
+        public string RCKey { get; set; } 
+        internal IVINET.Internal.Core Core { get; set; }
+        #endregion
+        /// <summary>
+        /// Name
+        /// </summary>
+        public string Name
+        {
+            get
+            {
+                return RCKey;
+            }
+        }
+
+        /// <summary>
+        /// RCName and RCKey are left for the owning collection to set, so Name is null until then.
+        /// </summary>
+        internal PelteRenSpectrumAnalyzerMarkerSignalCount( IRCValue parent, IVINET.Internal.Core core )
+
+        {
+            
+            Core = core;
+            
+            this.Parent = parent;
+     
+        }
+   
+        internal static IPelteRenSpectrumAnalyzerMarkerSignalCount Create(IRCValue parent, IVINET.Internal.Core core )
+        {
+            return new PelteRenSpectrumAnalyzerMarkerSignalCount(parent, core);
+        }
+
+	}
+}

@@ -1,0 +1,212 @@
+using Ivi.Driver;
+using Ivi.Driver.Interop;
+using System.ComponentModel;
+using IVINET;
+using IVINET.Internal;
+
+namespace VelreFen.PelteRen
+{
+    /// <summary>
+    /// Defines the IPelteRenSpectrumAnalyzerSystem
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class PelteRenSpectrumAnalyzerSystem : IPelteRenSpectrumAnalyzerSystem, IRCValue, IIviRepeatedCapabilityIdentification
+    {
+		private IPelteRenSpectrumAnalyzerSystemCoupling _pelteRenSpectrumAnalyzerSystemCoupling;
+
+
+		/// <summary>
+		///  Sets the coupling between the range attenuation, center frequency, span and resolution bandwidth of a measurement channel and the other channels of the instrument.
+		/// </summary>
+		public IPelteRenSpectrumAnalyzerSystemCoupling Coupling
+		{
+			get
+			{
+				if( _pelteRenSpectrumAnalyzerSystemCoupling == null )
+				{
+					// Created once on first access and reused, sharing this object's Core.
+					_pelteRenSpectrumAnalyzerSystemCoupling = new PelteRenSpectrumAnalyzerSystemCoupling(this, Core);
+				}
+				return _pelteRenSpectrumAnalyzerSystemCoupling;
+			}
+		}
+		
+		/// <summary>
+		///  Sets the maximum volume of the signal level.
+		/// </summary>
+		public double MaximumVolume
+		{
+			get
+			{
+				double _val;
+				Core.GetAttribute(this, 1151358, out _val); ;
+				return (double)_val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151358, (double)value);
+			}
+		}
+		
+		/// <summary>
+		///  Mutes the volume.
+		/// </summary>
+		public void Mute()
+		{
+			// An action attribute; the null value means no argument is sent.
+			Core.SetAttribute(this, 1151359, (string)null);
+		}
+		
+		/// <summary>
+		///  Sets the volume of the speaker.
+		/// </summary>
+		public double SpeakerVolume
+		{
+			get
+			{
+				double _val;
+				Core.GetAttribute(this, 1150951, out _val); ;
+				return (double)_val;
+			}
+			set
+			{
+				// Sent through the attribute layer, which handles simulation and range checks.
+				Core.SetAttribute(this, 1150951, (double)value);
+			}
+		}
+		
+		/// <summary>
+		///  Sets whether the application becomes available for operation after the instrument restarts.
+		/// </summary>
+		public bool ApplicationSetupRecovery
+		{
+			get
+			{
+				bool _val;
+				Core.GetAttribute(this, 1150952, out _val); ;
+				return (bool)_val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1150952, value);
+			}
+		}
+		
+		/// <summary>
+		///  Queries whether remote logging via LAN interface is enabled.
+		/// </summary>
+		public bool RemoteLoggingEnabled
+		{
+			get
+			{
+				bool _val;
+				Core.GetAttribute(this, 1150955, out _val); ;
+				return (bool)_val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1150955, value);
+			}
+		}
+		
+		/// <summary>
+		///  Shuts down the system software non-volatile memory.
+		/// </summary>
+		public void SystemShutdown()
+		{
+			// An action with no argument; calling it sends the shutdown at once.
+			Core.SetAttribute(this, 1150956, (string)null);
+		}
+		
+		/// <summary>
+		///  Returns the frontend temperature.
+		/// </summary>
+		public double FrontendTemperature
+		{
+			get
+			{
+				double _val;
+				// Read-only; every read goes through the attribute layer.
+				Core.GetAttribute(this, 1151360, out _val); ;
+				return (double)_val;
+			}
+		}
+		
+		/// <summary>
+		///  Determines whether a preamplifier is installed.
+		/// </summary>
+		public SystemPreamplifierOption SystemPreamplifierOption
+		{
+			get
+			{
+				int _val;
+				Core.GetAttribute(this, 1151361, out _val); ;
+				return (SystemPreamplifierOption)_val;
+			}
+			set
+			{
+				// Settable even though the summary reads like a query; the enum is sent as its int
+				// value.
+				Core.SetAttribute(this, 1151361, (int)value);
+			}
+		}
+		
+		/// <summary>
+		///  Determine whether the Secure User Mode is On or Off.
+		/// </summary>
+		public bool SecureUserMode
+		{
+			get
+			{
+				bool _val;
+				Core.GetAttribute(this, 1151362, out _val); ;
+				return (bool)_val;
+			}
+			set
+			{
+				// Written as a bool through the attribute layer; the enum-style On/Off text comes
+				// from that layer.
+				Core.SetAttribute(this, 1151362, value);
+			}
+		}
+
+		/// <summary>
+		///  Gets or sets the parent object.
+		/// </summary>
+		public IRCValue Parent { get; set; }
+
+		/// <summary>
+		///  Gets or sets the repeated capability name.
+		/// </summary>
+		public string RCName { get; set; }
+
+		/// <summary>
+		///  Gets or sets the repeated capability key.
+		/// </summary>
+		public string RCKey { get; set; }
+
+		internal Core Core { get; set; }
+
+		/// <summary>
+		///  Gets the repeated capability identifier.
+		/// </summary>
+		public string Name
+		{
+			get
+			{
+				return RCKey;
+			}
+		}
+
+		internal PelteRenSpectrumAnalyzerSystem(IRCValue parent, Core core)
+		{
+			Core = core;
+			Parent = parent;
+		}
+
+		internal static IPelteRenSpectrumAnalyzerSystem Create(IRCValue parent, Core core)
+		{
+			return new PelteRenSpectrumAnalyzerSystem(parent, core);
+		}
+	}
+}

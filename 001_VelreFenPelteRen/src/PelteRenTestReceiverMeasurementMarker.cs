@@ -1,0 +1,270 @@
+using System.ComponentModel;
+using Ivi.Driver;
+using Ivi.SpecAn;
+using IVINET.Internal;
+
+namespace VelreFen.PelteRen
+{
+    /// <summary>
+    /// Marker item; Search and Delta children are created lazily and share this marker as their
+    /// parent.
+    /// </summary>
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public class PelteRenTestReceiverMeasurementMarker : IPelteRenTestReceiverMeasurementMarker, IRCValue, IIviRepeatedCapabilityIdentification
+    {
+        #region Search
+        private IPelteRenTestReceiverMeasurementMarkerSearch _pelteRenTestReceiverMeasurementMarkerSearch;
+        public IPelteRenTestReceiverMeasurementMarkerSearch Search
+        {
+            get
+            {
+                if (_pelteRenTestReceiverMeasurementMarkerSearch == null)
+                    _pelteRenTestReceiverMeasurementMarkerSearch = new PelteRenTestReceiverMeasurementMarkerSearch(this, Core);
+                return _pelteRenTestReceiverMeasurementMarkerSearch;
+            }
+        }
+        #endregion
+        #region Delta
+        /// <summary>
+        /// The Delta child type is used as is; its members are not part of this class.
+        /// </summary>
+        private IPelteRenTestReceiverMeasurementMarkerDelta _pelteRenTestReceiverMeasurementMarkerDelta;
+        public IPelteRenTestReceiverMeasurementMarkerDelta Delta
+        {
+            get
+            {
+                if (_pelteRenTestReceiverMeasurementMarkerDelta == null)
+                    _pelteRenTestReceiverMeasurementMarkerDelta = new PelteRenTestReceiverMeasurementMarkerDelta(this, Core);
+                return _pelteRenTestReceiverMeasurementMarkerDelta;
+            }
+        }
+        #endregion
+        #region Enabled
+        public bool Enabled
+        {
+
+            get
+            {
+                bool value;
+                Core.GetAttribute(this, 1150101L, out value);
+                return (bool)value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150101L, value);
+            }
+        }
+
+        #endregion
+
+        #region MarkerTrace
+
+        /// <summary>
+        /// The trace number is a plain int with no range check.
+        /// </summary>
+        public int MarkerTrace
+        {
+
+            get
+            {
+                int value;
+                Core.GetAttribute(this, 1150102L, out value);
+                return (int)value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150102L, value);
+            }
+        }
+
+        #endregion
+        #region FrequencyCoupling
+        public bool FrequencyCoupling
+        {
+
+            get
+            {
+                bool value;
+                Core.GetAttribute(this, 1150103L, out value);
+                return (bool)value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150103L, value);
+            }
+        }
+
+        #endregion
+        #region MarkerToCenter
+        /// <summary>
+        /// Action commands are sent as a set with a null string, which triggers the command without
+        /// a value.
+        /// </summary>
+        public void MarkerToCenter()
+        {
+            Core.SetAttribute(this, 1150104L, (string)null);
+        }
+
+        #endregion
+        #region MarkerToStep
+        /// <summary>
+        /// Same null-string trigger as MarkerToCenter, sent with its own ID.
+        /// </summary>
+        public void MarkerToStep()
+        {
+            Core.SetAttribute(this, 1150105L, (string)null);
+        }
+
+        #endregion
+        #region Zoom
+        /// <summary>
+        /// Write-only: the zoom factor cannot be read back through this property.
+        /// </summary>
+        public double Zoom
+        {
+            set
+            {
+                Core.SetAttribute(this, 1150106L, value);
+            }
+        }
+
+        #endregion
+        #region MarkerInfoFieldEnabled
+
+        public bool MarkerInfoFieldEnabled
+        {
+
+            get
+            {
+                bool value;
+                Core.GetAttribute(this, 1150107L, out value);
+                return (bool)value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150107L, value);
+            }
+        }
+
+        #endregion
+        #region CouplingEnabled
+        public bool CouplingEnabled
+        {
+
+            get
+            {
+                bool value;
+                Core.GetAttribute(this, 1150108L, out value);
+                return (bool)value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150108L, value);
+            }
+        }
+
+        #endregion
+        #region CouplingUseLastScanEnabled
+
+        /// <summary>
+        /// Separate attribute from CouplingEnabled; both can be written independently here.
+        /// </summary>
+        public bool CouplingUseLastScanEnabled
+        {
+
+            get
+            {
+                bool value;
+                Core.GetAttribute(this, 1151556L, out value);
+                return (bool)value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1151556L, value);
+            }
+        }
+
+        #endregion
+        #region Position
+
+        /// <summary>
+        /// Position and Amplitude are both settable; this class does not derive one from the other.
+        /// </summary>
+        public double Position
+        {
+
+            get
+            {
+                double value;
+                Core.GetAttribute(this, 1150120L, out value);
+                return value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150120L, value);
+            }
+        }
+
+        #endregion
+        #region DisableAll
+        /// <summary>
+        /// Sent through this marker's context with the same null-string trigger.
+        /// </summary>
+        public void DisableAll()
+        {
+            Core.SetAttribute(this, 1150121L, (string)null);
+        }
+        #endregion
+        #region Amplitude
+
+        public double Amplitude
+        {
+
+            get
+            {
+                double value;
+                Core.GetAttribute(this, 1150122L, out value);
+                return value;
+            }
+            set
+            {
+                Core.SetAttribute(this, 1150122L, value);
+            }
+        }
+
+        #endregion
+
+        #region Interface IRCValue
+        public IVINET.Internal.IRCValue Parent
+        { get; set; }
+
+        public string RCName
+        { get; set; }
+
+        public string RCKey
+        { get; set; }
+        #endregion
+
+        #region Implementation
+        internal IVINET.Internal.Core Core
+        { get; set; }
+        #endregion
+
+        #region Interface IIviRepeatedCapabilityIdentification
+        public string Name
+        { get { return this.RCKey; } }
+        #endregion
+
+        #region Constructors
+        internal PelteRenTestReceiverMeasurementMarker(IRCValue parent, IVINET.Internal.Core core)
+        {
+            this.Core = core;
+            this.Parent = parent;
+        }
+        internal static IPelteRenTestReceiverMeasurementMarker Create(IRCValue parent, IVINET.Internal.Core core)
+        {
+            return (new PelteRenTestReceiverMeasurementMarker(parent, core));
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,30 @@
+using Ivi.Driver;
+using IVINET.Internal;
+
+namespace VelreFen.PelleRix
+{
+    /// <summary>
+    /// Provides a LimitLower class
+    /// </summary>
+    public interface IPelleRixLimitLower : IRepCapValue, IIviRepeatedCapabilityIdentification
+    {
+        /// <summary>
+        /// Selects the lower limit line.
+        /// </summary>
+        string Selected
+        {
+            // Write-only: select a line by name. The current selection cannot be read back here.
+            set;
+        }
+
+        /// <summary>
+        /// Defines the threshold of the lower limit line.
+        /// </summary>
+        double Threshold
+        {
+            // Threshold value as a double.
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace VelreFen.TalriNo
+{
+	/// <summary>Sets the anchor and initiator. Provides readings after measurement with Ranging view enabled.</summary>
+	public interface ITalriNoHRPUWBMeasurementAnalysisResultSummaryRanging : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		/// <summary>Returns the one-way propagation time difference between the receiver and transmitter, between the arrival of the first channel tap in the burst and the coarse round-trip result found by intersecting Tx to Rx and Tx to Device Sniff Tune.
+		/// <para>Units: s</para></summary>
+		double RangingMarker { get; }
+		/// <summary>
+		/// Marker indexes per-marker readings. RangingMarker above gives one value with no marker
+		/// selected, and both are in seconds.
+		/// </summary>
+		IVINET.Internal.RepCapGroup<ITalriNoHRPUWBMeasurementAnalysisResultSummaryRangingMarker, RepCapMarker> Marker { get; }
+	}
+}

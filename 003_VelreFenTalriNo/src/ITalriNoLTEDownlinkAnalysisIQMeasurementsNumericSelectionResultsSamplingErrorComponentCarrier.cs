@@ -1,0 +1,37 @@
+namespace VelreFen.TalriNo
+{
+    /// <summary>
+    /// One carrier's sampling error; note LimitCheckResultMaximum instead of ...Max.
+    /// </summary>
+    public interface ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        #region Properties
+        double Min
+        {
+            get;
+        }
+        
+        double Average
+        {
+            get;
+        }
+        
+        double Max
+        {
+            get;
+        }
+        
+        LTELimitCheckResult LimitCheckResultAverage
+        {
+            get;
+        }
+        
+        LTELimitCheckResult LimitCheckResultMaximum
+        {
+            get;
+        }
+        
+        #endregion
+        
+    }
+}

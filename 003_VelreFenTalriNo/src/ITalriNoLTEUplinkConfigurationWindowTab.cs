@@ -1,0 +1,17 @@
+namespace VelreFen.TalriNo
+{
+    using System.Runtime.InteropServices;
+    using Ivi.Driver.Interop;
+    
+    /// <summary>
+    /// Defines the LTE Uplink Config Window Tab primary IVI-specific repeated capability interface.
+    /// </summary>
+    public partial interface ITalriNoLTEUplinkConfigurationWindowTab : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+		/// <summary>
+		/// Selects this tab within its window and takes no arguments.
+		/// </summary>
+		[ComVisible(false)]
+        void Select();
+    }
+}

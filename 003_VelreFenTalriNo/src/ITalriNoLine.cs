@@ -1,0 +1,23 @@
+namespace VelreFen.TalriNo
+{
+    using System.Runtime.InteropServices;
+    using Ivi.Driver.Interop;
+    
+    /// <summary>
+    /// Defines the ITalriNoLine primary IVI-specific repeated capability interface.
+    /// </summary>
+    public partial interface ITalriNoLine : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+		/// <summary>
+		/// Groups the four line kinds; each one has its own Enabled and Position.
+		/// </summary>
+		[ComVisible(false)]
+        TalriNo.ITalriNoLineDisplay Display { get; }
+		[ComVisible(false)]
+        TalriNo.ITalriNoLineFrequency Frequency { get; }
+		[ComVisible(false)]
+        TalriNo.ITalriNoLineTime Time { get; }
+		[ComVisible(false)]
+        TalriNo.ITalriNoLineThreshold Threshold { get; }
+    }
+}

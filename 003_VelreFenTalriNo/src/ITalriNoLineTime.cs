@@ -1,0 +1,19 @@
+namespace VelreFen.TalriNo
+{
+    using System.Runtime.InteropServices;
+    using Ivi.Driver.Interop;
+    
+    /// <summary>
+    /// Defines the ITalriNoLineTime primary IVI-specific repeated capability interface.
+    /// </summary>
+    public partial interface ITalriNoLineTime : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+		/// <summary>
+		/// Position holds its value regardless of whether Enabled is set.
+		/// </summary>
+		[ComVisible(false)]
+        bool Enabled { get; set; }
+		[ComVisible(false)]
+        double Position { get; set; }
+    }
+}

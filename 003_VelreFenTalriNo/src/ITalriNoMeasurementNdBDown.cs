@@ -1,0 +1,28 @@
+namespace VelreFen.TalriNo
+{
+    using System.Runtime.InteropServices;
+    using Ivi.Driver.Interop;
+    
+    /// <summary>
+    /// Defines the ITalriNoMeasurementNdBDown primary IVI-specific repeated capability interface.
+    /// </summary>
+	[ComVisible(false)]
+    public partial interface ITalriNoMeasurementNdBDown : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+		[ComVisible(false)]
+        bool Enabled { get; set; }
+		[ComVisible(false)]
+        double LevelSpacing { get; set; }
+		[ComVisible(false)]
+        double Result { get; }
+		[ComVisible(false)]
+        double QFactor { get; }
+		/// <summary>
+		/// The lower and higher values come back through out parameters.
+		/// </summary>
+		[ComVisible(false)]
+        void QueryNdBFrequencies(out double lowerFreq, out double higherFreq);
+		[ComVisible(false)]
+        void QueryNdBTimes(out double lowerTime, out double higherTime);
+    }
+}

@@ -1,0 +1,31 @@
+namespace VelreFen.TalriNo
+{
+    using System.Runtime.InteropServices;
+    using Ivi.Driver.Interop;
+    
+    /// <summary>
+    /// Defines the ITalriNoMeasurementNoisePowerRatioConfiguration primary IVI-specific repeated capability interface.
+    /// </summary>
+    public partial interface ITalriNoMeasurementNoisePowerRatioConfiguration : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+		[ComVisible(false)]
+        TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationIntegrationBandwidth IntegrationBandwidth { get; }
+		[ComVisible(false)]
+        TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationGenerator Generator { get; }
+		[ComVisible(false)]
+        double ChannelBandwidth { get; set; }
+		/// <summary>
+		/// NotchCount sits alongside the Notches group, which is indexed by RepCapNPRNotch.
+		/// </summary>
+		[ComVisible(false)]
+        int NotchCount { get; set; }
+		[ComVisible(false)]
+        NPRMode NPRMode { get; set; }
+
+		/// <summary>
+		/// Notch settings are kept per notch in this repeated capability group.
+		/// </summary>
+		[ComVisible(false)]
+        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationNotches, RepCapNPRNotch> Notches { get; }
+	}
+}

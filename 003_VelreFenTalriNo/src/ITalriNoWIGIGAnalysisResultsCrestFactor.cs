@@ -1,0 +1,27 @@
+namespace VelreFen.TalriNo
+{
+	#pragma warning disable 1591
+
+	#region Interface
+
+	/// <summary>
+	/// Crest factor statistics that can only be read.
+	/// </summary>
+	public interface ITalriNoWIGIGAnalysisResultsCrestFactor : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+
+	{
+		double Average {
+			get;
+		}
+		double Maximum {
+			get;
+		}
+		double Minimum {
+			get;
+		}
+	}
+
+	#endregion
+
+	#pragma warning restore 1591
+}

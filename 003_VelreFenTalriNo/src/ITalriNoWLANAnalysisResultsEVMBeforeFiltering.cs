@@ -1,0 +1,14 @@
+namespace VelreFen.TalriNo
+{
+    /// <summary>
+    /// EVM before filtering, available as an array per result type or as separate min, average and
+    /// max values.
+    /// </summary>
+    public interface ITalriNoWLANAnalysisResultsEVMBeforeFiltering : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        double[] Fetch(WLANResultType resultType);
+        double Min { get; }
+        double Average { get; }
+        double Max { get; }
+    }
+}

@@ -1,0 +1,16 @@
+namespace VelreFen.TalriNo
+{
+
+    /// <summary>
+    /// Off is 0.
+    /// </summary>
+    public enum LTEUplinkPhaseTracking
+    {
+
+        Off,
+
+        PilotOnly,
+
+        PilotAndPayload,
+    }
+}

@@ -1,0 +1,11 @@
+namespace VelreFen.TalriNo
+{
+
+    public enum MC2KCDPowerMapping
+    {
+
+        I,
+
+        Q,
+    }
+}

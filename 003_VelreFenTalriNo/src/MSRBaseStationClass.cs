@@ -1,0 +1,16 @@
+namespace VelreFen.TalriNo
+{
+
+    /// <summary>
+    /// Base station class. WideArea is 0 and is the default.
+    /// </summary>
+    public enum MSRBaseStationClass
+    {
+
+        WideArea,
+
+        MediumArea,
+
+        LocalArea,
+    }
+}

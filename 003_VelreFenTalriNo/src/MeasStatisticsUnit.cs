@@ -1,0 +1,14 @@
+namespace VelreFen.TalriNo
+{
+
+    /// <summary>
+    /// Statistics unit. Absolute is 0.
+    /// </summary>
+    public enum MeasStatisticsUnit
+    {
+
+        Absolute,
+
+        Percentage,
+    }
+}

@@ -1,0 +1,16 @@
+namespace VelreFen.TalriNo
+{
+
+    /// <summary>
+    /// Inband is 0.
+    /// </summary>
+    public enum NBIoTDeployment
+    {
+
+        Inband,
+
+        Standalone,
+
+        Guardband,
+    }
+}

@@ -1,0 +1,14 @@
+namespace VelreFen.TalriNo
+{
+
+    /// <summary>
+    /// Custom is 0.
+    /// </summary>
+    public enum NR5GCopyMode
+    {
+
+        Custom,
+
+        Slot,
+    }
+}

@@ -1,0 +1,5 @@
+using Ivi.SpecAn;
+
+namespace VelreFen.TalriNo
+{
+}

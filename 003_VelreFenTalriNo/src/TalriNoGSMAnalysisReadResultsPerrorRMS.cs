@@ -1,0 +1,71 @@
+using IVINET.Internal;
+
+namespace VelreFen.TalriNo
+{
+	/// <summary>
+	/// Repeated capability container. Not directly accessible.
+	/// Read the results.
+	/// </summary>
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	public class TalriNoGSMAnalysisReadResultsPerrorRMS : ITalriNoGSMAnalysisReadResultsPerrorRMS, IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		/// <summary>
+		/// Returns the mean value of error results for the selected limit line.
+		/// </summary>
+		public double Average => Core.GetAttributeDouble(this, 3218);
+		/// <summary>
+		/// Returns the actual value of error results for the selected limit line.
+		/// </summary>
+		public double Current => Core.GetAttributeDouble(this, 3219);
+		/// <summary>
+		/// Returns the maximum value of error results for the selected limit line.
+		/// </summary>
+		public double Maximum => Core.GetAttributeDouble(this, 3220);
+		/// <summary>
+		/// Returns the standard deviation of error results for the selected limit line.
+		/// </summary>
+		public double SDEV => Core.GetAttributeDouble(this, 3221);
+
+		/// <summary>
+		/// Repeated capability identifier is a name/key that polymorphically addresses a certain object within an instrument.
+		/// Get the name of the
+		/// </summary>
+		public string RepCapName { get; set; }
+
+		/// <summary>
+		/// Repeated capability identifier. Get the key of the
+		/// </summary>
+		public string RepCapKey { get; set; }
+
+		/// <summary>
+		/// Retrieves the root part of Scpi string
+		/// </summary>
+		public IRepCapValue Parent { get; set; }
+
+		/// <summary>
+		/// This is the shared session. Every property read goes back to the instrument, with no
+		/// caching.
+		/// </summary>
+		internal IVINET.Internal.Core Core { get; set; }
+
+		/// <summary>
+		/// Retrieves the identifier of this particular instance
+		/// </summary>
+		public string Name => RepCapKey;
+
+		/// <summary>
+		/// The constructor stores the session and the parent. The statistics use attribute IDs 3218
+		/// to 3221, in the order average, current, maximum and standard deviation.
+		/// </summary>
+		internal TalriNoGSMAnalysisReadResultsPerrorRMS(IRepCapValue parent, IVINET.Internal.Core core)
+		{
+			Core = core;
+			Parent = parent;
+		}
+
+		internal static ITalriNoGSMAnalysisReadResultsPerrorRMS Create(IRepCapValue parent, IVINET.Internal.Core core)
+		{
+			return new TalriNoGSMAnalysisReadResultsPerrorRMS(parent, core);
+		}
+	}
+}

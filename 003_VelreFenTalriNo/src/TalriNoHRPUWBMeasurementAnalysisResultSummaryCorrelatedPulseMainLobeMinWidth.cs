@@ -1,0 +1,80 @@
+using System.ComponentModel;
+
+namespace VelreFen.TalriNo
+{
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public class TalriNoHRPUWBMeasurementAnalysisResultSummaryCorrelatedPulseMainLobeMinWidth : ITalriNoHRPUWBMeasurementAnalysisResultSummaryCorrelatedPulseMainLobeMinWidth, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+    {
+        public double SelPacket
+        {
+            
+            // IDs 7249 to 7252 are consecutive in the order SelPacket, Average, Minimum, Maximum.
+            get => (double)
+            
+            Core.GetAttributeDouble(this, 7249);
+        }
+
+        public double Average
+        {
+            
+            get => (double)
+            
+            Core.GetAttributeDouble(this, 7250);
+        }
+
+        public double Minimum
+        {
+            
+            get => (double)
+            
+            Core.GetAttributeDouble(this, 7251);
+        }
+
+        public double Maximum
+        {
+            
+            get => (double)
+            
+            Core.GetAttributeDouble(this, 7252);
+        }
+
+        /// <summary>Identifies the repeated capability name.</ summary >
+        public string RepCapName { get; set; }
+
+        /// <summary>Identifies the repeated capability key.</ summary >
+        public string RepCapKey { get; set; }
+
+        /// <summary>Identifies the repeated capability parent instance.</ summary >
+        public IVINET.Internal.IRepCapValue Parent { get; set; }
+        internal IVINET.Internal.Core Core { get; set; }
+        public string Name => RepCapKey;
+
+
+
+        /// <summary>
+        /// Core must be non-null before any getter runs, because every property dereferences it
+        /// without a check.
+        /// </summary>
+        internal TalriNoHRPUWBMeasurementAnalysisResultSummaryCorrelatedPulseMainLobeMinWidth(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
+        {
+            Core = core;
+            Parent = parent;
+        }
+
+        /// <summary>
+        /// RepCapName and RepCapKey are left unset here; Name returns RepCapKey and stays null
+        /// until the key is assigned.
+        /// </summary>
+        internal static ITalriNoHRPUWBMeasurementAnalysisResultSummaryCorrelatedPulseMainLobeMinWidth Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
+        {
+            var instance = new TalriNoHRPUWBMeasurementAnalysisResultSummaryCorrelatedPulseMainLobeMinWidth(parent, core);
+
+            return instance;
+        }
+                
+
+
+
+
+    }
+}

@@ -1,0 +1,5 @@
+using IVINET.Internal;
+
+namespace VelreFen.TalriNo
+{
+}

@@ -1,0 +1,82 @@
+using System.ComponentModel;
+using IVINET;
+using IVINET.Internal;
+using Ivi.Driver;
+using Ivi.SpecAn;
+
+namespace VelreFen.TalriNo
+{
+	/// <summary>
+	/// Represents Repeated Capability TalriNoWLANAnalysisResultsErrorParametersPreamblePower
+	/// </summary>
+	[EditorBrowsable( EditorBrowsableState.Never )]
+	public class TalriNoWLANAnalysisResultsErrorParametersPreamblePower : ITalriNoWLANAnalysisResultsErrorParametersPreamblePower, IRepCapValue, IIviRepeatedCapabilityIdentification
+	{
+		/// <summary>
+		/// Queried through the attribute engine with this repeated capability as context.
+		/// </summary>
+		public double Min => Core.GetAttributeDouble(this, 5506L);
+		
+		public double Average => Core.GetAttributeDouble(this, 5507L);
+		
+		/// <summary>
+		/// Consecutive IDs shared with the other result classes; keep the sequence intact when
+		/// adding any.
+		/// </summary>
+		public double Max => Core.GetAttributeDouble(this, 5508L);
+				
+		/// <summary>
+		/// Represents the repeated capability name.
+		/// </summary>
+		public string RepCapName { get; set; }
+
+		/// <summary>
+		/// Represents the repeated capability key, the actual repeated capability selector.
+		/// </summary>
+		public string RepCapKey { get; set; }
+
+		/// <summary>
+		/// Represents the parent of this repeated capability.
+		/// </summary>
+		public IRepCapValue Parent { get; set; }
+
+		internal Core Core { get; set; }
+		#region IIviRepeatedCapabilityIdentification
+
+		/// <summary>
+		/// Returns a string value representing the underlying repCap name of this Repeated Capability.
+		/// </summary>
+		public string Name => RepCapKey;
+		/// <summary>
+		/// RepCapName and RepCapKey are assigned by the caller after construction.
+		/// </summary>
+		internal TalriNoWLANAnalysisResultsErrorParametersPreamblePower(IRepCapValue parent, Core core)
+		{
+			Core = core;
+			Parent = parent;
+		}
+		
+		internal static ITalriNoWLANAnalysisResultsErrorParametersPreamblePower Create(IRepCapValue parent, Core core)
+		{
+			return new TalriNoWLANAnalysisResultsErrorParametersPreamblePower(parent, core);
+		}
+
+		#endregion
+		/// <summary>
+		/// Returns the parsed reply array; when simulating it always returns the fixed samples 1.0,
+		/// 1.1, 1.2.
+		/// </summary>
+		public double[] Fetch(WLANResultType resultType)
+		{
+			if( !Core.Simulating )
+			{
+				// The suffix comes from the result type range table, so unmapped enum values fail
+				// before sending.
+				var query = "FETC:BURS:PRE" + Core.Ex.talrino_rngWLANResultType.GetCmdString(resultType);
+				query += "?";
+				return Core.IO.QueryAsciiDoubleArray(query);
+			}
+			else return new double[] { 1.0, 1.1, 1.2 };
+		}
+	}
+}

@@ -1,0 +1,55 @@
+namespace VelreFen.TalriNo
+{
+	using IVINET.Internal;
+	
+	/// <summary>
+	/// Defines a repeated capability implementation class TalriNoWLANAnalysisResultsLimitCheckResultsDataCarrier.
+	/// This class exists because of interface implementation requirements.
+	/// </summary>
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	public class TalriNoWLANAnalysisResultsLimitCheckResultsDataCarrier : ITalriNoWLANAnalysisResultsLimitCheckResultsDataCarrier
+	{
+		/// <summary>Gets and sets the repeated capability identifier.</summary>
+		public string RepCapName { get; set; }
+		/// <summary>Gets and sets the repeated capability key.</summary>
+		public string RepCapKey { get; set; }
+		/// <summary>Gets and sets the repeated capability parent object.</summary>
+		public IRepCapValue Parent { get; set; }
+		/// <summary>Gets and sets the core.</summary>
+		internal Core Core { get; set; }
+		/// <summary>Gets the repeated capability name.</summary>
+		public string Name { get { return RepCapKey; } }
+		
+		/// <summary>Queries the limit margin and result value of the limit check 'data carrier rho, average' in one step. Limit check results are updated at the end of the TX to IDL power slope, see All Limit Check Results respectively Individual Limit Checks.</summary>
+		public Results Average
+		{
+			// The read goes through the attribute layer rather than a direct query, so simulation
+			// behaviour comes from Core and not from this class.
+			get { return Core.GetAttributeEnum<Results>(this, 5541L); }
+		}
+
+		/// <summary>Queries the limit margin and result value of the limit check 'data carrier rho, maximum' in one step. Limit check results are updated at the end of the TX to IDL power slope, see All Limit Check Results respectively Individual Limit Checks.</summary>
+		public Results Max
+		{
+			// This ID is the Max member of the pair, one above the Average ID.
+			get { return Core.GetAttributeEnum<Results>(this, 5542L); }
+		}
+
+		/// <summary>Allows constructing objects directly.</summary>
+		internal TalriNoWLANAnalysisResultsLimitCheckResultsDataCarrier(IRepCapValue parent, Core core)
+		{
+			this.Core = core;
+			this.Parent = parent;
+		}
+
+		/// <summary>Creates an object without parent.</summary>
+		internal static ITalriNoWLANAnalysisResultsLimitCheckResultsDataCarrier Create(IRepCapValue parent, Core core)
+		{
+			return new TalriNoWLANAnalysisResultsLimitCheckResultsDataCarrier(parent, core);
+		}
+		
+		#region SCPI Commands
+		
+		#endregion
+	}
+}

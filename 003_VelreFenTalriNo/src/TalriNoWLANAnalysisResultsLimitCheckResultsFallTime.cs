@@ -1,0 +1,55 @@
+namespace VelreFen.TalriNo
+{
+	using IVINET.Internal;
+	
+	/// <summary>
+	/// Defines a repeated capability implementation class TalriNoWLANAnalysisResultsLimitCheckResultsFallTime.
+	/// This class exists because of interface implementation requirements.
+	/// </summary>
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+	public class TalriNoWLANAnalysisResultsLimitCheckResultsFallTime : ITalriNoWLANAnalysisResultsLimitCheckResultsFallTime
+	{
+		/// <summary>Gets and sets the repeated capability identifier.</summary>
+		public string RepCapName { get; set; }
+		/// <summary>Gets and sets the repeated capability key.</summary>
+		public string RepCapKey { get; set; }
+		/// <summary>Gets and sets the repeated capability parent object.</summary>
+		public IRepCapValue Parent { get; set; }
+		/// <summary>Gets and sets the core.</summary>
+		internal Core Core { get; set; }
+		/// <summary>Gets the repeated capability name.</summary>
+		public string Name { get { return RepCapKey; } }
+		
+		/// <summary>Queries the limit margin and result value of the limit check 'fall slope, average (OFDM burst only)' in one step. Limit check results are updated at the end of the TX to IDL power slope, see All Limit Check Results respectively Individual Limit Checks.</summary>
+		public Results FallTimeAverage
+		{
+			// Unlike its siblings, this class names its properties FallTimeAverage and
+			// FallTimeMaximum, so the interface member names differ from the other checks.
+			get { return Core.GetAttributeEnum<Results>(this, 5545L); }
+		}
+
+		/// <summary>Queries the limit margin and result value of the limit check 'fall slope, maximum (OFDM burst only)' in one step. Limit check results are updated at the end of the TX to IDL power slope, see All Limit Check Results respectively Individual Limit Checks.</summary>
+		public Results FallTimeMaximum
+		{
+			// This ID is the Max member of the pair, one above the Average ID.
+			get { return Core.GetAttributeEnum<Results>(this, 5546L); }
+		}
+
+		/// <summary>Allows constructing objects directly.</summary>
+		internal TalriNoWLANAnalysisResultsLimitCheckResultsFallTime(IRepCapValue parent, Core core)
+		{
+			this.Core = core;
+			this.Parent = parent;
+		}
+
+		/// <summary>Creates an object without parent.</summary>
+		internal static ITalriNoWLANAnalysisResultsLimitCheckResultsFallTime Create(IRepCapValue parent, Core core)
+		{
+			return new TalriNoWLANAnalysisResultsLimitCheckResultsFallTime(parent, core);
+		}
+		
+		#region SCPI Commands
+		
+		#endregion
+	}
+}
