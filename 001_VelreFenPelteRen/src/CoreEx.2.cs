@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Text;
 using Ivi.Driver;
-using IVINET.Scope;
 using IVINET.Internal;
 
 namespace VelreFen.PelteRen

@@ -5,7 +5,6 @@ namespace VelreFen.PelteRen
     using System;
     using System.Collections.ObjectModel;
     using Ivi.Driver;
-    using Ivi.Driver.Interop;
     using IVIDNET = Ivi.Driver;
 
     /// <summary>

@@ -1,5 +1,4 @@
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System;
 using System.Globalization;
 using System.ComponentModel;

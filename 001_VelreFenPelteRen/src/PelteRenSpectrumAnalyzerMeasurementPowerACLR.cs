@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.Linq;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.PelteRen
 {

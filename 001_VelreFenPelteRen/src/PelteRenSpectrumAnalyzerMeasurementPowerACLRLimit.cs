@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.PelteRen
 {

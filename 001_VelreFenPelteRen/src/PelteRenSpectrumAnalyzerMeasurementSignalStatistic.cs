@@ -1,6 +1,5 @@
 using System.Linq;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.PelteRen
 {

@@ -7,7 +7,6 @@ namespace VelreFen.PelteRen
     using System.IO;
     
     using Ivi.Driver;
-    using IVINET = Ivi.Driver;
     using Ivi.ConfigServer.Interop;
 
     /// <summary>
@@ -533,7 +532,6 @@ namespace VelreFen.PelteRen
     using System.ComponentModel;
     using System.Globalization;
     using System.Runtime.InteropServices;
-    using IVINET = Ivi.Driver;
     using Ivi.ConfigServer.Interop;
     using Ivi.Driver;
 
@@ -917,7 +915,6 @@ namespace VelreFen.PelteRen
     
     
     using Ivi.Driver;
-    using IVINET = Ivi.Driver;
 using Ivi.ConfigServer.Interop;
 
 

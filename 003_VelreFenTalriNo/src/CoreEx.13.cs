@@ -1,6 +1,5 @@
 using System;
 using IVINET.Internal;
-using IVINET.Internal.Collections;
 
 namespace VelreFen.TalriNo
 {

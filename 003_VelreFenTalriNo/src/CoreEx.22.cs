@@ -1,8 +1,6 @@
 using System;
 using IVI = Ivi.Driver;
-using IVIInterop = Ivi.Driver.Interop;
-using IVINET = Ivi.Driver.ServicesProvider;
-using IVINETS = Ivi.Driver.ServicesProvider.Internal;
+using IVINETS = IVINET.Internal;
 #if HasVxipnp
 using IVIVI = Ivi.VisaNs;
 #endif

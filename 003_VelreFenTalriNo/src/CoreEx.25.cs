@@ -1,7 +1,5 @@
-using IviSpecAn;
 using System;
 using IVINET.Internal;
-using IVINET.RangeTable;
 using RangeEntry = IVINET.RangeTable.RangeEntry<IVINET.Internal.RangeTableEntry>;
 using Int32Range = IVINET.RangeTable.Int32Range;
 using Int32EnumRange = IVINET.RangeTable.Int32EnumRange;

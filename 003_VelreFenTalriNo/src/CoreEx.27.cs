@@ -5,8 +5,7 @@ namespace VelreFen.TalriNo
     using System;
     using System.Globalization;
 
-    using IVINET = Ivi.Driver;
-    using s = Ivi.Driver.Internal;
+    using s = IVINET.Internal;
 
     #endregion
 

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Remoting;
-using Ivi.Driver.Interop;
 using VelreFen.TalriNo;
 using IVINET.Internal;
 using Ivi.ConfigServer.Interop;

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
-using IviCS = Ivi.Driver.Interop;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {

@@ -9,7 +9,6 @@ namespace VelreFen.TalriNo
     using System.Resources;
     
     using Ivi.Driver;
-    using Interop = Ivi.Driver.Interop;
 
     using IVINET.Internal;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using IVINET.Internal;
-using IviSpecAnLib;
-using IviSpecAnLib.Internal;
 
 namespace VelreFen.TalriNo
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using IVINET = Ivi.Driver;
 using VelreFen.TalriNo;
 
 namespace VelreFen.TalriNo

@@ -2,11 +2,9 @@ using System;
 using System.IO;
 using System.Text.RegularExpressions;
 
-using RsVisaLib;
 namespace VelreFen.TalriNo
 {
     using Ivi.Driver;
-    using IVINET = Ivi.Driver.Interop;
     using Ivi.SpecAn;
 
     #region CoreEx

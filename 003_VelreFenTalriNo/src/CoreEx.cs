@@ -1,6 +1,5 @@
 using Ivi.Driver;
 using Ivi.SpecAn;
-using IVINET = Ivi.SpecAn;
 
 namespace VelreFen.TalriNo
 {

@@ -1,8 +1,6 @@
 namespace VelreFen.TalriNo
 {
     using System;
-    using RsFSW;
-	using SpecAnUtility;
 	
     internal partial class CoreEx : IVINET.Internal.Core
     {

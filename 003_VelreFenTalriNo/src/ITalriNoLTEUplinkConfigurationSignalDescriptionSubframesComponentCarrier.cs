@@ -1,7 +1,6 @@
 namespace VelreFen.TalriNo
 {
     using System.Runtime.InteropServices;
-    using Ivi.Driver.Interop;
     
     /// <summary>
     /// Defines the LTE Uplink Config Signal Description Subframes Component Carrier primary IVI-specific repeated capability interface.

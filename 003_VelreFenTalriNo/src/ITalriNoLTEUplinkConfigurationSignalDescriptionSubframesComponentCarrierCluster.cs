@@ -1,7 +1,6 @@
 namespace VelreFen.TalriNo
 {
     using System.Runtime.InteropServices;
-    using Ivi.Driver.Interop;
     
     /// <summary>
     /// Defines the IVI LTE Uplink Config Signal Description Subframes Component Carrier Cluster primary IVI-specific repeated capability interface.

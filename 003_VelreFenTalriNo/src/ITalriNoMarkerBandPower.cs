@@ -2,7 +2,6 @@ namespace VelreFen.TalriNo
 {
     using System;
     using System.Runtime.InteropServices;
-    using Ivi.Driver.Interop;
     
     /// <summary>
     /// Defines the ITalriNoMarkerBandPower primary IVI-specific repeated capability interface.

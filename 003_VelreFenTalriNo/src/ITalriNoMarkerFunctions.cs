@@ -1,7 +1,6 @@
 namespace VelreFen.TalriNo
 {
     using System.Runtime.InteropServices;
-    using Ivi.Driver.Interop;
     
     /// <summary>
     /// Defines the ITalriNoMarkerFunctions primary IVI-specific repeated capability interface.

@@ -1,4 +1,3 @@
-using Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

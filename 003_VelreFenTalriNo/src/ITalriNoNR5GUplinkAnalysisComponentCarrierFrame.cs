@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 using Ivi.SpecAn;
-using Ivi.SpecAn.Interop;
-using IviSpecAnx = Ivi.SpecAn.Interop;
 
 namespace VelreFen.TalriNo
 {

@@ -1,5 +1,4 @@
 using System;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {
@@ -140,7 +139,7 @@ namespace VelreFen.TalriNo
         /// <summary>
         /// Gets the date and time of the last self-alignment
         /// </summary>
-        public IVINET.PrecisionDateTime OscilloscopeAlignmentDate
+        public Ivi.Driver.PrecisionDateTime OscilloscopeAlignmentDate
         {
             get
             {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using System.Text;
 using Ivi.Driver;
-using IVINET = Ivi.Driver;
 using Ivi.SpecAn;
 using Ivi.ConfigServer.Interop;
 using VelreFen.TalriNo;

@@ -1,7 +1,6 @@
 using System;
 
 using Ivi.Driver;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {

@@ -1,5 +1,4 @@
 using System;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {

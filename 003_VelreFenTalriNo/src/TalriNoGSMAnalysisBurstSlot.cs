@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.TalriNo
 	/// Defines the functionality for the Slot
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class TalriNoGSMAnalysisBurstSlot : ITalriNoGSMAnalysisBurstSlot, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class TalriNoGSMAnalysisBurstSlot : ITalriNoGSMAnalysisBurstSlot, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// The Read values and the Fetch values are separate attributes; the Slot repeated

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {
@@ -8,7 +7,7 @@ namespace VelreFen.TalriNo
 	/// Defines the functionality for the Multicarrier Wideband Noise Measurement
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class TalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurement : ITalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurement, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class TalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurement : ITalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurement, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Read through the attribute mechanism for this repeated capability instance.

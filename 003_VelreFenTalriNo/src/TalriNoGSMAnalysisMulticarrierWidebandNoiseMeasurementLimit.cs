@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using IVINET = Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {
@@ -7,7 +6,7 @@ namespace VelreFen.TalriNo
 	/// Defines the functionality for the Multicarrier Wideband Noise Measurement Limit
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class TalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurementLimit : ITalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurementLimit, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class TalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurementLimit : ITalriNoGSMAnalysisMulticarrierWidebandNoiseMeasurementLimit, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		/// <summary>
 		/// Both counters are read for the GSMLimit repeated capability selected by this instance.

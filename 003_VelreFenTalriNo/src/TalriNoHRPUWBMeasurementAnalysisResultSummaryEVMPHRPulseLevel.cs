@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Ivi;
 using Ivi.Driver;
-using IVINET = Ivi.Driver.Interop;
 using Ivi.SpecAn;
 
 namespace VelreFen.TalriNo

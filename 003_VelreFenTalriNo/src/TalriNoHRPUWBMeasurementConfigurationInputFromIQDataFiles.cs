@@ -2,7 +2,6 @@ namespace VelreFen.TalriNo
 {
     #pragma warning disable 1591
     
-    using VelreFen.TalriNo.Internal;
     using IVINET = VelreFen.TalriNo.Internal;
     
     /// <summary>

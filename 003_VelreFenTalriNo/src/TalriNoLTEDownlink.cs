@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using Ivi.SpecAn.Interop;
 
 namespace VelreFen.TalriNo
 {

@@ -1,7 +1,6 @@
 using System;
 using IVINET.Internal;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

@@ -1,7 +1,4 @@
 using VelreFen.TalriNo;
-using Ivi.Driver.Interop;
-using IVINET = Ivi.Driver;
-using ComDriver = Ivi.Driver.Interop.IIviComDriver;
 
 namespace VelreFen.TalriNo
 {

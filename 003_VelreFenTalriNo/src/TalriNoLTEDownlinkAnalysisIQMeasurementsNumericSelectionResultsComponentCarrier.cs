@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using IviSa     = Ivi.SpecAn.Interop;
 using IteDriver = IVINET.Internal;
 
 namespace VelreFen.TalriNo

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.IO;
-using IviSa     = Ivi.SpecAn.Interop;
 using IteDriver = IVINET.Internal;
 
 namespace VelreFen.TalriNo

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using Ivi.Driver;
-using Ivi.SpecAn.Interop;
 
 namespace VelreFen.TalriNo
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using Ivi.Driver;
-using Ivi.SpecAn.Interop;
 
 namespace VelreFen.TalriNo
 {

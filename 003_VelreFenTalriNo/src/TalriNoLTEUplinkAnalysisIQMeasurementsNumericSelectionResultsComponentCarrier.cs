@@ -1,8 +1,3 @@
-using VelreFen.TalriNo.Internal.BuiltInTypes;
-using VelreFen.TalriNo.Internal.Exceptions;
-using VelreFen.TalriNo.Internal.Helper;
-using VelreFen.TalriNo.Internal.InternalEnums;
-using VelreFen.TalriNo.Internal.StaticTables;
 using IVINET.Internal;
 
 namespace VelreFen.TalriNo {

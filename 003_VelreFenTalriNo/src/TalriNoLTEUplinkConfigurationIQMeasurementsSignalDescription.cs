@@ -2,7 +2,6 @@ using System;
 using IVINET.Internal;
 using Ivi.Driver;
 using System.IO;
-using Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

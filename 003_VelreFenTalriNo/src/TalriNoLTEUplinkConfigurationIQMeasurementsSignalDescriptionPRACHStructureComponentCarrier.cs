@@ -1,12 +1,11 @@
 using System.ComponentModel;
-using IVINET = Ivi.Driver;
 namespace VelreFen.TalriNo
 {
     /// <summary>
     /// Provide access to the individual child items in the collection via a subscript in parentheses. E.g.(RepCap1)
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier : ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier : ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Sets the PRACH configuration index for each component carrier.

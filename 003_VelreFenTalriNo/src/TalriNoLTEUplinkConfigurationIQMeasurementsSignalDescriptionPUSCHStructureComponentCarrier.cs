@@ -1,13 +1,12 @@
 using System.ComponentModel;
 using System.Runtime.InteropServices;
-using IVINET = Ivi.Driver;
 namespace VelreFen.TalriNo
 {
     /// <summary>
     /// Provide access to the individual child items in the collection via a subscript in parentheses. E.g.(RepCap1)
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
-    public class TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier : ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+    public class TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier : ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
         /// <summary>
         /// Defines the type of frequency hopping as defined by the standard.

@@ -1,6 +1,5 @@
 using IVI = Ivi.Driver;
 using IVIS = Ivi.SpecAn;
-using IVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

@@ -1,16 +1,14 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.Diagnostics.CodeAnalysis;
-using IVINET = Ivi.Driver;
 namespace VelreFen.TalriNo
 {
 	/// <summary>
 	/// Defines the ITalriNoNBIoTDownlinkGeneral interface for this driver.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class TalriNoNBIoTDownlinkGeneral : ITalriNoNBIoTDownlinkGeneral, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class TalriNoNBIoTDownlinkGeneral : ITalriNoNBIoTDownlinkGeneral, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Sub-Modules
 

@@ -1,15 +1,13 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using System.Diagnostics.CodeAnalysis;
-using IVINET = Ivi.Driver;
 namespace VelreFen.TalriNo
 {
 	/// <summary>
 	/// Defines the ITalriNoNBIoTDownlinkGeneralConfigurationWindow interface for this driver.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
-	public class TalriNoNBIoTDownlinkGeneralConfigurationWindow : ITalriNoNBIoTDownlinkGeneralConfigurationWindow, IVINET.Internal.IRepCapValue, IVINET.IIviRepeatedCapabilityIdentification
+	public class TalriNoNBIoTDownlinkGeneralConfigurationWindow : ITalriNoNBIoTDownlinkGeneralConfigurationWindow, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Methods
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET=Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

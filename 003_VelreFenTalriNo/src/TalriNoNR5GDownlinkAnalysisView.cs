@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET=Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

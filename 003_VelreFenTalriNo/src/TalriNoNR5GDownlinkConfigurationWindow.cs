@@ -1,6 +1,5 @@
 using IVINET.Internal;
 using Ivi.Driver;
-using VelreFen.TalriNo.Tools;
 using System.Linq;
 using System.ComponentModel;
 

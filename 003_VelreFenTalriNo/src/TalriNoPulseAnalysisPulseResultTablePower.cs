@@ -2,11 +2,8 @@ using System.ComponentModel;
 using System.Xml.Schema;
 
 using Ivi.Driver;
-using Ivi.Driver.Interop;
 using Ivi.SpecAn;
-using Ivi.SpecAn.Interop;
 using IVINET;
-using IVINET.enums;
 using IVINET.Internal;
 
 namespace VelreFen.TalriNo {

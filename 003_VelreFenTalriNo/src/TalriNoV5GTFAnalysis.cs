@@ -3,7 +3,6 @@ namespace VelreFen.TalriNo
     #pragma warning disable 1591
     
     using System.Collections.Generic;
-    using VelreFen.TalriNo.Internal;
     using IVINET = VelreFen.TalriNo.Internal;
     using System.Linq;
     

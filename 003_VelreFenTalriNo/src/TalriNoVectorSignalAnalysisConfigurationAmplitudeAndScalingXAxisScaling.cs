@@ -1,5 +1,3 @@
-using Ivi.Driver.Interop;
-using IVINET=Ivi.VisaNetDr6;
 
 namespace VelreFen.TalriNo
 {

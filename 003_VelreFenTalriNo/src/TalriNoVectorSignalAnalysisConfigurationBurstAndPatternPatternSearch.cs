@@ -2,7 +2,6 @@ namespace VelreFen.TalriNo
 {
 using System.ComponentModel;
 	using Ivi.Driver;
-	using Ivi.Driver.Interop;
 	using IVINET;
 	using IVINET.Internal;
 

@@ -3,7 +3,6 @@ namespace VelreFen.TalriNo
 	using System;
 using System.ComponentModel;
 	using Ivi.Driver;
-	using Ivi.Driver.Interop;
 	using IVINET;
 	using IVINET.Internal;
 

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Ivi.Driver.Interop;
-using IVINET=Ivi.VisaNetDr6;
 
 namespace VelreFen.TalriNo
 {

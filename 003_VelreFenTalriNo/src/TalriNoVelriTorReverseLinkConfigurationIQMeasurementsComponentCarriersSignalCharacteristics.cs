@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
-using IVI.SpecAn.Interop;
 using IVINET.Internal;
 using IQ = VelreFen.TalriNo.Impl;
 

@@ -3,8 +3,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Xml.Serialization;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
-using IVI.SpecAn.Interop;
 using IVINET.Internal;
 using IQ = VelreFen.TalriNo.Impl;
 

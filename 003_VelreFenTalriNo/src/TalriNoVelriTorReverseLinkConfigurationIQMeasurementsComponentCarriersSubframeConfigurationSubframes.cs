@@ -4,8 +4,6 @@ using System.IO;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using Ivi.Driver;
-using Ivi.Driver.Interop;
-using IVI.SpecAn.Interop;
 using IVINET.Internal;
 using IQ = VelreFen.TalriNo.Impl;
 

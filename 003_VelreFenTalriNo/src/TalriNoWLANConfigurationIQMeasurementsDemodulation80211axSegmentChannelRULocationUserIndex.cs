@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET.Internal.Attributes;
 using Ivi = Ivi.Driver;
 
 

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Reflection;
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET.Internal.Attributes;
 using Ivi = Ivi.Driver;
 
 

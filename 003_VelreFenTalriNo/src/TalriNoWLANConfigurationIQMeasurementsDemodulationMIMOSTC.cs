@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using Ivi.Driver;
-using IVINET.Internal.Attributes;
 using Ivi = Ivi.Driver;
 
 

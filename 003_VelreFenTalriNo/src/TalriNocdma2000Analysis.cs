@@ -1,6 +1,4 @@
 #pragma warning disable 1591
-using IVINET = Ivi.Driver.Interop;
-using IIVINET = Ivi.Driver.Interop;
 
 namespace VelreFen.TalriNo
 {

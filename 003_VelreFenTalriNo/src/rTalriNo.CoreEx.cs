@@ -5,7 +5,6 @@ namespace VelreFen.TalriNo
 {
 	using System.Threading;
 	using IVINET.Internal;
-	using IVICOM.Internal;
 
 internal partial class CoreEx : global::IVINET.Internal.Core 
 {
