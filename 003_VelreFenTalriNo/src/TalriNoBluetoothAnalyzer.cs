@@ -46,7 +46,7 @@ namespace VelreFen.TalriNo
         {
             // This is an event attribute, so every call issues the command again rather than
             // storing a state.
-            Core.SetAttributeEvent( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZER_MODE);
+            Core.SetAttributeEvent( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZER_MODE);
         }
         /// \cond DOXYGEN_IVIC_METHODS_GROUP_BEGIN
         #region IVI.NET Class Factory

@@ -47,11 +47,11 @@ namespace VelreFen.TalriNo
             {
                 // The enum is passed through unchanged, so BTOStandard values must match what the
                 // attribute accepts.
-                return Core.GetAttributeEnum<BTOStandard>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_RF_STANDARD);
+                return Core.GetAttributeEnum<BTOStandard>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_RF_STANDARD);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_RF_STANDARD, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_RF_STANDARD, value);
             }
         }
 
@@ -66,11 +66,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeEnum<BTOLowEnergyStandard>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_ENERGY_STANDARD);
+                return Core.GetAttributeEnum<BTOLowEnergyStandard>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_ENERGY_STANDARD);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_ENERGY_STANDARD, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_ENERGY_STANDARD, value);
             }
         }
 
@@ -87,7 +87,7 @@ namespace VelreFen.TalriNo
             {
                 // Write-only: the string is forwarded as the file name, and nothing here validates
                 // it or checks whether the file exists.
-                Core.SetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SAVE_SETTINGS, value);
+                Core.SetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SAVE_SETTINGS, value);
             }
         }
 
@@ -104,7 +104,7 @@ namespace VelreFen.TalriNo
             {
                 // Write-only: loading replaces instrument settings, so values cached by callers
                 // may no longer hold afterwards.
-                Core.SetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOAD_SETTINGS, value);
+                Core.SetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOAD_SETTINGS, value);
             }
         }
 
@@ -117,7 +117,7 @@ namespace VelreFen.TalriNo
             {
                 // Write-only, and stored in the attribute for the data-save directory and file
                 // name.
-                Core.SetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CURRENT_DATA_SAVE_DIRECTORY_AND_FILENAME, value);
+                Core.SetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CURRENT_DATA_SAVE_DIRECTORY_AND_FILENAME, value);
             }
         }
 
@@ -134,11 +134,11 @@ namespace VelreFen.TalriNo
             {
                 // BtoWritePtype must stay aligned with the packet-type list in the summary,
                 // because the enum is sent without any mapping.
-                return Core.GetAttributeEnum<BtoWritePtype>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_DATA_MODULATION_PACKET_TYPE);
+                return Core.GetAttributeEnum<BtoWritePtype>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_DATA_MODULATION_PACKET_TYPE);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_DATA_MODULATION_PACKET_TYPE, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_DATA_MODULATION_PACKET_TYPE, value);
             }
         }
 
@@ -155,11 +155,11 @@ namespace VelreFen.TalriNo
             {
                 // This int is forwarded without range checking; out-of-range values are rejected
                 // only by the attribute layer or the instrument.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SAMPLES_PER_SYMBOLS);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SAMPLES_PER_SYMBOLS);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SAMPLES_PER_SYMBOLS, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SAMPLES_PER_SYMBOLS, value);
             }
         }
 
@@ -174,11 +174,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_OUTPUT_POWER_CLASS);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_OUTPUT_POWER_CLASS);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_OUTPUT_POWER_CLASS, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_OUTPUT_POWER_CLASS, value);
             }
         }
 
@@ -195,11 +195,11 @@ namespace VelreFen.TalriNo
             {
                 // The start offset is meant to lie before AveragePowerStop; neither setter checks
                 // the pair.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_START);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_START);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_START, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_START, value);
             }
         }
 
@@ -216,11 +216,11 @@ namespace VelreFen.TalriNo
             {
                 // Changing the stop offset without the start offset can leave an empty or inverted
                 // averaging span, since the two are set independently.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_STOP);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_STOP);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_STOP, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_AVERAGE_POWER_STOP, value);
             }
         }
 
@@ -233,11 +233,11 @@ namespace VelreFen.TalriNo
             {
                 // Enabling auto bandwidth may cause the instrument to override a value written to
                 // Bandwidth.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH_AUTO);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH_AUTO);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH_AUTO, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH_AUTO, value);
             }
         }
 
@@ -254,11 +254,11 @@ namespace VelreFen.TalriNo
             {
                 // The remarks give 20 kHz to 6 MHz, which is 20e3 to 6e6 if the value is in Hz.
                 // Nothing here checks that range.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BANDWIDTH, value);
             }
         }
 
@@ -271,11 +271,11 @@ namespace VelreFen.TalriNo
             {
                 // Enabling auto video bandwidth may cause the instrument to override a value
                 // written to VideoBandwidth.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH_AUTO);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH_AUTO);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH_AUTO, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH_AUTO, value);
             }
         }
 
@@ -286,11 +286,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_VIDEO_BANDWIDTH, value);
             }
         }
 
@@ -302,7 +302,7 @@ namespace VelreFen.TalriNo
             get
             {
                 // Read-only: the value is derived by the instrument and cannot be set here.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_DEMODULATION_BANDWIDTH);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_DEMODULATION_BANDWIDTH);
             }
         }
 
@@ -318,11 +318,11 @@ namespace VelreFen.TalriNo
             get
             {
                 // When this is false, the filter chosen in Filter may not be applied.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER_ENABLED, value);
             }
         }
 
@@ -337,11 +337,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeEnum<BtoMeasFilt>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER);
+                return Core.GetAttributeEnum<BtoMeasFilt>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_FILTER, value);
             }
         }
 
@@ -358,11 +358,11 @@ namespace VelreFen.TalriNo
             {
                 // The int is forwarded without checks; zero or negative counts are left to the
                 // attribute layer or the instrument.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_COUNT);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_COUNT);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_COUNT, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_COUNT, value);
             }
         }
 
@@ -375,11 +375,11 @@ namespace VelreFen.TalriNo
             {
                 // Enabling auto sweep time may cause the instrument to override a value written to
                 // SweepTime.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME_AUTO);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME_AUTO);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME_AUTO, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME_AUTO, value);
             }
         }
 
@@ -396,11 +396,11 @@ namespace VelreFen.TalriNo
             {
                 // The range is in seconds: 70 µs to 1 s, which is 7e-5 to 1.0. The summary example
                 // of 0.002 is 2 ms.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SWEEP_TIME, value);
             }
         }
 
@@ -415,11 +415,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeEnum<BtoMeasMode>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_MODE);
+                return Core.GetAttributeEnum<BtoMeasMode>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_MODE);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_MODE, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_MEASUREMENT_MODE, value);
             }
         }
 
@@ -438,11 +438,11 @@ namespace VelreFen.TalriNo
             {
                 // Per the remarks, the search runs only while enabled and the LAP is unknown,
                 // which includes when LAP auto is on.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_SEARCH_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_SEARCH_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_SEARCH_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_SEARCH_ENABLED, value);
             }
         }
 
@@ -459,11 +459,11 @@ namespace VelreFen.TalriNo
             {
                 // LAP is passed as a hex string, not a number. The range 0 to 2^24-1 is "000000"
                 // to "FFFFFF" and is not validated here.
-                return Core.GetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP);
+                return Core.GetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP);
             }
             set
             {
-                Core.SetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP, value);
+                Core.SetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP, value);
             }
         }
 
@@ -480,11 +480,11 @@ namespace VelreFen.TalriNo
             {
                 // With auto on, the LAP counts as unknown, which lets SynchronizationSearchEnabled
                 // take effect.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP_AUTO_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP_AUTO_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP_AUTO_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_LAP_AUTO_ENABLED, value);
             }
         }
 
@@ -501,11 +501,11 @@ namespace VelreFen.TalriNo
             {
                 // UAP is a hex string. The range 0 to 2^8-1 is 0x00 to 0xFF and is not validated
                 // here.
-                return Core.GetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP);
+                return Core.GetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP);
             }
             set
             {
-                Core.SetAttributeString( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP, value);
+                Core.SetAttributeString( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP, value);
             }
         }
 
@@ -520,11 +520,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP_AUTO_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP_AUTO_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP_AUTO_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNCHRONIZATION_UAP_AUTO_ENABLED, value);
             }
         }
 
@@ -542,7 +542,7 @@ namespace VelreFen.TalriNo
             {
                 // Write-only, so the current pulse-search state cannot be read back through this
                 // class.
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_PULSE_SEARCH_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_PULSE_SEARCH_ENABLED, value);
             }
         }
 
@@ -559,11 +559,11 @@ namespace VelreFen.TalriNo
             {
                 // 24 bits fit in int, since 2^24-1 is 16777215. Larger or negative values are not
                 // checked here.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_24BITS_OF_BLUETOOTH_DEVICE_ADDRESS);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_24BITS_OF_BLUETOOTH_DEVICE_ADDRESS);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_24BITS_OF_BLUETOOTH_DEVICE_ADDRESS, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_LOW_24BITS_OF_BLUETOOTH_DEVICE_ADDRESS, value);
             }
         }
 
@@ -580,11 +580,11 @@ namespace VelreFen.TalriNo
             {
                 // This channel number is forwarded as-is; its valid range depends on the Basic or
                 // LE standard selected.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FREQUENCY_CHANNEL);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FREQUENCY_CHANNEL);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FREQUENCY_CHANNEL, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FREQUENCY_CHANNEL, value);
             }
         }
 
@@ -601,11 +601,11 @@ namespace VelreFen.TalriNo
             {
                 // This is the per-channel adjacent-channel count, separate from
                 // BTOSpuriousEmissionsAdjacentChannels.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJANCED_CHANNEL);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJANCED_CHANNEL);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJANCED_CHANNEL, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJANCED_CHANNEL, value);
             }
         }
 
@@ -620,11 +620,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeEnum<BtoGeog>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_GEOGRAPHICAL_REGION);
+                return Core.GetAttributeEnum<BtoGeog>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_GEOGRAPHICAL_REGION);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_GEOGRAPHICAL_REGION, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_GEOGRAPHICAL_REGION, value);
             }
         }
 
@@ -640,11 +640,11 @@ namespace VelreFen.TalriNo
             get
             {
                 // This is a double in dB, as in the summary example of 2.50 dB.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ANTENNA_GAIN);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ANTENNA_GAIN);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ANTENNA_GAIN, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ANTENNA_GAIN, value);
             }
         }
 
@@ -661,11 +661,11 @@ namespace VelreFen.TalriNo
             {
                 // This interacts with FindBurstEnabled, which may locate the burst start
                 // automatically.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BURST_OFFSET);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BURST_OFFSET);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BURST_OFFSET, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_BURST_OFFSET, value);
             }
         }
 
@@ -680,11 +680,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_BURST_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_BURST_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_BURST_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_BURST_ENABLED, value);
             }
         }
 
@@ -701,11 +701,11 @@ namespace VelreFen.TalriNo
             {
                 // This interacts with FindSyncEnabled, which may locate the measuring offset
                 // automatically.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNC_OFFSET);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNC_OFFSET);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNC_OFFSET, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SYNC_OFFSET, value);
             }
         }
 
@@ -720,11 +720,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_SYNC_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_SYNC_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_SYNC_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_FIND_SYNC_ENABLED, value);
             }
         }
 
@@ -741,11 +741,11 @@ namespace VelreFen.TalriNo
             {
                 // This is in seconds; the summary example of 600E-6 is 600 µs. SearchTimeAuto may
                 // override it.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME, value);
             }
         }
 
@@ -760,11 +760,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME_AUTO);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME_AUTO);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME_AUTO, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SEARCH_TIME_AUTO, value);
             }
         }
 
@@ -780,11 +780,11 @@ namespace VelreFen.TalriNo
             get
             {
                 // Per the remarks, only 4, 8 or 15 are valid. Other ints are forwarded unchecked.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CARRIER_FREQUENCY_STABILITY_BLOCK_COUNT);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CARRIER_FREQUENCY_STABILITY_BLOCK_COUNT);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CARRIER_FREQUENCY_STABILITY_BLOCK_COUNT, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CARRIER_FREQUENCY_STABILITY_BLOCK_COUNT, value);
             }
         }
 
@@ -801,11 +801,11 @@ namespace VelreFen.TalriNo
             {
                 // This is the spurious-emission adjacent-channel count, a separate attribute from
                 // AdjacentChannels.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJACENT_CHANNELS);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJACENT_CHANNELS);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJACENT_CHANNELS, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_ADJACENT_CHANNELS, value);
             }
         }
 
@@ -820,7 +820,7 @@ namespace VelreFen.TalriNo
         {
             // This is an event: each call triggers the gate auto setting once, and there is no
             // state to read back.
-            Core.SetAttributeEvent( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_GATE_AUTO);
+            Core.SetAttributeEvent( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_GATE_AUTO);
         }
 
         /// <summary>
@@ -836,11 +836,11 @@ namespace VelreFen.TalriNo
             {
                 // The enum is forwarded unchanged; BTOSpuriousMeasurementGeography values must
                 // match the attribute's accepted values.
-                return Core.GetAttributeEnum<BTOSpuriousMeasurementGeography>( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SPURIOUS_EMISSIONS_GEOGRAPHY);
+                return Core.GetAttributeEnum<BTOSpuriousMeasurementGeography>( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SPURIOUS_EMISSIONS_GEOGRAPHY);
             }
             set
             {
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SPURIOUS_EMISSIONS_GEOGRAPHY, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_SPURIOUS_EMISSIONS_GEOGRAPHY, value);
             }
         }
 
@@ -855,11 +855,11 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_NUMBER_OF_CAPTURED_CHANNELS);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_NUMBER_OF_CAPTURED_CHANNELS);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_NUMBER_OF_CAPTURED_CHANNELS, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_NUMBER_OF_CAPTURED_CHANNELS, value);
             }
         }
 
@@ -875,11 +875,11 @@ namespace VelreFen.TalriNo
             get
             {
                 // This property is stored in the attribute named for DPSK packet bytes.
-                return Core.GetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_PACKET_BYTES_DPSK);
+                return Core.GetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_PACKET_BYTES_DPSK);
             }
             set
             {
-                Core.SetAttributeInt( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_PACKET_BYTES_DPSK, value);
+                Core.SetAttributeInt( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_PACKET_BYTES_DPSK, value);
             }
         }
 
@@ -897,11 +897,11 @@ namespace VelreFen.TalriNo
             {
                 // The valid range is 0 to (packet_length-15)*1e-6 s. For example, a 356-byte
                 // packet allows 0 to 341e-6 s, matching the summary example.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK, value);
             }
         }
 
@@ -919,11 +919,11 @@ namespace VelreFen.TalriNo
             {
                 // The stop time has the same range as the start time; the pair is not checked for
                 // start < stop here.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_DPSK, value);
             }
         }
 
@@ -940,11 +940,11 @@ namespace VelreFen.TalriNo
             get
             {
                 // GFSK has its own start and stop attributes with the same range rule as DPSK.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_START_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK, value);
             }
         }
 
@@ -962,11 +962,11 @@ namespace VelreFen.TalriNo
             {
                 // As with DPSK, for example, a packet_length of 356 gives an upper limit of 341e-6
                 // s.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK);
             }
             set
             {
-                Core.SetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK, value);
+                Core.SetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_STOP_TIME_FOR_MEASURING_THE_RIGHT_TO_POWER_GFSK, value);
             }
         }
 
@@ -982,11 +982,11 @@ namespace VelreFen.TalriNo
             get
             {
                 // This is a boolean filter flag for the CRC/HEC statistics.
-                return Core.GetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CRC_OR_HEC_STATICAL_RESULTS_FILTER_ENABLED);
+                return Core.GetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CRC_OR_HEC_STATICAL_RESULTS_FILTER_ENABLED);
             }
             set
             {
-                Core.SetAttributeBoolean( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CRC_OR_HEC_STATICAL_RESULTS_FILTER_ENABLED, value);
+                Core.SetAttributeBoolean( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_BTOANALYZERCONFIGURATION_CRC_OR_HEC_STATICAL_RESULTS_FILTER_ENABLED, value);
             }
         }
 

@@ -69,12 +69,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendEnabled); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendEnabled); 
             }
 
             set 
             {
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendEnabled, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendEnabled, value); 
             }
         }
 		
@@ -85,13 +85,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendConnectionFirmwareState); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendConnectionFirmwareState); 
             }
 
             set 
             {
                 // Unlike the physical state, this one can be written.
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendConnectionFirmwareState, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendConnectionFirmwareState, value); 
             }
         }
 		
@@ -102,7 +102,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendConnectionPhysicalState); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendConnectionPhysicalState); 
             }
         }
 		
@@ -113,7 +113,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalFrontendIdentification); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalFrontendIdentification); 
             }
         }
 		
@@ -125,7 +125,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // Returned as one raw string; it is not split into entries here.
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandRangeList); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandRangeList); 
             }
         }
 		
@@ -139,14 +139,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandRange); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandRange); 
             }
 
             set 
             {
                 // The band is selected by string; SelectedFrequencyBand selects the same thing by
                 // index.
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandRange, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandRange, value); 
             }
         }
 		
@@ -158,14 +158,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandAutoEnabled); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandAutoEnabled); 
             }
 
             set 
             {
                 // Per its summary, with auto-range on a start frequency of 0 Hz is replaced by the
                 // lower limit of the band used before.
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandAutoEnabled, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandAutoEnabled, value); 
             }
         }
 		
@@ -180,13 +180,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalFrontendSelectedFrequencyBand); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalFrontendSelectedFrequencyBand); 
             }
 
             set 
             {
                 // Per its summary, an index outside the list is rejected by the instrument.
-                Core.SetAttributeInt(this, (int)AttributeIDs.CapabilityExternalFrontendSelectedFrequencyBand, value); 
+                Core.SetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalFrontendSelectedFrequencyBand, value); 
             }
         }
 		
@@ -197,7 +197,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandCount); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandCount); 
             }
         }
 		
@@ -208,7 +208,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandRangeUpper); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandRangeUpper); 
             }
         }
 		
@@ -219,7 +219,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendFrequencyBandRangeLower); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendFrequencyBandRangeLower); 
             }
         }
 		
@@ -230,7 +230,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalFrontendIntermediateFrequencySideband); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalFrontendIntermediateFrequencySideband); 
             }
         }
 		
@@ -243,7 +243,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Per its summary, 0 means no intermediate frequency is available, not an IF of 0
                 // Hz.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendIntermediateFrequency); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendIntermediateFrequency); 
             }
         }
 		
@@ -254,7 +254,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalFrontendReferenceFrequencyList); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalFrontendReferenceFrequencyList); 
             }
         }
 		
@@ -267,13 +267,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendReferenceFrequency); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendReferenceFrequency); 
             }
 
             set 
             {
                 // Per its summary, values not in ReferenceFrequencyList return an error.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendReferenceFrequency, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendReferenceFrequency, value); 
             }
         }
 		
@@ -286,7 +286,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
              // An event with no value; per its summary, communication may take time to come back
              // afterwards.
-             Core.SetAttributeEvent(this, (int)AttributeIDs.CapabilityExternalFrontendUpdateFirmware); 
+             Core.SetAttributeEvent(this, (int)TalriNoAttributes.CapabilityExternalFrontendUpdateFirmware); 
         }
 		
         ///<summary>
@@ -296,12 +296,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeEnum<ExternalFrontendLOMode>(this, (int)AttributeIDs.CapabilityExternalFrontendLOMode); 
+                return Core.GetAttributeEnum<ExternalFrontendLOMode>(this, (int)TalriNoAttributes.CapabilityExternalFrontendLOMode); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<ExternalFrontendLOMode>(this, (int)AttributeIDs.CapabilityExternalFrontendLOMode, value); 
+                Core.SetAttributeEnum<ExternalFrontendLOMode>(this, (int)TalriNoAttributes.CapabilityExternalFrontendLOMode, value); 
             }
         }
 		
@@ -312,7 +312,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendExternalLOInputFrequency); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendExternalLOInputFrequency); 
             }
         }
 		
@@ -323,12 +323,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendLOOutputState); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendLOOutputState); 
             }
 
             set 
             {
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalFrontendLOOutputState, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalFrontendLOOutputState, value); 
             }
         }
 		
@@ -339,7 +339,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalFrontendExternalLOOutputFrequency); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalFrontendExternalLOOutputFrequency); 
             }
         }
 		
@@ -402,7 +402,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             string valueString = "\"" + EscapeQuotes(type) + "\",\"" + EscapeQuotes(iPAddress) + "\",\"" + EscapeQuotes(deviceID) + "\",\"" + EscapeQuotes(symbolicName) + "\"";
             // Sent raw because the value is already quoted; per its summary, a mismatch with a
             // connected device makes the instrument restart.
-            Core.SetAttributeRawString(this, (int)AttributeIDs.CapabilityExternalFrontendConnectionConfiguration, valueString); 
+            Core.SetAttributeRawString(this, (int)TalriNoAttributes.CapabilityExternalFrontendConnectionConfiguration, valueString); 
         }
 
         /// <summary>
@@ -419,7 +419,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             // The DHCP flag is also quoted, making three quoted fields; the boolean text comes
             // from RsDrvFormat.
             string valueString = "\"" + EscapeQuotes(iPAddress) + "\",\"" + EscapeQuotes(subnet) + "\",\"" + RsDrvFormat.ToBooleanString(dHCPState) + "\"";
-            Core.SetAttributeRawString(this, (int)AttributeIDs.CapabilityExternalFrontendNetworkConfiguration, valueString); 
+            Core.SetAttributeRawString(this, (int)TalriNoAttributes.CapabilityExternalFrontendNetworkConfiguration, valueString); 
         }
 
         private static string EscapeQuotes(string value)

@@ -86,12 +86,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // The core maps the reply into OffOnAuto.
-                return Core.GetAttributeEnum<OffOnAuto>(this, (int)AttributeIDs.CapabilityExternalMixerSignalIDMode); 
+                return Core.GetAttributeEnum<OffOnAuto>(this, (int)TalriNoAttributes.CapabilityExternalMixerSignalIDMode); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<OffOnAuto>(this, (int)AttributeIDs.CapabilityExternalMixerSignalIDMode, value); 
+                Core.SetAttributeEnum<OffOnAuto>(this, (int)TalriNoAttributes.CapabilityExternalMixerSignalIDMode, value); 
             }
         }
 		
@@ -102,12 +102,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerLOPower); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerLOPower); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerLOPower, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerLOPower, value); 
             }
         }
 		
@@ -118,13 +118,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerEnabled); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerEnabled); 
             }
 
             set 
             {
                 // Switches the mixer for the port this instance stands for.
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerEnabled, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerEnabled, value); 
             }
         }
 		
@@ -136,7 +136,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // Read-only: there is no setter, so the value comes only from the instrument.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerIntermediateFrequency); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerIntermediateFrequency); 
             }
         }
 		
@@ -147,13 +147,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerPorts); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerPorts); 
             }
 
             set 
             {
                 // The port count is sent as an int with no range check in this class.
-                Core.SetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerPorts, value); 
+                Core.SetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerPorts, value); 
             }
         }
 		
@@ -164,14 +164,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeEnum<HarmonicBand>(this, (int)AttributeIDs.CapabilityExternalMixerBand); 
+                return Core.GetAttributeEnum<HarmonicBand>(this, (int)TalriNoAttributes.CapabilityExternalMixerBand); 
             }
 
             set 
             {
                 // Per its summary, setting the band lets dependent settings change with it, so
                 // read those back rather than assuming earlier values still hold.
-                Core.SetAttributeEnum<HarmonicBand>(this, (int)AttributeIDs.CapabilityExternalMixerBand, value); 
+                Core.SetAttributeEnum<HarmonicBand>(this, (int)TalriNoAttributes.CapabilityExternalMixerBand, value); 
             }
         }
 		
@@ -182,12 +182,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerThreshold); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerThreshold); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerThreshold, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerThreshold, value); 
             }
         }
 		
@@ -200,7 +200,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Start and stop of the spurious-free range are read separately; reading both is
                 // not atomic if settings change between the calls.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerRFFrequencyStart); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerRFFrequencyStart); 
             }
         }
 		
@@ -211,7 +211,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerRFFrequencyStop); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerRFFrequencyStop); 
             }
         }
 		
@@ -225,14 +225,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerHandoverFrequency); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerHandoverFrequency); 
             }
 
             set 
             {
                 // Per its summary, out-of-range values are coerced, so read the property back to
                 // get the value actually in use.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerHandoverFrequency, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerHandoverFrequency, value); 
             }
         }
 		
@@ -245,13 +245,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerRFOverrange); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerRFOverrange); 
             }
 
             set 
             {
                 // Per its summary, this setting is only allowed in local state.
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerRFOverrange, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerRFOverrange, value); 
             }
         }
 		
@@ -262,7 +262,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         public void PresetBand()
         {
              // An event with no value; each call presets again.
-             Core.SetAttributeEvent(this, (int)AttributeIDs.CapabilityExternalMixerPresetBand); 
+             Core.SetAttributeEvent(this, (int)TalriNoAttributes.CapabilityExternalMixerPresetBand); 
         }
 		
         ///<summary>
@@ -272,12 +272,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerMixerXCORR); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerMixerXCORR); 
             }
 
             set 
             {
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerMixerXCORR, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerMixerXCORR, value); 
             }
         }
 		

@@ -25,12 +25,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Per its summary, limits outside the mixer specification are rejected with an
                 // error.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerBiasLow); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerBiasLow); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerBiasLow, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerBiasLow, value); 
             }
         }
 		
@@ -43,14 +43,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerBiasHigh); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerBiasHigh); 
             }
 
             set 
             {
                 // Low and High limits are written independently, so their order relative to each
                 // other is not checked here.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerBiasHigh, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerBiasHigh, value); 
             }
         }
 		

@@ -23,12 +23,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Low and High conversion losses are separate attributes for the two parts of the
                 // IF range.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossLow); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossLow); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossLow, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossLow, value); 
             }
         }
 		
@@ -39,13 +39,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableLow); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableLow); 
             }
 
             set 
             {
                 // The table name is sent as given; it is not checked here against the catalog.
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableLow, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableLow, value); 
             }
         }
 		
@@ -56,14 +56,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossHigh); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossHigh); 
             }
 
             set 
             {
                 // Numeric loss and table selection are separate attributes; setting one does not
                 // clear the other in this class.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossHigh, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossHigh, value); 
             }
         }
 		
@@ -74,12 +74,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableHigh); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableHigh); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableHigh, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableHigh, value); 
             }
         }
 		

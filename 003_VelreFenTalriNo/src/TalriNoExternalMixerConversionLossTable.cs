@@ -24,12 +24,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableTableName); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableTableName); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableTableName, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableTableName, value); 
             }
         }
 		
@@ -40,12 +40,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableMixer); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableMixer); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableMixer, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableMixer, value); 
             }
         }
 		
@@ -56,12 +56,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableMixerSerialNumber); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableMixerSerialNumber); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableMixerSerialNumber, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableMixerSerialNumber, value); 
             }
         }
 		
@@ -72,12 +72,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeEnum<WaveguideBand>(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableBand); 
+                return Core.GetAttributeEnum<WaveguideBand>(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableBand); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<WaveguideBand>(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableBand, value); 
+                Core.SetAttributeEnum<WaveguideBand>(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableBand, value); 
             }
         }
 		
@@ -88,12 +88,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableHarmonic); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableHarmonic); 
             }
 
             set 
             {
-                Core.SetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableHarmonic, value); 
+                Core.SetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableHarmonic, value); 
             }
         }
 		
@@ -104,12 +104,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableMixerPortNumber); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableMixerPortNumber); 
             }
 
             set 
             {
-                Core.SetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableMixerPortNumber, value); 
+                Core.SetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableMixerPortNumber, value); 
             }
         }
 		
@@ -120,12 +120,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableBiasCurrent); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableBiasCurrent); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableBiasCurrent, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableBiasCurrent, value); 
             }
         }
 		
@@ -136,12 +136,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableComment); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableComment); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableComment, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableComment, value); 
             }
         }
 		
@@ -153,7 +153,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
              // An event with no value; which entries it clears depends on the mixer, band,
              // harmonic, serial and port set before the call.
-             Core.SetAttributeEvent(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableClear); 
+             Core.SetAttributeEvent(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableClear); 
         }
 		
         ///<summary>
@@ -164,7 +164,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // The core returns the list as an enumerable of strings; each get queries again.
-                return Core.GetAttributeIEnumerable<string>(this, (int)AttributeIDs.CapabilityExternalMixerConversionLossTableCatalog); 
+                return Core.GetAttributeIEnumerable<string>(this, (int)TalriNoAttributes.CapabilityExternalMixerConversionLossTableCatalog); 
             }
         }
 		

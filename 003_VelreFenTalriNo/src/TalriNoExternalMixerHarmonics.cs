@@ -24,12 +24,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // The core maps the reply into ExtMixerHarmonicType.
-                return Core.GetAttributeEnum<ExtMixerHarmonicType>(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsType); 
+                return Core.GetAttributeEnum<ExtMixerHarmonicType>(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsType); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<ExtMixerHarmonicType>(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsType, value); 
+                Core.SetAttributeEnum<ExtMixerHarmonicType>(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsType, value); 
             }
         }
 		
@@ -44,12 +44,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Per its summary, the value only takes effect under the matching harmonic type;
                 // it is still written regardless.
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsHighEnabled); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsHighEnabled); 
             }
 
             set 
             {
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsHighEnabled, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsHighEnabled, value); 
             }
         }
 		
@@ -62,14 +62,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsLow); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsLow); 
             }
 
             set 
             {
                 // Low and High are separate int attributes; this class does not check that Low is
                 // less than High.
-                Core.SetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsLow, value); 
+                Core.SetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsLow, value); 
             }
         }
 		
@@ -82,12 +82,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsHigh); 
+                return Core.GetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsHigh); 
             }
 
             set 
             {
-                Core.SetAttributeInt(this, (int)AttributeIDs.CapabilityExternalMixerHarmonicsHigh, value); 
+                Core.SetAttributeInt(this, (int)TalriNoAttributes.CapabilityExternalMixerHarmonicsHigh, value); 
             }
         }
 		

@@ -17,7 +17,7 @@ namespace VelreFen.TalriNo
             {
                 // The enum is passed to the attribute engine unchanged, so the numeric values of
                 // FMSDisplayConfig must stay aligned with the attribute's accepted values.
-                Core.SetAttributeEnum( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_DISPLAY_CONFIGURATION, value);
+                Core.SetAttributeEnum( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_DISPLAY_CONFIGURATION, value);
             }
         }
 
@@ -29,7 +29,7 @@ namespace VelreFen.TalriNo
             // This fires an event attribute rather than storing a value, so each call starts a new
             // search for difference-frequency distortion components. The results are fetched
             // afterwards with FMStereoDifferenceFrequencyDistortionResult.
-            Core.SetAttributeEvent( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_DIFFERENCE_FREQUENCY_DISTORTION_SEARCH_SIGNAL);
+            Core.SetAttributeEvent( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_DIFFERENCE_FREQUENCY_DISTORTION_SEARCH_SIGNAL);
         }
 
         /// <summary>
@@ -40,7 +40,7 @@ namespace VelreFen.TalriNo
             // This uses the IMD-products event, which differs from
             // DifferenceFrequencyDistortionSearchSignal even though both summaries read alike. The
             // results are fetched afterwards with FMStereoIntermodulationDistortionResult.
-            Core.SetAttributeEvent( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_IMD_PRODUCTS_SEARCH_SIGNAL);
+            Core.SetAttributeEvent( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_IMD_PRODUCTS_SEARCH_SIGNAL);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace VelreFen.TalriNo
             {
                 // This is read-only and reflects the last value the instrument determined, so it
                 // holds meaningful data only after a measurement has run.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_CARRIER_FREQUENCY);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_CARRIER_FREQUENCY);
             }
         }
 
@@ -66,7 +66,7 @@ namespace VelreFen.TalriNo
                 // All result getters below follow one pattern: channel prefix (L, R, M, MO, ST,
                 // RDS, P) plus evaluation suffix. A wrong prefix silently returns another
                 // channel's value.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_ADEV);
             }
         }
 
@@ -77,7 +77,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_ADEV);
             }
         }
 
@@ -88,7 +88,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_ADEV);
             }
         }
 
@@ -99,7 +99,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_ADEV);
             }
         }
 
@@ -110,7 +110,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_ADEV);
             }
         }
 
@@ -121,7 +121,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_ADEV);
             }
         }
 
@@ -132,7 +132,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_ADEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_ADEV);
             }
         }
 
@@ -144,7 +144,7 @@ namespace VelreFen.TalriNo
             get
             {
                 // RDEV is the rms counterpart of the ADEV average read above for the same channel.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_RDEV);
             }
         }
 
@@ -155,7 +155,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_RDEV);
             }
         }
 
@@ -166,7 +166,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_RDEV);
             }
         }
 
@@ -177,7 +177,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_RDEV);
             }
         }
 
@@ -188,7 +188,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_RDEV);
             }
         }
 
@@ -199,7 +199,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_RDEV);
             }
         }
 
@@ -210,7 +210,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_RDEV);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_RDEV);
             }
         }
 
@@ -222,7 +222,7 @@ namespace VelreFen.TalriNo
             get
             {
                 // SINAD getters read the same per-channel prefixes as the ADEV and RDEV groups.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_SINAD);
             }
         }
 
@@ -233,7 +233,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_SINAD);
             }
         }
 
@@ -244,7 +244,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_SINAD);
             }
         }
 
@@ -255,7 +255,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_SINAD);
             }
         }
 
@@ -266,7 +266,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_SINAD);
             }
         }
 
@@ -277,7 +277,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_SINAD);
             }
         }
 
@@ -290,7 +290,7 @@ namespace VelreFen.TalriNo
             {
                 // Despite its name, this getter reads the P (pilot) SINAD attribute, matching the
                 // Pilot* getters of the other groups.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_SINAD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_SINAD);
             }
         }
 
@@ -303,7 +303,7 @@ namespace VelreFen.TalriNo
             {
                 // THD values come from the same evaluation as SINAD, so they refer to the same
                 // completed measurement.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_THD);
             }
         }
 
@@ -314,7 +314,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_THD);
             }
         }
 
@@ -325,7 +325,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_THD);
             }
         }
 
@@ -336,7 +336,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_THD);
             }
         }
 
@@ -347,7 +347,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_THD);
             }
         }
 
@@ -358,7 +358,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_THD);
             }
         }
 
@@ -369,7 +369,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_THD);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_THD);
             }
         }
 
@@ -382,7 +382,7 @@ namespace VelreFen.TalriNo
             {
                 // AFR getters return each channel's audio frequency as determined by the
                 // instrument.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_AFR);
             }
         }
 
@@ -393,7 +393,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_AFR);
             }
         }
 
@@ -404,7 +404,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_AFR);
             }
         }
 
@@ -415,7 +415,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_AFR);
             }
         }
 
@@ -426,7 +426,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_AFR);
             }
         }
 
@@ -437,7 +437,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_AFR);
             }
         }
 
@@ -448,7 +448,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_AFR);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_AFR);
             }
         }
 
@@ -461,7 +461,7 @@ namespace VelreFen.TalriNo
             {
                 // Crosstalk getters use the XTALK suffix with the same channel prefixes as the
                 // groups above.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_L_EVAL_XTALK);
             }
         }
 
@@ -472,7 +472,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_R_EVAL_XTALK);
             }
         }
 
@@ -483,7 +483,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_M_EVAL_XTALK);
             }
         }
 
@@ -494,7 +494,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MO_EVAL_XTALK);
             }
         }
 
@@ -505,7 +505,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_ST_EVAL_XTALK);
             }
         }
 
@@ -516,7 +516,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_RDS_EVAL_XTALK);
             }
         }
 
@@ -527,7 +527,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_XTALK);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_P_EVAL_XTALK);
             }
         }
 

@@ -15,7 +15,7 @@ namespace VelreFen.TalriNo
             {
                 // Despite the property name, this reads the reference frequency stabilizer
                 // frequency attribute, and it is read-only.
-                return Core.GetAttributeDouble( this, (long)TalriNoAttributeId.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MARKER_REFERENCE_FREQUENCY_STABILIZER_FREQUENCY);
+                return Core.GetAttributeDouble( this, (long)TalriNoAttributes.TALRINO_VAL_ATTRID_FMSTEREOANALYSISWINDOW_MARKER_REFERENCE_FREQUENCY_STABILIZER_FREQUENCY);
             }
         }
         /// \cond DOXYGEN_IVIC_METHODS_GROUP_BEGIN

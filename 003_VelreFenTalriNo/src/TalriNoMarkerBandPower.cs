@@ -16,8 +16,8 @@ namespace VelreFen.TalriNo
         public bool Enabled
         {
             // Enables band power for this marker only; AllOff below is not limited to this marker.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerBandPowerEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerBandPowerEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerBandPowerEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerBandPowerEnabled, value); }
         }
         /// <summary>
         /// This command disables all markers without deleting their coordinates
@@ -26,15 +26,15 @@ namespace VelreFen.TalriNo
         {
             // Per its summary, it disables all markers but keeps their coordinates, so re-enabling
             // them restores the previous positions.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerBandPowerAllOff);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerBandPowerAllOff);
         }
         /// <summary>
         /// Selects the mode in which the band power measurement is executed
         /// </summary>
         public BandPowerMode Mode
         {
-            get { return Core.GetAttributeEnum<BandPowerMode>(this, Attributes.RepCapMarkerBandPowerMode); }
-            set { Core.SetAttributeEnum<BandPowerMode>(this, Attributes.RepCapMarkerBandPowerMode, value); }
+            get { return Core.GetAttributeEnum<BandPowerMode>(this, TalriNoAttributes.RepCapMarkerBandPowerMode); }
+            set { Core.SetAttributeEnum<BandPowerMode>(this, TalriNoAttributes.RepCapMarkerBandPowerMode, value); }
         }
         /// <summary>
         /// Sets the span value for the band power measurement. The measurement is taken around the current marker position.
@@ -43,8 +43,8 @@ namespace VelreFen.TalriNo
         {
             // The span is centered on the current marker position, so moving the marker moves the
             // measured band.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerBandPowerSpan); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerBandPowerSpan, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerBandPowerSpan); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerBandPowerSpan, value); }
         }
         /// <summary>
         /// Returns the measurement result
@@ -53,7 +53,7 @@ namespace VelreFen.TalriNo
         {
             // Read-only; each read queries the instrument and is only meaningful while band power
             // is enabled.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerBandPowerQueryResult); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerBandPowerQueryResult); }
         }
         #endregion
 

@@ -39,8 +39,8 @@ namespace VelreFen.TalriNo
         {
             // Enabled switches the additional delta marker on, while Mode both activates delta
             // markers and chooses absolute or relative readout.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerDeltaEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerDeltaEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDeltaEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDeltaEnabled, value); }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public AbsoluteRelative Mode
         {
-            get { return Core.GetAttributeEnum<AbsoluteRelative>(this, Attributes.RepCapMarkerDeltaMode); }
-            set { Core.SetAttributeEnum<AbsoluteRelative>(this, Attributes.RepCapMarkerDeltaMode, value); }
+            get { return Core.GetAttributeEnum<AbsoluteRelative>(this, TalriNoAttributes.RepCapMarkerDeltaMode); }
+            set { Core.SetAttributeEnum<AbsoluteRelative>(this, TalriNoAttributes.RepCapMarkerDeltaMode, value); }
         }
 
         /// <summary>
@@ -57,8 +57,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public double Position
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDeltaPosition); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerDeltaPosition, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaPosition); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaPosition, value); }
         }
 
         /// <summary>
@@ -68,7 +68,7 @@ namespace VelreFen.TalriNo
         {
             // Read-only offset from the reference marker; which marker serves as reference is set
             // through ReferenceMarker.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDeltaRelativePosition); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaRelativePosition); }
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace VelreFen.TalriNo
         public double Amplitude
         {
             // Read-only; its meaning follows the Mode setting.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDeltaAmplitude); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaAmplitude); }
         }
 
         /// <summary>
@@ -85,9 +85,9 @@ namespace VelreFen.TalriNo
         /// </summary>
         public int MarkerToTrace
         {
-            get { return Core.GetAttributeInt(this, Attributes.RepCapMarkerDeltaMarkerToTrace); }
+            get { return Core.GetAttributeInt(this, TalriNoAttributes.RepCapMarkerDeltaMarkerToTrace); }
             // A plain integer trace number, passed through unchecked.
-            set { Core.SetAttributeInt(this, Attributes.RepCapMarkerDeltaMarkerToTrace, value); }
+            set { Core.SetAttributeInt(this, TalriNoAttributes.RepCapMarkerDeltaMarkerToTrace, value); }
         }
 
         /// <summary>
@@ -95,9 +95,9 @@ namespace VelreFen.TalriNo
         /// </summary>
         public int ReferenceMarker
         {
-            get { return Core.GetAttributeInt(this, Attributes.RepCapMarkerDeltaReferenceMarker); }
+            get { return Core.GetAttributeInt(this, TalriNoAttributes.RepCapMarkerDeltaReferenceMarker); }
             // A plain integer marker number, passed through unchecked.
-            set { Core.SetAttributeInt(this, Attributes.RepCapMarkerDeltaReferenceMarker, value); }
+            set { Core.SetAttributeInt(this, TalriNoAttributes.RepCapMarkerDeltaReferenceMarker, value); }
         }
 
         /// <summary>
@@ -106,7 +106,7 @@ namespace VelreFen.TalriNo
         public void DisableAll()
         {
             // Affects all markers, not only this delta marker, and keeps their coordinates.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerDeltaDisableAll);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerDeltaDisableAll);
         }
         #endregion
 
@@ -192,7 +192,7 @@ namespace VelreFen.TalriNo
                 // is addressed by both the source and the destination.
                 IVINET.Internal.RepCapItem rcDestinationDeltaMarker = new IVINET.Internal.RepCapItem("DeltaMarker", destinationDeltaMarker.ToString(), Core.RepCapManager.GetValue("DeltaMarker", destinationDeltaMarker));
                 rc_Attributes.Add(rcDestinationDeltaMarker);
-                Core.SetAttributeBoolean(rc_Attributes, Attributes.RepCapMarkerDeltaLinkToAnotherDeltaMarker, enabled);
+                Core.SetAttributeBoolean(rc_Attributes, TalriNoAttributes.RepCapMarkerDeltaLinkToAnotherDeltaMarker, enabled);
             }
         }
     }

@@ -16,8 +16,8 @@ namespace VelreFen.TalriNo
         {
             // Enables delta band power in the selected marker; the mode, span and result below
             // apply only while it is enabled.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerDeltaBandPowerEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerDeltaBandPowerEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerEnabled, value); }
         }
 
         /// <summary>
@@ -25,10 +25,10 @@ namespace VelreFen.TalriNo
         /// </summary>
         public BandPowerMode Mode
         {
-            get { return Core.GetAttributeEnum<BandPowerMode>(this, Attributes.RepCapMarkerDeltaBandPowerMode); }
+            get { return Core.GetAttributeEnum<BandPowerMode>(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerMode); }
             // The mode is taken from the BandPowerMode enum, the same type the marker band power
             // uses.
-            set { Core.SetAttributeEnum<BandPowerMode>(this, Attributes.RepCapMarkerDeltaBandPowerMode, value); }
+            set { Core.SetAttributeEnum<BandPowerMode>(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerMode, value); }
         }
 
         /// <summary>
@@ -36,10 +36,10 @@ namespace VelreFen.TalriNo
         /// </summary>
         public double Span
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDeltaBandPowerSpan); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerSpan); }
             // The span is centered on the current marker position, so moving the marker moves the
             // band.
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerDeltaBandPowerSpan, value); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerSpan, value); }
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace VelreFen.TalriNo
         {
             // Read-only; each read queries the instrument, and the value is valid only after a
             // measurement with band power enabled.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDeltaBandPowerQueryResult); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDeltaBandPowerQueryResult); }
         }
 
         #region IVINET.Internal.IRepCapValue

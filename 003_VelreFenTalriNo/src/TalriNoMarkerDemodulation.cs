@@ -17,8 +17,8 @@ namespace VelreFen.TalriNo
         {
             // The getter queries and the setter sends the state; the summary describes only the
             // query.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerDemodulationEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerDemodulationEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDemodulationEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDemodulationEnabled, value); }
         }
         /// <summary>
         /// Selects the demodulation type.
@@ -27,8 +27,8 @@ namespace VelreFen.TalriNo
         {
             // The value is sent as an enum member, so only values defined in MarkerDemodType can
             // be set through this property.
-            get { return Core.GetAttributeEnum<MarkerDemodType>(this, Attributes.RepCapMarkerDemodulationType); }
-            set { Core.SetAttributeEnum<MarkerDemodType>(this, Attributes.RepCapMarkerDemodulationType, value); }
+            get { return Core.GetAttributeEnum<MarkerDemodType>(this, TalriNoAttributes.RepCapMarkerDemodulationType); }
+            set { Core.SetAttributeEnum<MarkerDemodType>(this, TalriNoAttributes.RepCapMarkerDemodulationType, value); }
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace VelreFen.TalriNo
         {
             // Holdoff is the maximum demodulation time per block; the summary for selective
             // demodulation says that mode activates holdoff.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDemodulationHoldoff); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerDemodulationHoldoff, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDemodulationHoldoff); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDemodulationHoldoff, value); }
         }
 
         /// <summary>
@@ -49,8 +49,8 @@ namespace VelreFen.TalriNo
         {
             // The getter queries and the setter sends the mode; the summary describes only the
             // query.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerDemodulationContinuous); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerDemodulationContinuous, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDemodulationContinuous); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDemodulationContinuous, value); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace VelreFen.TalriNo
         {
             // Per the summary, enabling this also switches the trace display off, so trace reads
             // may change afterwards.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerDemodulationSelectiveDemodulationEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerDemodulationSelectiveDemodulationEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDemodulationSelectiveDemodulationEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerDemodulationSelectiveDemodulationEnabled, value); }
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace VelreFen.TalriNo
         {
             // The threshold is a double level, despite the enable wording in the summary; the
             // level and the switch are separate settings.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerDemodulationSelectiveDemodulationThreshold); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerDemodulationSelectiveDemodulationThreshold, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDemodulationSelectiveDemodulationThreshold); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerDemodulationSelectiveDemodulationThreshold, value); }
         }
         #endregion
 

@@ -66,8 +66,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public double MarkerZoom
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerFunctionsMarkerZoom); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerFunctionsMarkerZoom, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerFunctionsMarkerZoom); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerFunctionsMarkerZoom, value); }
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ namespace VelreFen.TalriNo
         {
             // Changes the analyzer's center frequency, not a marker setting, so later frequency
             // reads reflect the move.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerFunctionsMarkerToCenter);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerFunctionsMarkerToCenter);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace VelreFen.TalriNo
         /// </summary>
         public void MarkerToStepWidth()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerFunctionsMarkerToStepWidth);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerFunctionsMarkerToStepWidth);
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace VelreFen.TalriNo
         {
             // Changes the instrument's reference level, which also shifts level positioning on the
             // display.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerFunctionsMarkerToReference);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerFunctionsMarkerToReference);
         }
 
         /// <summary>
@@ -103,8 +103,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public bool Coupling
         {
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerFunctionsCoupling); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerFunctionsCoupling, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerFunctionsCoupling); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerFunctionsCoupling, value); }
         }
 
         /// <summary>
@@ -112,8 +112,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public bool LinkMarkerAndDeltaMarker
         {
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerFunctionsLinkMarkerAndDeltaMarker); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerFunctionsLinkMarkerAndDeltaMarker, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerFunctionsLinkMarkerAndDeltaMarker); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerFunctionsLinkMarkerAndDeltaMarker, value); }
         }
 
         /// <summary>
@@ -121,8 +121,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public bool LabelsForPeaks
         {
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerFunctionsLabelsForPeaks); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerFunctionsLabelsForPeaks, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerFunctionsLabelsForPeaks); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerFunctionsLabelsForPeaks, value); }
         }
         #endregion
 
@@ -193,7 +193,7 @@ namespace VelreFen.TalriNo
                // the index the instrument expects.
                IVINET.Internal.RepCapItem rcDeltaMarker = new IVINET.Internal.RepCapItem("DeltaMarker", deltaMarker.ToString(), Core.RepCapManager.GetValue("DeltaMarker", deltaMarker));
                rc_Attributes.Add(rcDeltaMarker);
-               Core.SetAttributeBoolean(rc_Attributes, Attributes.RepCapMarkerFunctionsLinkToDeltaMarker, enabled);
+               Core.SetAttributeBoolean(rc_Attributes, TalriNoAttributes.RepCapMarkerFunctionsLinkToDeltaMarker, enabled);
             }
         }
 

@@ -16,8 +16,8 @@ namespace VelreFen.TalriNo
         {
             // Enables the noise function for this marker only, whereas AllOff below affects every
             // marker.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerNoiseMeasurementEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerNoiseMeasurementEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerNoiseMeasurementEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerNoiseMeasurementEnabled, value); }
         }
         /// <summary>
         /// Switches off the noise measurement for all markers.	
@@ -26,7 +26,7 @@ namespace VelreFen.TalriNo
         {
             // Although it is called through this marker, it switches off noise measurement on all
             // markers, so other markers' Enabled values change as well.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerNoiseMeasurementAllOff);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerNoiseMeasurementAllOff);
         }
         /// <summary>
         /// Returns the measured noise value	
@@ -35,7 +35,7 @@ namespace VelreFen.TalriNo
         {
             // Read-only; each read queries the instrument, and the value is only meaningful while
             // the noise function is enabled.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerNoiseMeasurementResult); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerNoiseMeasurementResult); }
         }
         #endregion
 

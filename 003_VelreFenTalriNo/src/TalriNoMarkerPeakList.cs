@@ -16,8 +16,8 @@ namespace VelreFen.TalriNo
         {
             // QueryXPeaks and QueryYPeaks return results of the last peak list measurement, so the
             // list must be enabled and measured first.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerPeakListEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerPeakListEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerPeakListEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerPeakListEnabled, value); }
         }
         /// <summary>
         /// Saves the last peak list measurement to the file selected
@@ -26,15 +26,15 @@ namespace VelreFen.TalriNo
         {
             // Write-only: setting the value triggers the save to the named file, and there is no
             // getter.
-            set { Core.SetAttributeString(this, Attributes.RepCapMarkerPeakListStore, value); }
+            set { Core.SetAttributeString(this, TalriNoAttributes.RepCapMarkerPeakListStore, value); }
         }
         /// <summary>
         /// Also displays the frequency and level values of marker peaks in the trace diagram
         /// </summary>
         public bool AnnotationLabel
         {
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerPeakListAnnotationLabel); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerPeakListAnnotationLabel, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerPeakListAnnotationLabel); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerPeakListAnnotationLabel, value); }
         }
         /// <summary>
         /// Sets the number of peaks to be displayed in the list.
@@ -43,8 +43,8 @@ namespace VelreFen.TalriNo
         {
             // Count sets how many peaks are shown, Found reports how many were detected, and Size
             // sets the list capacity; these are three separate values.
-            get { return Core.GetAttributeInt(this, Attributes.RepCapMarkerPeakListCount); }
-            set { Core.SetAttributeInt(this, Attributes.RepCapMarkerPeakListCount, value); }
+            get { return Core.GetAttributeInt(this, TalriNoAttributes.RepCapMarkerPeakListCount); }
+            set { Core.SetAttributeInt(this, TalriNoAttributes.RepCapMarkerPeakListCount, value); }
         }
         /// <summary>
         /// Returns the number of peaks detected by the last marker peak list measurement.
@@ -53,23 +53,23 @@ namespace VelreFen.TalriNo
         {
             // Read-only; it can be used to check the length of the arrays returned by the peak
             // queries.
-            get { return Core.GetAttributeInt(this, Attributes.RepCapMarkerPeakListFound); }
+            get { return Core.GetAttributeInt(this, TalriNoAttributes.RepCapMarkerPeakListFound); }
         }
         /// <summary>
         /// Selects whether sorting is done by frequency or by level.	
         /// </summary>
         public MarkerPeakListSort Sort
         {
-            get { return Core.GetAttributeEnum<MarkerPeakListSort>(this, Attributes.RepCapMarkerPeakListSort); }
-            set { Core.SetAttributeEnum<MarkerPeakListSort>(this, Attributes.RepCapMarkerPeakListSort, value); }
+            get { return Core.GetAttributeEnum<MarkerPeakListSort>(this, TalriNoAttributes.RepCapMarkerPeakListSort); }
+            set { Core.SetAttributeEnum<MarkerPeakListSort>(this, TalriNoAttributes.RepCapMarkerPeakListSort, value); }
         }
         /// <summary>
         /// Sets the maximum number of values in the marker peak list.	
         /// </summary>
         public int Size
         {
-            get { return Core.GetAttributeInt(this, Attributes.RepCapMarkerPeakListSize); }
-            set { Core.SetAttributeInt(this, Attributes.RepCapMarkerPeakListSize, value); }
+            get { return Core.GetAttributeInt(this, TalriNoAttributes.RepCapMarkerPeakListSize); }
+            set { Core.SetAttributeInt(this, TalriNoAttributes.RepCapMarkerPeakListSize, value); }
         }
 
         #region IVINET.Internal.IRepCapValue

@@ -15,18 +15,18 @@ namespace VelreFen.TalriNo
         {
             // The level, offset and frequency define the fixed reference point; whether they are
             // used depends on this mode.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerReferenceFixedEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerReferenceFixedEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerReferenceFixedEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerReferenceFixedEnabled, value); }
         }
         /// <summary>
         /// Sets the level for the reference fixed point in the selected unit. 
         /// </summary>
         public double RefPointLevel
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerReferenceFixedRefPointLevel); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerReferenceFixedRefPointLevel); }
             // Set in the currently selected unit, so the meaning of the number changes with the
             // unit setting.
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerReferenceFixedRefPointLevel, value); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerReferenceFixedRefPointLevel, value); }
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public double RefPointLevelOffset
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerReferenceFixedRefPointLevelOffset); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerReferenceFixedRefPointLevelOffset, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerReferenceFixedRefPointLevelOffset); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerReferenceFixedRefPointLevelOffset, value); }
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public double RefPointFrequency
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerReferenceFixedRefPointFrequency); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerReferenceFixedRefPointFrequency, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerReferenceFixedRefPointFrequency); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerReferenceFixedRefPointFrequency, value); }
         }
         /// <summary>
         /// Starts a marker search for the frequency of the fixed reference point.
@@ -53,7 +53,7 @@ namespace VelreFen.TalriNo
         {
             // A one-shot action; the search result is read back through the RefPointFrequency and
             // RefPointLevel properties.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerReferenceFixedPeakSearch);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerReferenceFixedPeakSearch);
         }
 
         #region IVINET.Internal.IRepCapValue

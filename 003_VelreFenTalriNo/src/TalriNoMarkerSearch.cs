@@ -16,14 +16,14 @@ namespace VelreFen.TalriNo
             // Action methods carry no value; the core sends the command bound to this attribute,
             // addressed by the repeated capability keys collected from this object and its
             // parents.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMinimumRight);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMinimumRight);
         }
         /// <summary>
         /// Moves the active marker during peak search to the peak with the minimum left of the current peak
         /// </summary>
         public void MinimumLeft()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMinimumLeft);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMinimumLeft);
         }
         /// <summary>
         /// Moves the active marker to the current peak position to search for the peak with the maximum.
@@ -32,42 +32,42 @@ namespace VelreFen.TalriNo
         {
             // Each search step moves the marker from where the previous step left it, so the order
             // of calls decides which peak is reached.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMaximumPeak);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMaximumPeak);
         }
         /// <summary>
         /// Moves the active marker during peak search to the next lowest peak value.
         /// </summary>
         public void MaximumNext()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMaximumNext);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMaximumNext);
         }
         /// <summary>
         /// Moves the active marker during peak search to the right of the current peak
         /// </summary>
         public void MaximumRight()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMaximumRight);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMaximumRight);
         }
         /// <summary>
         /// Moves the active marker during peak search to the left of the current peak
         /// </summary>
         public void MaximumLeft()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMaximumLeft);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMaximumLeft);
         }
         /// <summary>
         /// Moves the active marker to the minimum value of the trace.
         /// </summary>
         public void MinimumPeak()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMinimumPeak);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMinimumPeak);
         }
         /// <summary>
         /// Moves the active marker during a peak search to the next highest peak value.
         /// </summary>
         public void MinimumNext()
         {
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMinimumNext);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMinimumNext);
         }
         /// <summary>
         /// If you query or download results of the peak search, disables the automatic search mode used for one marker.
@@ -76,16 +76,16 @@ namespace VelreFen.TalriNo
         {
             // Both the getter and the setter go through the core, so every read is a query to the
             // instrument rather than a cached value.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSearchMaximumAuto); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSearchMaximumAuto, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchMaximumAuto); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchMaximumAuto, value); }
         }
         /// <summary>
         /// If enabled, queries or downloads the results of the peak search, disables the automatic search mode used by one marker.
         /// </summary>
         public bool MinimumAuto
         {
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSearchMinimumAuto); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSearchMinimumAuto, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchMinimumAuto); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchMinimumAuto, value); }
         }
         /// <summary>
         /// Moves the active marker during peak search to its start position.
@@ -93,7 +93,7 @@ namespace VelreFen.TalriNo
         public void MarkerMovetoStart()
         {
             // Resets the starting point for the next left, right or next-peak step.
-            Core.SetAttributeEvent(this, Attributes.RepCapMarkerSearchMarkerMovetoStart);
+            Core.SetAttributeEvent(this, TalriNoAttributes.RepCapMarkerSearchMarkerMovetoStart);
         }
 
         #region IVINET.Internal.IRepCapValue

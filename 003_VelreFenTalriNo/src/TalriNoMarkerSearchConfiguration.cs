@@ -16,8 +16,8 @@ namespace VelreFen.TalriNo
         {
             // The threshold level only takes effect while this is enabled; the level and the
             // switch are set separately.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationThresholdEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationThresholdEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationThresholdEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationThresholdEnabled, value); }
         }
 
         /// <summary>
@@ -26,8 +26,8 @@ namespace VelreFen.TalriNo
         public double Threshold
         {
             // The level is passed as a plain double with no unit conversion in this layer.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationThreshold); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationThreshold, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationThreshold); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationThreshold, value); }
         }
 
         /// <summary>
@@ -37,8 +37,8 @@ namespace VelreFen.TalriNo
         {
             // Like every value here, it is passed through unchanged; range checks, if any, happen
             // in the core or on the instrument.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationPeakExcursion); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationPeakExcursion, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationPeakExcursion); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationPeakExcursion, value); }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace VelreFen.TalriNo
         {
             // The left and right limits only restrict the search while this is enabled, so set
             // them before switching it on to avoid searching a stale range.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationLimitsEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationLimitsEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationLimitsEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationLimitsEnabled, value); }
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace VelreFen.TalriNo
         public double LeftLimit
         {
             // No check is made here that the left limit stays below the right limit.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationLeftLimit); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationLeftLimit, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationLeftLimit); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationLeftLimit, value); }
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public double RightLimit
         {
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationRightLimit); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationRightLimit, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationRightLimit); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationRightLimit, value); }
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace VelreFen.TalriNo
         public bool LimitsZoom
         {
             // Changes the display only; the limits themselves are not altered.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationLimitsZoom); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationLimitsZoom, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationLimitsZoom); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationLimitsZoom, value); }
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace VelreFen.TalriNo
         /// </summary>
         public bool MarkerSearchSpuriousTrackingState
         {
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingState); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingState, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingState); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingState, value); }
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace VelreFen.TalriNo
         public double MarkerSearchSpuriousTrackingFrequencyRange
         {
             // The range only matters while spurious tracking is switched on.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingFrequencyRange); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingFrequencyRange, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingFrequencyRange); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSearchConfigurationMarkerSearchSpuriousTrackingFrequencyRange, value); }
         }
         #endregion
 

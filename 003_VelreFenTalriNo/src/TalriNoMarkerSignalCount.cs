@@ -14,8 +14,8 @@ namespace VelreFen.TalriNo
         public bool Enabled
         {
             // The count result below is only meaningful while the counter is enabled.
-            get { return Core.GetAttributeBoolean(this, Attributes.RepCapMarkerSignalCountEnabled); }
-            set { Core.SetAttributeBoolean(this, Attributes.RepCapMarkerSignalCountEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSignalCountEnabled); }
+            set { Core.SetAttributeBoolean(this, TalriNoAttributes.RepCapMarkerSignalCountEnabled, value); }
         }
 
         /// <summary>
@@ -24,8 +24,8 @@ namespace VelreFen.TalriNo
         public double Resolution
         {
             // Passed through as a double; the instrument decides which resolutions it accepts.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSignalCountResolution); }
-            set { Core.SetAttributeDouble(this, Attributes.RepCapMarkerSignalCountResolution, value); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSignalCountResolution); }
+            set { Core.SetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSignalCountResolution, value); }
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace VelreFen.TalriNo
         {
             // Read-only; each read queries the instrument, and the value is returned as a double
             // even though it is a count.
-            get { return Core.GetAttributeDouble(this, Attributes.RepCapMarkerSignalCountResult); }
+            get { return Core.GetAttributeDouble(this, TalriNoAttributes.RepCapMarkerSignalCountResult); }
         }
 
         #region IVINET.Internal.IRepCapValue

@@ -21,8 +21,8 @@ namespace VelreFen.TalriNo
         /// <summary>Returns/sets the actual user standard name - write/query state. Select a user defined standard.  Attention: This standard is for everyone, not only the one who defines it!</summary>
         public string UserStandard
         {
-            get { return Core.GetAttributeString(this, (int) TalriNoAttribute.SpecAnMeasPowerAclrUserStandard); }
-            set { Core.SetAttributeString(this, (int) TalriNoAttribute.SpecAnMeasPowerAclrUserStandard, value); }
+            get { return Core.GetAttributeString(this, (int) TalriNoAttributes.SpecAnMeasPowerAclrUserStandard); }
+            set { Core.SetAttributeString(this, (int) TalriNoAttributes.SpecAnMeasPowerAclrUserStandard, value); }
         }
 
         /// <summary>Returns/sets a state to accelerate measurement speed.  This will result in less accurate ACLR measurments.  Attention: Fast ACLR is turned off automatically after selecting any standard.  Turn on AFTER standard selection!</summary>
@@ -30,8 +30,8 @@ namespace VelreFen.TalriNo
         {
             // Per the summary, selecting a standard turns this off, so set it after UserStandard
             // or it is lost.
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMeasPowerAclrFastAclrState); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMeasPowerAclrFastAclrState, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMeasPowerAclrFastAclrState); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMeasPowerAclrFastAclrState, value); }
         }
 
         /// <summary>Adjusts the reference level ot the measured channel power of the carrier signal. The reference level is increased by the displayed difference and the measurement is performed again. The command waits until the measurement is actually performed.</summary>
@@ -39,7 +39,7 @@ namespace VelreFen.TalriNo
         {
             // An event attribute: it only triggers the action on the instrument and carries no
             // value.
-            Core.SetAttributeEvent((IVINET.Internal.IRepCapValue) this, (int) TalriNoAttribute.SpecAnMeasPowerAclrAdjustReferenceLevel);
+            Core.SetAttributeEvent((IVINET.Internal.IRepCapValue) this, (int) TalriNoAttributes.SpecAnMeasPowerAclrAdjustReferenceLevel);
         }
 
         /// <summary>Gets and sets the name of the repeated capability</summary>

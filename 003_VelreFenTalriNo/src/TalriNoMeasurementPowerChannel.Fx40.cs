@@ -12,43 +12,43 @@ namespace VelreFen.TalriNo
         {
             // Like the other properties here, a pass-through to the attribute layer with no local
             // state, so every read is a round trip to the instrument.
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelAlternateAdjacentChannelSpacing); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelAlternateAdjacentChannelSpacing, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelAlternateAdjacentChannelSpacing); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelAlternateAdjacentChannelSpacing, value); }
         }
 
         /// <summary>Returns/sets the channel name.</summary>
         public string AlternateChannelName
         {
-            get { return Core.GetAttributeString(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelAlternateChannelName); }
-            set { Core.SetAttributeString(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelAlternateChannelName, value); }
+            get { return Core.GetAttributeString(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelAlternateChannelName); }
+            set { Core.SetAttributeString(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelAlternateChannelName, value); }
         }
 
         /// <summary>Returns/sets the alternate adjacent channel bandwidth.</summary>
         public double AlternateAdjacentChannelBandwidth
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelAlternateAdjacentChannelBandwidth); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelAlternateAdjacentChannelBandwidth, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelAlternateAdjacentChannelBandwidth); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelAlternateAdjacentChannelBandwidth, value); }
         }
 
         /// <summary>Returns/sets the weighting filter enabled setting for user defined standards.</summary>
         public bool WeightingFilterEnabled
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelWeightingFilterEnabled); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelWeightingFilterEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelWeightingFilterEnabled); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelWeightingFilterEnabled, value); }
         }
 
         /// <summary>Returns/sets the weighting filter alpha or rolloff factor setting for user defined standards.</summary>
         public double WeightigFilterAlpha
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelWeightigFilterAlpha); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelWeightigFilterAlpha, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelWeightigFilterAlpha); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelWeightigFilterAlpha, value); }
         }
 
         /// <summary>Returns/sets the transmission channel bandwidth for user defined standards.</summary>
         public double TransmissionChannelBandwidth
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelTransmissionChannelBandwidth); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasPowerChannelTransmissionChannelBandwidth, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelTransmissionChannelBandwidth); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasPowerChannelTransmissionChannelBandwidth, value); }
         }
 
         /// <summary>Gets and sets the name of the repeated capability</summary>

@@ -13,7 +13,7 @@ namespace VelreFen.TalriNo
             // The gap name is read from the instrument through the shared attribute layer, using
             // this object's repeated capability path, so it reflects the current instrument state
             // and is never cached here.
-            get { return Core.GetAttributeString(this, (int) TalriNoAttribute.SpecAnMsraclrAdjacentChannelsGapName); }
+            get { return Core.GetAttributeString(this, (int) TalriNoAttributes.SpecAnMsraclrAdjacentChannelsGapName); }
         }
 
         /// <summary>Gets and sets the name of the repeated capability</summary>

@@ -14,64 +14,64 @@ namespace VelreFen.TalriNo
             // Each property below is a thin pass-through to the attribute layer, keyed by this
             // object's repeated capability path, so reads and writes always reach the instrument
             // (or its simulation) and nothing is held locally.
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapMinimumGapSize); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapMinimumGapSize, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapMinimumGapSize); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapMinimumGapSize, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Distance =1) for a Multi-Standard-Radio ACLR measurement. Distance between two channels in Hz.</summary>
         public double Spacing
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapSpacing); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapSpacing, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapSpacing); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapSpacing, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Bandwidth: 1M0W3G) for M-S-ACLR measurement.</summary>
         public double Bandwidth
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapBandwidth); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapBandwidth, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapBandwidth); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapBandwidth, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Weighting Filter State) for a Multi-Standard-Radio ACLR measurement. Defines a user manual defined state to set the weighting filter either to ON or OFF.</summary>
         public bool WeightingFilterEnabled
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapWeightingFilterEnabled); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapWeightingFilterEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapWeightingFilterEnabled); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapWeightingFilterEnabled, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Weighting Filter RollOff Factor) for a Multi-Standard-Radio ACLR measurement.</summary>
         public double WeightingFilterRollOffFactor
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapWeightingFilterRollOffFactor); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapWeightingFilterRollOffFactor, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapWeightingFilterRollOffFactor); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapWeightingFilterRollOffFactor, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Relative Limit State) for a Multi-Standard-Radio ACLR measurement.  Enables the relative limit use for a single M-S-ACLR gap.</summary>
         public bool LimitRelativeEnabled
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitRelativeEnabled); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitRelativeEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitRelativeEnabled); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitRelativeEnabled, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Limit Relative) for a Multi-Standard-Radio ACLR measurement.</summary>
         public double LimitRelative
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitRelative); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitRelative, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitRelative); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitRelative, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Absolute Limit State) for a Multi-Standard-Radio ACLR measurement. Enables the absolute limit use for a single M-S-ACLR gap.</summary>
         public bool LimitAbsoluteEnabled
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitAbsoluteEnabled); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitAbsoluteEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitAbsoluteEnabled); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitAbsoluteEnabled, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Limit Absolute) for a Multi-Standard-Radio ACLR measurement.</summary>
         public double LimitAbsolute
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitAbsolute); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapLimitAbsolute, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitAbsolute); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapLimitAbsolute, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap mode (Use Limits) for a Multi-Standard-Radio ACLR measurement.</summary>
@@ -79,29 +79,29 @@ namespace VelreFen.TalriNo
         {
             // The enum is converted by the attribute layer; the explicit cast repeats the generic
             // type and does not change the value.
-            get { return (MSRGapMode) Core.GetAttributeEnum<MSRGapMode>(this, (int) TalriNoAttribute.SpecAnMsraclrGapMode); }
-            set { Core.SetAttributeEnum<MSRGapMode>(this, (int) TalriNoAttribute.SpecAnMsraclrGapMode, value); }
+            get { return (MSRGapMode) Core.GetAttributeEnum<MSRGapMode>(this, (int) TalriNoAttributes.SpecAnMsraclrGapMode); }
+            set { Core.SetAttributeEnum<MSRGapMode>(this, (int) TalriNoAttributes.SpecAnMsraclrGapMode, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap  parameter (Common ACLR Limit) for a Multi-Standard-Radio ACLR measurement.  This value will be used, in case the corresponding state is set to ON. Furthermore, a limit check will also be performed. A Limit fail condition will be set and can be read out from the QueryLimitCheckState().</summary>
         public double ACLRRelative
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapAclrRelative); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMsraclrGapAclrRelative, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapAclrRelative); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMsraclrGapAclrRelative, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Common ACLR Limit Relative Enabled) for a Multi-Standard-Radio ACLR measurement.</summary>
         public bool ACLRRelativeState
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapAclrRelativeState); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapAclrRelativeState, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapAclrRelativeState); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapAclrRelativeState, value); }
         }
 
         /// <summary>Returns/sets a manual defined gap parameter (Combined ACLR Limit Relative Enabled) for a Multi-Standard-Radio ACLR measurement.</summary>
         public bool CACLRRelativeState
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapCaclrRelativeState); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMsraclrGapCaclrRelativeState, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapCaclrRelativeState); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMsraclrGapCaclrRelativeState, value); }
         }
 
         /// <summary>Gets and sets the name of the repeated capability</summary>

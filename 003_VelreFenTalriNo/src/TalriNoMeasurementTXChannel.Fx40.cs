@@ -12,36 +12,36 @@ namespace VelreFen.TalriNo
         {
             // Per the summary, changing the channel name can change spacing and bandwidth on the
             // instrument, so read those again after setting it and do not rely on earlier values.
-            get { return Core.GetAttributeString(this, (int) TalriNoAttribute.SpecAnMeasTxChannelName); }
-            set { Core.SetAttributeString(this, (int) TalriNoAttribute.SpecAnMeasTxChannelName, value); }
+            get { return Core.GetAttributeString(this, (int) TalriNoAttributes.SpecAnMeasTxChannelName); }
+            set { Core.SetAttributeString(this, (int) TalriNoAttributes.SpecAnMeasTxChannelName, value); }
         }
 
         /// <summary>Returns/sets the adjacent channel spacing, also used to query the currently used spacing if the "Channelname" is changed.</summary>
         public double ChannelSpacing
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasTxChannelSpacing); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasTxChannelSpacing, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasTxChannelSpacing); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasTxChannelSpacing, value); }
         }
 
         /// <summary>Returns/sets the channel bandwidth, also used to query the currently used bandwidth if the "Channelname" is changed.</summary>
         public double ChannelBandwidth
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasTxChannelBandwidth); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasTxChannelBandwidth, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasTxChannelBandwidth); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasTxChannelBandwidth, value); }
         }
 
         /// <summary>Returns/sets the weighting filter enabled setting for user defined standards.</summary>
         public bool WeightingFilterEnabled
         {
-            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMeasTxChannelWeightingFilterEnabled); }
-            set { Core.SetAttributeBoolean(this, (int) TalriNoAttribute.SpecAnMeasTxChannelWeightingFilterEnabled, value); }
+            get { return Core.GetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMeasTxChannelWeightingFilterEnabled); }
+            set { Core.SetAttributeBoolean(this, (int) TalriNoAttributes.SpecAnMeasTxChannelWeightingFilterEnabled, value); }
         }
 
         /// <summary>Returns/sets the weighting filter alpha (rolloff factor) setting for user defined standards.</summary>
         public double WeightingFilterAlpha
         {
-            get { return Core.GetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasTxChannelWeightingFilterAlpha); }
-            set { Core.SetAttributeDouble(this, (int) TalriNoAttribute.SpecAnMeasTxChannelWeightingFilterAlpha, value); }
+            get { return Core.GetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasTxChannelWeightingFilterAlpha); }
+            set { Core.SetAttributeDouble(this, (int) TalriNoAttributes.SpecAnMeasTxChannelWeightingFilterAlpha, value); }
         }
 
         /// <summary>Gets and sets the name of the repeated capability</summary>

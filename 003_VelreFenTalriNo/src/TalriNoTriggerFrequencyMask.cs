@@ -24,12 +24,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // Reads and writes the mask name of this trigger instance through the core.
-                return Core.GetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskName); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskName); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskName, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskName, value); 
             }
         }
 		
@@ -40,13 +40,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskComment); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskComment); 
             }
 
             set 
             {
                 // Strings go to the core as given; no quoting or escaping is done in this class.
-                Core.SetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskComment, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskComment, value); 
             }
         }
 		
@@ -63,12 +63,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // The read returns whatever directory was last set, which need not match the mask
                 // that is loaded.
-                return Core.GetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskDirectory); 
+                return Core.GetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskDirectory); 
             }
 
             set 
             {
-                Core.SetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskDirectory, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskDirectory, value); 
             }
         }
 		
@@ -83,7 +83,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Setting this removes the named mask on the instrument; the property keeps no
                 // state on this object.
-                Core.SetAttributeString(this, (int)AttributeIDs.TriggerFrequencyMaskDelete, value); 
+                Core.SetAttributeString(this, (int)TalriNoAttributes.TriggerFrequencyMaskDelete, value); 
             }
         }
 		
@@ -95,12 +95,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             get
             {
                 // The core maps the instrument reply to SpecMaskCondition.
-                return Core.GetAttributeEnum<SpecMaskCondition>(this, (int)AttributeIDs.TriggerFrequencyMaskCondition); 
+                return Core.GetAttributeEnum<SpecMaskCondition>(this, (int)TalriNoAttributes.TriggerFrequencyMaskCondition); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<SpecMaskCondition>(this, (int)AttributeIDs.TriggerFrequencyMaskCondition, value); 
+                Core.SetAttributeEnum<SpecMaskCondition>(this, (int)TalriNoAttributes.TriggerFrequencyMaskCondition, value); 
             }
         }
 		
@@ -111,12 +111,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeEnum<MaskMode>(this, (int)AttributeIDs.TriggerFrequencyMaskMode); 
+                return Core.GetAttributeEnum<MaskMode>(this, (int)TalriNoAttributes.TriggerFrequencyMaskMode); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<MaskMode>(this, (int)AttributeIDs.TriggerFrequencyMaskMode, value); 
+                Core.SetAttributeEnum<MaskMode>(this, (int)TalriNoAttributes.TriggerFrequencyMaskMode, value); 
             }
         }
 		
@@ -127,7 +127,7 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
              // Sends an event attribute with no value, so each call triggers the action again and
              // nothing is stored here.
-             Core.SetAttributeEvent(this, (int)AttributeIDs.TriggerFrequencyMaskUpperAuto); 
+             Core.SetAttributeEvent(this, (int)TalriNoAttributes.TriggerFrequencyMaskUpperAuto); 
         }
 		
         ///<summary>
@@ -137,14 +137,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.TriggerFrequencyMaskLowerEnabled); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.TriggerFrequencyMaskLowerEnabled); 
             }
 
             set 
             {
                 // Lower and upper lines are switched on separately; enabling one leaves the other
                 // as it is.
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.TriggerFrequencyMaskLowerEnabled, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.TriggerFrequencyMaskLowerEnabled, value); 
             }
         }
 		
@@ -155,12 +155,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeBoolean(this, (int)AttributeIDs.TriggerFrequencyMaskUpperEnabled); 
+                return Core.GetAttributeBoolean(this, (int)TalriNoAttributes.TriggerFrequencyMaskUpperEnabled); 
             }
 
             set 
             {
-                Core.SetAttributeBoolean(this, (int)AttributeIDs.TriggerFrequencyMaskUpperEnabled, value); 
+                Core.SetAttributeBoolean(this, (int)TalriNoAttributes.TriggerFrequencyMaskUpperEnabled, value); 
             }
         }
 		
@@ -173,14 +173,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftLowerX); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftLowerX); 
             }
 
             set 
             {
                 // The shift is sent as given; its unit and range are enforced by the core or the
                 // instrument.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftLowerX, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftLowerX, value); 
             }
         }
 		
@@ -191,12 +191,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftLowerY); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftLowerY); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftLowerY, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftLowerY, value); 
             }
         }
 		
@@ -209,13 +209,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftUpperX); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftUpperX); 
             }
 
             set 
             {
                 // Horizontal and vertical shifts of each line are independent attributes.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftUpperX, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftUpperX, value); 
             }
         }
 		
@@ -226,12 +226,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftUpperY); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftUpperY); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskShiftUpperY, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskShiftUpperY, value); 
             }
         }
 		
@@ -244,13 +244,13 @@ namespace VelreFen.TalriNo //Namespace name using the project name
         {
             get
             {
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskSpan); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskSpan); 
             }
 
             set 
             {
                 // The span is written as given with no check against other settings in this class.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerFrequencyMaskSpan, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerFrequencyMaskSpan, value); 
             }
         }
 		

@@ -23,12 +23,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // The level is read per instance through the core on every access, so two reads
                 // can differ if the instrument changed in between.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerIFPowerLevel); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerIFPowerLevel); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerIFPowerLevel, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerIFPowerLevel, value); 
             }
         }
 		
@@ -41,12 +41,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // The offset is kept apart from Level; both are sent as separate attributes and
                 // neither is derived from the other here.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerIFPowerOffset); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerIFPowerOffset); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerIFPowerOffset, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerIFPowerOffset, value); 
             }
         }
 		
@@ -59,12 +59,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Hysteresis is read and written on its own, so a new level is not checked against
                 // the current hysteresis in this class.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerIFPowerHysteresis); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerIFPowerHysteresis); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerIFPowerHysteresis, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerIFPowerHysteresis, value); 
             }
         }
 		
@@ -77,12 +77,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // The core converts the instrument reply into the TriggerIFPowerCoupling enum; a
                 // reply with no matching member is handled there.
-                return Core.GetAttributeEnum<TriggerIFPowerCoupling>(this, (int)AttributeIDs.TriggerIFPowerCoupling); 
+                return Core.GetAttributeEnum<TriggerIFPowerCoupling>(this, (int)TalriNoAttributes.TriggerIFPowerCoupling); 
             }
 
             set 
             {
-                Core.SetAttributeEnum<TriggerIFPowerCoupling>(this, (int)AttributeIDs.TriggerIFPowerCoupling, value); 
+                Core.SetAttributeEnum<TriggerIFPowerCoupling>(this, (int)TalriNoAttributes.TriggerIFPowerCoupling, value); 
             }
         }
 		

@@ -23,12 +23,12 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // The interval is a plain double passed through the core; no unit conversion is
                 // done in this class.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerTimeTimeInterval); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerTimeTimeInterval); 
             }
 
             set 
             {
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerTimeTimeInterval, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerTimeTimeInterval, value); 
             }
         }
 		

@@ -25,14 +25,14 @@ namespace VelreFen.TalriNo //Namespace name using the project name
             {
                 // Each read goes to the driver core with this instance as the repeated-capability
                 // context, so the value belongs to the selected trigger and is never cached here.
-                return Core.GetAttributeDouble(this, (int)AttributeIDs.TriggerVideoLevel); 
+                return Core.GetAttributeDouble(this, (int)TalriNoAttributes.TriggerVideoLevel); 
             }
 
             set 
             {
                 // The value is handed to the core unchanged; any range check or coercion happens
                 // there or on the instrument.
-                Core.SetAttributeDouble(this, (int)AttributeIDs.TriggerVideoLevel, value); 
+                Core.SetAttributeDouble(this, (int)TalriNoAttributes.TriggerVideoLevel, value); 
             }
         }
 		
