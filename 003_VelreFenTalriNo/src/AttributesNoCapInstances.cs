@@ -147,11 +147,11 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            // The group name "Cc" and the factory
+            // The group name "cc" and the factory
             // TalriNoLTEUplinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier.Create tie
             // each carrier entry to this evaluation range object; changing either changes which
             // child type and key name the group produces.
-            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier.Create, core);
+            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier.Create, core);
         }
 
         /// <summary>
@@ -1255,9 +1255,9 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            // The group key name "Cc" matches the evaluation range carrier group, but here the
+            // The group key name "cc" matches the evaluation range carrier group, but here the
             // factory creates numeric result carriers.
-            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericFrameResultsComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericFrameResultsComponentCarrier.Create, core);
+            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericFrameResultsComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericFrameResultsComponentCarrier.Create, core);
         }
 
         /// <summary>

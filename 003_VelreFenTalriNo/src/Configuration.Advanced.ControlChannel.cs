@@ -101,7 +101,7 @@ namespace VelreFen.TalriNo {
 			Parent = parent;
 			// The string "V5GTFSubframe" is the repeated-capability name used to look up keys. It
 			// must match the name under which the key is registered.
-			Subframes = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframes, RepCapV5GTFSubframe>("V5GTFSubframe", this, TalriNo.TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframes.Create, core);
+			Subframes = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframes, RepCapV5GTFSubframe>("V5GTFSubframe", this, TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframes.Create, core);
 		}
 		
 		/// <include file='XmlDocFragments.xml' path='doc/staticmethod[@name="TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDL.Create"]/*' />
@@ -159,7 +159,7 @@ namespace VelreFen.TalriNo {
 			Core = core;
 			Parent = parent;
 			// The name "V5GTFxREGSymbol" must match the registered repeated-capability name.
-			xREGSymbols = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbols, RepCapV5GTFxREGSymbol>("V5GTFxREGSymbol", this, TalriNo.TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbols.Create, core);
+			xREGSymbols = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbols, RepCapV5GTFxREGSymbol>("V5GTFxREGSymbol", this, TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbols.Create, core);
 		}
 		
 		/// <include file='XmlDocFragments.xml' path='doc/staticmethod[@name="TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframes.Create"]/*' />
@@ -197,7 +197,7 @@ namespace VelreFen.TalriNo {
 			Parent = parent;
 			// The depth of nesting is subframe, then symbol, then xREG. An attribute at the
 			// innermost level therefore depends on all three keys.
-			xREGs = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbolsxREGs, RepCapV5GTFxREG>("V5GTFxREG", this, TalriNo.TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbolsxREGs.Create, core);
+			xREGs = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbolsxREGs, RepCapV5GTFxREG>("V5GTFxREG", this, TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbolsxREGs.Create, core);
 		}
 		
 		/// <include file='XmlDocFragments.xml' path='doc/staticmethod[@name="TalriNoV5GTFConfigurationAdvancedSettingsControlChannelDLSubframesxREGSymbols.Create"]/*' />

@@ -27,7 +27,7 @@ namespace VelreFen.TalriNo {
 			Core = core;
 			Parent = parent;
 			// The string "Subwindow" must match the registered repeated-capability name.
-			Subwindows = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationScreenLayoutWindowsSubwindows, RepCapSubwindow>("Subwindow", this, TalriNo.TalriNoV5GTFConfigurationScreenLayoutWindowsSubwindows.Create, core);
+			Subwindows = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationScreenLayoutWindowsSubwindows, RepCapSubwindow>("Subwindow", this, TalriNoV5GTFConfigurationScreenLayoutWindowsSubwindows.Create, core);
 		}
 		
 		/// <include file='XmlDocFragments.xml' path='doc/staticmethod[@name="TalriNoV5GTFConfigurationScreenLayoutWindows.Create"]/*' />

@@ -27,7 +27,7 @@ namespace VelreFen.TalriNo {
 			Parent = parent;
 			// The string "Window" must match the registered repeated-capability name for window
 			// keys.
-			Windows = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationScreenLayoutWindows, RepCapWindow>("Window", this, TalriNo.TalriNoV5GTFConfigurationScreenLayoutWindows.Create, core);
+			Windows = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationScreenLayoutWindows, RepCapWindow>("Window", this, TalriNoV5GTFConfigurationScreenLayoutWindows.Create, core);
 		}
 		
 		/// <include file='XmlDocFragments.xml' path='doc/staticmethod[@name="TalriNoV5GTFConfigurationScreenLayout.Create"]/*' />

@@ -2,7 +2,7 @@ using System.Linq;
 
 namespace VelreFen.TalriNo
 {
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
         private IVINET.Internal.Attr _CreateAttr_1300_1399(long id)
         {

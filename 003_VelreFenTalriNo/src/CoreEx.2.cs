@@ -6,10 +6,10 @@ using System.Globalization;
 
 namespace VelreFen.TalriNo
 {
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         // constructor
-        public CoreEx(string resourceName, bool idQuery, bool resetDevice, Ivi.Driver.LockType lockType, string accessKey, string optionString, Ivi.Driver.IIviDriver driver, IVINET.Internal.RepCapManagerEx repCapManager) : base(resourceName, idQuery, resetDevice, lockType, accessKey, optionString, driver, repCapManager)
+        public CoreEx(string resourceName, bool idQuery, bool resetDevice, Ivi.Driver.LockType lockType, string accessKey, string optionString, Ivi.Driver.IIviDriver driver, RepCapManagerEx repCapManager) : base(resourceName, idQuery, resetDevice, lockType, accessKey, optionString, driver, repCapManager)
         {
             // Ex refers to this instance, so work the base class routes through Ex comes to the
             // overrides and callbacks in this class.

@@ -3,7 +3,7 @@ using IVINET.Internal;
 using VelreFen.TalriNo;
 namespace VelreFen.TalriNo
 {
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		/// <summary>Create attribute at a specified id between 3000 and 3099 (inclusive).</summary>
 		/// <param name="id">The attribute ID to create.</param>

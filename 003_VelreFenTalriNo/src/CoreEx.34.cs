@@ -4,7 +4,7 @@ namespace VelreFen.TalriNo
 	/// Driver core extension. This part of the class holds the factory for the attribute IDs from
 	/// 3500 through 3599.
 	/// </summary>
-	internal class CoreEx : IVINET.Internal.Core {
+	internal partial class CoreEx : IVINET.Internal.Core {
 		/// <summary>
 		/// Builds a new Attr for the given ID on each call. The switch index is id - 3500, so case
 		/// N must construct attribute 3500 + N. Each constructor's first argument repeats the full

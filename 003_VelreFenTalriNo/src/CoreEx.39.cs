@@ -5,7 +5,7 @@ using IVINET.Internal;
 
 namespace VelreFen.TalriNo
 {
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		#region Extension "LTE Uplink"
 		/// <summary>

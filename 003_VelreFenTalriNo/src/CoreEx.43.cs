@@ -9,7 +9,7 @@ namespace VelreFen.TalriNo
 	/// <summary>
 	/// Core extensions (customized methods for TalriNo).
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		/// <summary>
 		/// Builds the attribute descriptor for one ID in the block 4600 to 4699. A new Attr is

@@ -17,7 +17,7 @@ namespace VelreFen.TalriNo
     /// type, access, default, remote command, range table and model/option filters). Unlike the
     /// base class, which it extends, this part covers only IDs 4700 to 4799.
     /// </summary>
-    internal class CoreEx : IVINET.Internal.Core
+    internal partial class CoreEx : IVINET.Internal.Core
     {
         /// <summary>
         /// Returns a new Attr for an ID in 4700..4799. Each call builds a fresh object, so callers

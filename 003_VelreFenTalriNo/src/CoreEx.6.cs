@@ -7,31 +7,6 @@ namespace VelreFen.TalriNo
 {
 	internal partial class CoreEx : IVINET.Internal.Core
 	{	
-		internal RangeTableDiscrete<AbsoluteRelative> talrino_rngAbsRel;
-		internal RangeTableDiscrete<MarkerPeakListSort> talrino_rngMarkerPeakListSort;
-		internal RangeTableDiscrete<MarkerDemodType> talrino_rngMarkerDemodType;
-		internal RangeTableDiscrete<BWFilterType> talrino_rngBandFiltType;
-		internal RangeTableDiscrete<VideoBWFilterType> talrino_rngVbwFiltType;
-		internal RangeTableDiscrete<SweepContMode> talrino_rngSweepContMode;
-		internal RangeTableRanged talrino_rngPct;
-		internal RangeTableRanged talrino_rngRefLevelOffset;
-		internal RangeTableRanged talrino_rngRefLevel;
-		internal RangeTableRanged talrino_rngTrace;
-		internal RangeTableRanged talrino_rngBandRatio;
-		internal RangeTableRanged talrino_rngMarkerPeakListCount;
-		internal RangeTableRanged talrino_rngMarkerDemodHoldoff;
-		internal RangeTableRanged talrino_rngVbwRatio;
-		internal RangeTableRanged talrino_rngSpeakerVolume;
-		internal RangeTableCoerced talrino_rngFreqCountRes;
-		internal RangeTableDiscrete<SweepType> talrino_rngSweepType;
-		internal RangeTableDiscrete<BandPowerMode> talrino_rngBandPowerMode;
-		internal RangeTableRanged talrino_rngDeltaMarkerReference;
-		internal RangeTableRanged talrino_rngPeakListSize;
-		internal RangeTableDiscrete<SweepOptimization> talrino_rngSweepOptimization;
-		internal RangeTableDiscrete<PresetOperatingMode> talrino_rngPresetOperatingMode;
-		internal RangeTableDiscrete<PresetFilter> TalriNo_rngPresetFilter;
-		internal RangeTableRanged TalriNo_rngWindowSweepPoints;
-		internal RangeTableDiscrete<SweepAutoType> talrino_rngSweepAutoType;
 
 		#region Create Objects
 		/// <summary>

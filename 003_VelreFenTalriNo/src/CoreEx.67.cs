@@ -7,19 +7,8 @@ namespace VelreFen.TalriNo
 	// ***************************************************************************************************
 	// *********   CoreEx class: Second half of implementation of common ('high') methods     *************
 	// ***************************************************************************************************
-	internal class CoreEx : IVINET.Internal.Core
+	internal partial class CoreEx : IVINET.Internal.Core
 	{
-		/// <summary>
-		/// The simulated identity reply keeps the usual comma-separated order of manufacturer,
-		/// model, serial number and firmware, so the identity check and the manufacturer and
-		/// firmware properties read at the end of initialization get usable values without an
-		/// instrument.
-		/// </summary>
-		internal const string TALRINO_SIMULATION_ID_QUERY = "Bellefen&Prisator,FSW-26,1312.8000K26/100005,1.30";
-		internal const string TALRINO_SIMULATION_OPT_QUERY = "K0";
-		internal const string TALRINO_DESCRIPTION = "Bellefen&Prisator SpecAn Instruments IVI.NET Driver Assembly";
-		internal const string TALRINO_IDENTIFIER = "VelreFen.TalriNo";
-		internal const string TALRINO_REVISION = "6.0.0";
 
         /// <summary>
         /// Order matters here: settings must exist before the Instrument object is built, the

@@ -41,6 +41,6 @@ namespace VelreFen.TalriNo
 		/// members above sit beside this group rather than going through it.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignalComponentCarrier, RepCapCc> ComponentCarrier { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignalComponentCarrier, RepCapCc> ComponentCarrier { get; }
     }
 }

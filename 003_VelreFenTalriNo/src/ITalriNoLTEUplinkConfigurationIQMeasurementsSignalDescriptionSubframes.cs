@@ -36,6 +36,6 @@ namespace VelreFen.TalriNo
 		/// IQ-measurements type, so carrier settings are shared with that branch.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrier, RepCapCc> ComponentCarrier { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrier, RepCapCc> ComponentCarrier { get; }
     }
 }

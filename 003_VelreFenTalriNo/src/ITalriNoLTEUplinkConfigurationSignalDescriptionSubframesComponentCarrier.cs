@@ -30,6 +30,6 @@ namespace VelreFen.TalriNo
 		/// resource block range.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrierCluster, RepCapLTECluster> Cluster { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrierCluster, RepCapLTECluster> Cluster { get; }
     }
 }

@@ -11,6 +11,6 @@ namespace VelreFen.TalriNo
 		/// Tabs are indexed by RepCapTab inside each window.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoLTEUplinkConfigurationWindowTab, RepCapTab> Tab { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationWindowTab, RepCapTab> Tab { get; }
     }
 }

@@ -12,13 +12,13 @@ namespace VelreFen.TalriNo
 		/// made through them all act on one line.
 		/// </summary>
 		[ComVisible(false)]
-        TalriNo.ITalriNoLimitFile File { get; }
+        ITalriNoLimitFile File { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoLimitXAxis XAxis { get; }
+        ITalriNoLimitXAxis XAxis { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoLimitLower Lower { get; }
+        ITalriNoLimitLower Lower { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoLimitUpper Upper { get; }
+        ITalriNoLimitUpper Upper { get; }
 		[ComVisible(false)]
         bool Enabled { get; set; }
 		/// <summary>
@@ -62,6 +62,6 @@ namespace VelreFen.TalriNo
 		/// Trace entries set, one trace at a time, whether this limit line checks that trace.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoLimitTrace, RepCapTrace> Trace { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoLimitTrace, RepCapTrace> Trace { get; }
     }
 }

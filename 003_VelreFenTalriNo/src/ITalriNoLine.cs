@@ -11,12 +11,12 @@ namespace VelreFen.TalriNo
 		/// Groups the four line kinds; each one has its own Enabled and Position.
 		/// </summary>
 		[ComVisible(false)]
-        TalriNo.ITalriNoLineDisplay Display { get; }
+        ITalriNoLineDisplay Display { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoLineFrequency Frequency { get; }
+        ITalriNoLineFrequency Frequency { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoLineTime Time { get; }
+        ITalriNoLineTime Time { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoLineThreshold Threshold { get; }
+        ITalriNoLineThreshold Threshold { get; }
     }
 }

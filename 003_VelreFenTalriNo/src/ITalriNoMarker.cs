@@ -11,17 +11,17 @@ namespace VelreFen.TalriNo
 		/// These sub-interfaces all act on the marker chosen through this repeated capability.
 		/// </summary>
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerSignalTrack SignalTrack { get; }
+        ITalriNoMarkerSignalTrack SignalTrack { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerSearch Search { get; }
+        ITalriNoMarkerSearch Search { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerSearchConfiguration SearchConfiguration { get; }
+        ITalriNoMarkerSearchConfiguration SearchConfiguration { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerFunctions Functions { get; }
+        ITalriNoMarkerFunctions Functions { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerBandPower BandPower { get; }
+        ITalriNoMarkerBandPower BandPower { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerDelta Delta { get; }
+        ITalriNoMarkerDelta Delta { get; }
 		[ComVisible(false)]
         double Amplitude { get; set; }
 		[ComVisible(false)]

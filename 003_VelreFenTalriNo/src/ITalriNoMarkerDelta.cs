@@ -27,9 +27,9 @@ namespace VelreFen.TalriNo
 		[ComVisible(false)]
         int ReferenceMarker { get; set; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerDeltaBandPower BandPower { get; }
+        ITalriNoMarkerDeltaBandPower BandPower { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerDeltaSearch Search { get; }
+        ITalriNoMarkerDeltaSearch Search { get; }
 		[ComVisible(false)]
         void DisableAll();
 		/// <summary>

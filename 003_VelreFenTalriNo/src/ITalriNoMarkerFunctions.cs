@@ -11,15 +11,15 @@ namespace VelreFen.TalriNo
 		/// Sub-functions of the marker reached through this capability.
 		/// </summary>
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerSignalCount SignalCount { get; }
+        ITalriNoMarkerSignalCount SignalCount { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerNoiseMeasurement NoiseMeasurement { get; }
+        ITalriNoMarkerNoiseMeasurement NoiseMeasurement { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerDemodulation Demodulation { get; }
+        ITalriNoMarkerDemodulation Demodulation { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerPeakList PeakList { get; }
+        ITalriNoMarkerPeakList PeakList { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMarkerReferenceFixed ReferenceFixed { get; }
+        ITalriNoMarkerReferenceFixed ReferenceFixed { get; }
 		[ComVisible(false)]
         double MarkerZoom { get; set; }
 		[ComVisible(false)]

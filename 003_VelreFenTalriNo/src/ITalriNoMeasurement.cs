@@ -12,35 +12,35 @@ namespace VelreFen.TalriNo
 		/// control calls.
 		/// </summary>
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementSequencer Sequencer { get; }
+        ITalriNoMeasurementSequencer Sequencer { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementPhaseNoise PhaseNoise { get; }
+        ITalriNoMeasurementPhaseNoise PhaseNoise { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementNdBDown NdBDown { get; }
+        ITalriNoMeasurementNdBDown NdBDown { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementListPower ListPower { get; }
+        ITalriNoMeasurementListPower ListPower { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementTimeDomainPower TimeDomainPower { get; }
+        ITalriNoMeasurementTimeDomainPower TimeDomainPower { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementPower Power { get; }
+        ITalriNoMeasurementPower Power { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementSignalStatistic SignalStatistic { get; }
+        ITalriNoMeasurementSignalStatistic SignalStatistic { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementModulationDepth ModulationDepth { get; }
+        ITalriNoMeasurementModulationDepth ModulationDepth { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementTOI TOI { get; }
+        ITalriNoMeasurementTOI TOI { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementHarmonicDistortion HarmonicDistortion { get; }
+        ITalriNoMeasurementHarmonicDistortion HarmonicDistortion { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementBurstPower BurstPower { get; }
+        ITalriNoMeasurementBurstPower BurstPower { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementSE SE { get; }
+        ITalriNoMeasurementSE SE { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementSpuriousApplication SpuriousApplication { get; }
+        ITalriNoMeasurementSpuriousApplication SpuriousApplication { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementIQ IQ { get; }
+        ITalriNoMeasurementIQ IQ { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementNoisePowerRatio NoisePowerRatio { get; }
+        ITalriNoMeasurementNoisePowerRatio NoisePowerRatio { get; }
 		[ComVisible(false)]
         void Abort();
 		[ComVisible(false)]
@@ -71,6 +71,6 @@ namespace VelreFen.TalriNo
         /// Per sub-block spectrum emission mask interfaces, indexed by RepCapMultiSEMSubBlock.
         /// </summary>
         [ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementSEM, RepCapMultiSEMSubBlock> SEM { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoMeasurementSEM, RepCapMultiSEMSubBlock> SEM { get; }
     }
 }

@@ -10,7 +10,7 @@ namespace VelreFen.TalriNo
 	public partial interface ITalriNoMeasurementIQ : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		[ComVisible(false)]
-        TalriNo.ITalriNoB2000 B2000 { get; }
+        ITalriNoB2000 B2000 { get; }
 		/// <summary>
 		/// IQMode is a method that takes no arguments.
 		/// </summary>
@@ -139,6 +139,6 @@ namespace VelreFen.TalriNo
 		/// to use that spelling.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementIQOscilloscopeBasebendInput, RepCapInp> OscilloscopeBasebendInput { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoMeasurementIQOscilloscopeBasebendInput, RepCapInp> OscilloscopeBasebendInput { get; }
 	}
 }

@@ -8,7 +8,7 @@ namespace VelreFen.TalriNo
     public partial interface ITalriNoMeasurementNoisePowerRatio : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementNoisePowerRatioConfiguration Configuration { get; }
+        ITalriNoMeasurementNoisePowerRatioConfiguration Configuration { get; }
 		[ComVisible(false)]
         bool Enabled { get; set; }
 		/// <summary>

@@ -8,9 +8,9 @@ namespace VelreFen.TalriNo
     public partial interface ITalriNoMeasurementNoisePowerRatioConfiguration : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationIntegrationBandwidth IntegrationBandwidth { get; }
+        ITalriNoMeasurementNoisePowerRatioConfigurationIntegrationBandwidth IntegrationBandwidth { get; }
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationGenerator Generator { get; }
+        ITalriNoMeasurementNoisePowerRatioConfigurationGenerator Generator { get; }
 		[ComVisible(false)]
         double ChannelBandwidth { get; set; }
 		/// <summary>
@@ -25,6 +25,6 @@ namespace VelreFen.TalriNo
 		/// Notch settings are kept per notch in this repeated capability group.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationNotches, RepCapNPRNotch> Notches { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoMeasurementNoisePowerRatioConfigurationNotches, RepCapNPRNotch> Notches { get; }
 	}
 }

@@ -8,7 +8,7 @@ namespace VelreFen.TalriNo
     public partial interface ITalriNoMeasurementNoisePowerRatioConfigurationGenerator : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
 		[ComVisible(false)]
-        TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationGeneratorControl Control { get; }
+        ITalriNoMeasurementNoisePowerRatioConfigurationGeneratorControl Control { get; }
 		[ComVisible(false)]
         bool Enabled { get; set; }
 		[ComVisible(false)]
@@ -89,6 +89,6 @@ namespace VelreFen.TalriNo
 		/// notches.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementNoisePowerRatioConfigurationGeneratorNotches, RepCapNPRNotch> Notches { get; }
+        global::IVINET.Internal.RepCapGroup<ITalriNoMeasurementNoisePowerRatioConfigurationGeneratorNotches, RepCapNPRNotch> Notches { get; }
 	}
 }

@@ -494,9 +494,9 @@ namespace VelreFen.TalriNo
 		{
 			this.Core = core;
 			this.Parent = parent;
-			// The group is created eagerly under the name "Cc", and each carrier entry gets this
+			// The group is created eagerly under the name "cc", and each carrier entry gets this
 			// object as its parent.
-			ComponentCarriers  = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationComponentCarriers, RepCapCc> ("Cc", this, TalriNoV5GTFConfigurationComponentCarriers.Create, core);
+			ComponentCarriers  = new IVINET.Internal.RepCapGroup<ITalriNoV5GTFConfigurationComponentCarriers, RepCapCc> ("cc", this, TalriNoV5GTFConfigurationComponentCarriers.Create, core);
 		}
 		
 		internal static ITalriNoV5GTFConfiguration Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

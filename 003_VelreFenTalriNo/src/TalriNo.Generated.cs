@@ -88,7 +88,7 @@ namespace VelreFen.TalriNo
 			// The carrier group is given this instance as its parent and the same core this object
 			// reads through. The child constructor is internal, so the group receives the child's
 			// Create method as the way to build carrier instances.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier, RepCapCc>( "Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier.Create, core);		
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier, RepCapCc>( "cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier.Create, core);		
 		}				
 
 		/// <summary>
@@ -269,9 +269,9 @@ namespace VelreFen.TalriNo
 			// Parent is set before this instance is handed to the group as its parent.
 			Parent = parent;
 			// The frequency error carrier group is given this instance as parent and the shared
-			// core. "Cc" is the same name string used by the other five result groups in this
+			// core. "cc" is the same name string used by the other five result groups in this
 			// file.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier, RepCapCc>( "Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier.Create, core);		
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier, RepCapCc>( "cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier.Create, core);		
 		}				
 
 		/// <summary>
@@ -450,7 +450,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// Built last, after Core and Parent are set, so this instance is complete when it is
 			// handed to the gain imbalance carrier group as its parent.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier, RepCapCc>( "Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier.Create, core);		
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier, RepCapCc>( "cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier.Create, core);		
 		}				
 
 		/// <summary>
@@ -628,7 +628,7 @@ namespace VelreFen.TalriNo
 			// The IQ offset carrier group is given the child's Create method as its factory,
 			// because the child constructor is internal and cannot be called from the group
 			// directly.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier, RepCapCc>( "Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier.Create, core);		
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier, RepCapCc>( "cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier.Create, core);		
 		}				
 
 		/// <summary>
@@ -793,7 +793,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// The OSTP carrier group follows the same pattern as the other groups. Its child type
 			// exposes only min, average and max, with no limit-check results.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsOSTPComponentCarrier, RepCapCc>( "Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsOSTPComponentCarrier.Create, core);		
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsOSTPComponentCarrier, RepCapCc>( "cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsOSTPComponentCarrier.Create, core);		
 		}				
 
 		/// <summary>
@@ -949,7 +949,7 @@ namespace VelreFen.TalriNo
 			// The frame power carrier group is created with this instance and the same core. Each
 			// carrier object it builds therefore reads through the session core shared with the
 			// overall frame power values.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier, RepCapCc>( "Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier.Create, core);		
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier, RepCapCc>( "cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier.Create, core);		
 		}				
 
 		/// <summary>

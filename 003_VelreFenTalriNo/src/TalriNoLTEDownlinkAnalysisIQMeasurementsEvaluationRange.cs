@@ -104,15 +104,15 @@ namespace VelreFen.TalriNo
 		///</summary>
 		public string Name{get {return RepCapKey;}}
 		/// <summary>
-		/// The "Cc" group is created eagerly. Each carrier object gets this evaluation range as its
+		/// The "cc" group is created eagerly. Each carrier object gets this evaluation range as its
 		/// parent, so carrier settings are addressed through it.
 		/// </summary>
 		internal TalriNoLTEDownlinkAnalysisIQMeasurementsEvaluationRange(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
 			this.Core = core;
 			this.Parent = parent;
-			// The repeated capability name is "Cc", not "ComponentCarrier".
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier.Create, core);
+			// The repeated capability name is "cc", not "ComponentCarrier".
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsEvaluationRangeComponentCarrier.Create, core);
 		}
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsEvaluationRange Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{

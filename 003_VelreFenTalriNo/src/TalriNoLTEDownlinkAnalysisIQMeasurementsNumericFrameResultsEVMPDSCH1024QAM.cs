@@ -54,9 +54,9 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			// The group is built eagerly with the selector name "Cc" and this object as parent, so
+			// The group is built eagerly with the selector name "cc" and this object as parent, so
 			// each carrier instance chains back here for selector resolution.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH1024QAMComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH1024QAMComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH1024QAMComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH1024QAMComponentCarrier.Create, core);
 		}
 
 		#endregion

@@ -101,7 +101,7 @@ namespace VelreFen.TalriNo
 			Core = core;
 			Parent = parent;
 			// Per carrier children read IDs 3755 to 3759.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH16QAMComponentCarrier, RepCapCc>( @"Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH16QAMComponentCarrier.Create, core );
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH16QAMComponentCarrier, RepCapCc>( @"cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH16QAMComponentCarrier.Create, core );
 		}
 
 		/// <summary>

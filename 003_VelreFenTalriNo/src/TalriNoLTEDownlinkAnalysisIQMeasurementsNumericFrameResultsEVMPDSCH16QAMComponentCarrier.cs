@@ -104,7 +104,7 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Factory for the "Cc" group of the 16-QAM node.
+		/// Factory for the "cc" group of the 16-QAM node.
 		/// </summary>
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH16QAMComponentCarrier Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core ) { return new TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH16QAMComponentCarrier(parent, core); }
 	}

@@ -78,8 +78,8 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			// Per carrier children use the same "Cc" group name as the other modulations.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH256QAMComponentCarrier, RepCapCc>( @"Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH256QAMComponentCarrier.Create, core );
+			// Per carrier children use the same "cc" group name as the other modulations.
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH256QAMComponentCarrier, RepCapCc>( @"cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH256QAMComponentCarrier.Create, core );
 		}
 
 		/// <summary>

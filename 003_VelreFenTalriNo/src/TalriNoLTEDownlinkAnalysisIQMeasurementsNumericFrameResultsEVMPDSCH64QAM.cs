@@ -101,7 +101,7 @@ namespace VelreFen.TalriNo
 			Core = core;
 			Parent = parent;
 			// Per carrier children read IDs 3765 to 3769.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH64QAMComponentCarrier, RepCapCc>( @"Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH64QAMComponentCarrier.Create, core );
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH64QAMComponentCarrier, RepCapCc>( @"cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH64QAMComponentCarrier.Create, core );
 		}
 
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH64QAM Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core ) { return new TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCH64QAM(parent, core); }

@@ -101,8 +101,8 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			// Per carrier results use the "Cc" group, whose children read IDs 3745 to 3749.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCHQPSKComponentCarrier, RepCapCc>( @"Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCHQPSKComponentCarrier.Create, core );
+			// Per carrier results use the "cc" group, whose children read IDs 3745 to 3749.
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCHQPSKComponentCarrier, RepCapCc>( @"cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCHQPSKComponentCarrier.Create, core );
 		}
 
 		/// <summary>

@@ -105,7 +105,7 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Factory passed to the "Cc" group of the QPSK node.
+		/// Factory passed to the "cc" group of the QPSK node.
 		/// </summary>
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCHQPSKComponentCarrier Create( IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core ) { return new TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsEVMPDSCHQPSKComponentCarrier(parent, core); }
 	}

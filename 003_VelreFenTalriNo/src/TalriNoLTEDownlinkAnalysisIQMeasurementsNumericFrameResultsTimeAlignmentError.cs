@@ -54,9 +54,9 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			// "Cc" is the selector name the group uses for this dimension; passing this as parent
+			// "cc" is the selector name the group uses for this dimension; passing this as parent
 			// lets carrier objects resolve their full path.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsTimeAlignmentErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsTimeAlignmentErrorComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsTimeAlignmentErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericFrameResultsTimeAlignmentErrorComponentCarrier.Create, core);
 		}
 
 		#endregion

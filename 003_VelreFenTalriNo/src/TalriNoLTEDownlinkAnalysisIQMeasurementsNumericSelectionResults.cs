@@ -254,7 +254,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// Core is assigned first so the lazy properties and the group both receive a set
 			// reference.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier.Create, core);
 		}
 
 		#endregion

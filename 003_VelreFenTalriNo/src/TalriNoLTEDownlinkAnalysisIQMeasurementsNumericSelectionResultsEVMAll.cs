@@ -100,7 +100,7 @@ namespace VelreFen.TalriNo
 		#region Constructor
 
 		/// <summary>
-		/// The carrier group is created eagerly with selector name "Cc".
+		/// The carrier group is created eagerly with selector name "cc".
 		/// </summary>
 		internal TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMAll(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
 		{
@@ -108,7 +108,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// This object is passed as parent so each carrier instance can resolve its selector
 			// path back through here.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier.Create, core);
 		}
 
 		#endregion

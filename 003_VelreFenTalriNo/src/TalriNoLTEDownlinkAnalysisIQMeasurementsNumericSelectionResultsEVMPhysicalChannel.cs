@@ -106,9 +106,9 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			// "Cc" names the carrier dimension; this object is the parent for every carrier
+			// "cc" names the carrier dimension; this object is the parent for every carrier
 			// instance.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier.Create, core);
 		}
 
 		#endregion

@@ -62,9 +62,9 @@ namespace VelreFen.TalriNo
 			Core   = core;
 			Parent = parent;
 
-			// The "Cc" key names the repeated capability that selects the carrier; child instances
+			// The "cc" key names the repeated capability that selects the carrier; child instances
 			// come from the Create factory of the carrier class.
-			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier.Create, core);
+			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier.Create, core);
 		}
 
 		/// <summary>
@@ -133,7 +133,7 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Factory passed to the parent's "Cc" group for each selected carrier.
+		/// Factory passed to the parent's "cc" group for each selected carrier.
 		/// </summary>
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier Create(IteDriver.IRepCapValue parent, IteDriver.Core core)
 		{

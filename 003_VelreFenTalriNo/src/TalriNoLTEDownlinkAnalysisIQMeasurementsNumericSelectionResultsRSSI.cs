@@ -52,8 +52,8 @@ namespace VelreFen.TalriNo
 			Core   = core;
 			Parent = parent;
 
-			// The "Cc" key selects the carrier for the child results.
-			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSSIComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSSIComponentCarrier.Create, core);
+			// The "cc" key selects the carrier for the child results.
+			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSSIComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSSIComponentCarrier.Create, core);
 		}
 
 		/// <summary>
@@ -66,7 +66,7 @@ namespace VelreFen.TalriNo
 	}
 
 	/// <summary>
-	/// Per-carrier reference signal received signal strength, selected through the "Cc" repeated
+	/// Per-carrier reference signal received signal strength, selected through the "cc" repeated
 	/// capability.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -114,7 +114,7 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Factory passed to the parent's "Cc" group.
+		/// Factory passed to the parent's "cc" group.
 		/// </summary>
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSSIComponentCarrier Create(IteDriver.IRepCapValue parent, IteDriver.Core core)
 		{

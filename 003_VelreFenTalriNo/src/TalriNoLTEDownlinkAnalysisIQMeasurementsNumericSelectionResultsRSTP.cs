@@ -51,16 +51,16 @@ namespace VelreFen.TalriNo
 		public String Name { get { return RepCapKey; } }
 
 		/// <summary>
-		/// Parent and core are assigned first since the "Cc" group is built from this instance.
+		/// Parent and core are assigned first since the "cc" group is built from this instance.
 		/// </summary>
 		internal TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTP(IteDriver.IRepCapValue parent, IteDriver.Core core)
 		{
 			Core   = core;
 			Parent = parent;
 
-			// The carrier group key "Cc" must match the repeated capability name used for carrier
+			// The carrier group key "cc" must match the repeated capability name used for carrier
 			// selection.
-			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier.Create, core);
+			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier.Create, core);
 		}
 
 		/// <summary>
@@ -73,7 +73,7 @@ namespace VelreFen.TalriNo
 	}
 
 	/// <summary>
-	/// Per-carrier reference signal time power, selected through the "Cc" repeated capability.
+	/// Per-carrier reference signal time power, selected through the "cc" repeated capability.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier : ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier, IteDriver.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
@@ -120,7 +120,7 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Factory passed to the parent's "Cc" group.
+		/// Factory passed to the parent's "cc" group.
 		/// </summary>
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsRSTPComponentCarrier Create(IteDriver.IRepCapValue parent, IteDriver.Core core)
 		{

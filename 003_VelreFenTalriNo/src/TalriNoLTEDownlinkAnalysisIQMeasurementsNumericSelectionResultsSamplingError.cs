@@ -61,9 +61,9 @@ namespace VelreFen.TalriNo
 			Core   = core;
 			Parent = parent;
 
-			// The "Cc" key names the carrier repeated capability; children come from the carrier
+			// The "cc" key names the carrier repeated capability; children come from the carrier
 			// class's Create.
-			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier.Create, core);
+			ComponentCarrier = new IteDriver.RepCapGroup<ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier.Create, core);
 		}
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace VelreFen.TalriNo
 	}
 
 	/// <summary>
-	/// Per-carrier sampling clock error, selected through the "Cc" repeated capability from the
+	/// Per-carrier sampling clock error, selected through the "cc" repeated capability from the
 	/// parent.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -131,7 +131,7 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Factory passed to the parent's "Cc" group.
+		/// Factory passed to the parent's "cc" group.
 		/// </summary>
 		internal static ITalriNoLTEDownlinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier Create(IteDriver.IRepCapValue parent, IteDriver.Core core)
 		{

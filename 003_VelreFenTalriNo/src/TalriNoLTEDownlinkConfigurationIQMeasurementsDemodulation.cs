@@ -171,9 +171,9 @@ namespace VelreFen.TalriNo
         {
             this.Core = core;
             Parent = parent;
-			// The demodulation carrier group is built here and shares the "Cc" repeated capability
+			// The demodulation carrier group is built here and shares the "cc" repeated capability
 			// name with the other carrier groups.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsDemodulationComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsDemodulationComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsDemodulationComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsDemodulationComponentCarrier.Create, core);
         }
         
         internal static ITalriNoLTEDownlinkConfigurationIQMeasurementsDemodulation Create(IRepCapValue parent, Core core)

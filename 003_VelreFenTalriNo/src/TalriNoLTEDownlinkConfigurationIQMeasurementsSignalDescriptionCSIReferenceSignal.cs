@@ -22,7 +22,7 @@ namespace VelreFen.TalriNo
 
 			// Carrier children hold the per-carrier variant of each setting, plus a symbol offset
 			// not found at this level.
-			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionCSIReferenceSignalComponentCarrier, VelreFen.TalriNo.RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionCSIReferenceSignalComponentCarrier.Create, core);
+			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionCSIReferenceSignalComponentCarrier, VelreFen.TalriNo.RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionCSIReferenceSignalComponentCarrier.Create, core);
 		}
 		
 		

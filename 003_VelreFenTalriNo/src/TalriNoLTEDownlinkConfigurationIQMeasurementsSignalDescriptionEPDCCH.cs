@@ -93,8 +93,8 @@ SetID = 3638L,
 			Core = core;
 			Parent = parent;
 			// As in the other classes, carriers come from the EPDCCH carrier Create factory under
-			// the "Cc" capability name.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier.Create, core);
+			// the "cc" capability name.
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier.Create, core);
 			
 		}
 		

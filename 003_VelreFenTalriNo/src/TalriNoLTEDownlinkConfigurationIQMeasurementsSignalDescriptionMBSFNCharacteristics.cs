@@ -85,8 +85,8 @@ NonMBSFRegionLength = 3647L,
 			// be set before them.
 			Core = core;
 			Parent = parent;
-			// Carriers use the "Cc" capability name, as in the other classes of this set.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsComponentCarrier.Create, core);
+			// Carriers use the "cc" capability name, as in the other classes of this set.
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsComponentCarrier.Create, core);
 			// Subframes use the "LTESubframe" capability name and RepCapLTESubframe as key type;
 			// the subframe class is built by its own Create factory.
 			Subframe = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframe, RepCapLTESubframe>("LTESubframe", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframe.Create, core);

@@ -116,7 +116,7 @@ namespace VelreFen.TalriNo
             Parent = parent;
 			// The carrier group is built in the constructor and passes this object as its parent,
 			// so every carrier's repeated capability path runs through this subframe.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframeCC, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframeCC.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframeCC, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframeCC.Create, core);
         }
         
         internal static ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionMBSFNCharacteristicsSubframe Create(IRepCapValue parent, Core core)

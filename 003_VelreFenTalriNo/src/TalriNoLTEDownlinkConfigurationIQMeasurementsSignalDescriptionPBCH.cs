@@ -20,7 +20,7 @@ namespace VelreFen.TalriNo
 			this.Parent = parent;
 
 
-			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPBCHComponentCarrier, VelreFen.TalriNo.RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPBCHComponentCarrier.Create, core);
+			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPBCHComponentCarrier, VelreFen.TalriNo.RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPBCHComponentCarrier.Create, core);
 		}
 		
 		

@@ -65,9 +65,9 @@ RelativePower = 3613L,
 			// reference is handed to every carrier created from it.
 			Core = core;
 			Parent = parent;
-			// The "Cc" string names the repeated capability for the group; carriers are made
+			// The "cc" string names the repeated capability for the group; carriers are made
 			// lazily through the Create factory with this instance as their parent.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPCFICHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPCFICHComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPCFICHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPCFICHComponentCarrier.Create, core);
 			
 		}
 		

@@ -86,7 +86,7 @@ PowerRatio = 3629L,
 			Parent = parent;
 			// Each carrier in this group is built by the PDCCH carrier factory, not by this
 			// class's own Create.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier.Create, core);
 			
 		}
 		

@@ -96,7 +96,7 @@ RelativePower = 3620L,
 			Parent = parent;
 			// The group is created once here with a private setter, so every access to
 			// ComponentCarrier returns the same container.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier.Create, core);
 			
 		}
 		

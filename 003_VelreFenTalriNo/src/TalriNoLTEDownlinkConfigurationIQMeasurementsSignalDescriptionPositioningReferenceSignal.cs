@@ -21,7 +21,7 @@ namespace VelreFen.TalriNo
 
 
 			// Each carrier child is created on demand by the group with this object as parent.
-			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPositioningReferenceSignalCC, VelreFen.TalriNo.RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPositioningReferenceSignalCC.Create, core);
+			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPositioningReferenceSignalCC, VelreFen.TalriNo.RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPositioningReferenceSignalCC.Create, core);
 		}
 		
 		

@@ -44,7 +44,7 @@ namespace VelreFen.TalriNo
 
 
         /// <summary>
-        /// These are the per-carrier MIMO settings, keyed by the "Cc" repeated capability. Each
+        /// These are the per-carrier MIMO settings, keyed by the "cc" repeated capability. Each
         /// entry is built lazily through MIMOCC.Create.
         /// </summary>
         public IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOCC,RepCapCc> ComponentCarrier { get; private set; }
@@ -93,12 +93,12 @@ namespace VelreFen.TalriNo
             Core = core;
             Parent = parent;
             
-            // The group name "Cc" must match the repeated-capability name that the core resolves,
+            // The group name "cc" must match the repeated-capability name that the core resolves,
             // or lookups on this group fail.
-            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOCC, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOCC.Create, core); 
+            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOCC, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOCC.Create, core); 
         
             // This uses "AntMatrix" as the repeated-capability name. It must stay in step with the
-            // resolver in the same way as "Cc".
+            // resolver in the same way as "cc".
             AntennaMatrix = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOAntennaMatrix, RepCapAntennaMatrix>("AntMatrix", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsMIMOAntennaMatrix.Create, core); 
         
         }

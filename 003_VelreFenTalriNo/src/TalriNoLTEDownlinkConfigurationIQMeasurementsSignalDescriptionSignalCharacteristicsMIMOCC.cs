@@ -16,7 +16,7 @@ namespace VelreFen.TalriNo
         {
             get
             {
-                // The value is resolved per component carrier through this object's "Cc" key. It
+                // The value is resolved per component carrier through this object's "cc" key. It
                 // shares its enum type with the instrument-wide MIMO setting on the parent.
                 return Core.GetAttributeEnum<LTEDownlinkMIMOConfiguration>(this, 3532L);
             }

@@ -66,7 +66,7 @@ namespace VelreFen.TalriNo
 
 
         /// <summary>
-        /// These are per-carrier PDSCH settings under the "Cc" repeated capability.
+        /// These are per-carrier PDSCH settings under the "cc" repeated capability.
         /// </summary>
         public IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsCC,RepCapCc> ComponentCarrier { get; private set; }
 
@@ -114,8 +114,8 @@ namespace VelreFen.TalriNo
             Core = core;
             Parent = parent;
             
-            // The group name "Cc" has to match the resolver's name for component carriers.
-            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsCC, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsCC.Create, core); 
+            // The group name "cc" has to match the resolver's name for component carriers.
+            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsCC, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsCC.Create, core); 
         
             // The name "LTESubframe" has to match the key that SFA.repCapLTESubframe looks up when
             // it builds modulation commands.

@@ -30,7 +30,7 @@ namespace VelreFen.TalriNo
 
 
         /// <summary>
-        /// These are per-carrier allocation counts within this subframe, under "Cc".
+        /// These are per-carrier allocation counts within this subframe, under "cc".
         /// </summary>
         public IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFCC,RepCapCc> ComponentCarrier { get; private set; }
 
@@ -76,7 +76,7 @@ namespace VelreFen.TalriNo
             Core = core;
             Parent = parent;
             
-            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFCC, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFCC.Create, core); 
+            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFCC, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFCC.Create, core); 
         
             Allocations = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFA, RepCapLTEAllocation>("LTEAllocation", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFA.Create, core); 
         

@@ -184,7 +184,7 @@ namespace VelreFen.TalriNo
 
 
         /// <summary>
-        /// These are per-carrier settings for this allocation, under "Cc".
+        /// These are per-carrier settings for this allocation, under "cc".
         /// </summary>
         public IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFACC,RepCapCc> ComponentCarrier { get; private set; }
 
@@ -224,7 +224,7 @@ namespace VelreFen.TalriNo
             Core = core;
             Parent = parent;
             
-            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFACC, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFACC.Create, core); 
+            ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFACC, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSignalCharacteristicsPDSCHSettingsSFACC.Create, core); 
         
         }
 

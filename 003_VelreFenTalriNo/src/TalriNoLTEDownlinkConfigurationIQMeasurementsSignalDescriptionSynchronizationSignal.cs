@@ -18,7 +18,7 @@ namespace VelreFen.TalriNo
 
 			// Component carrier children share this object as parent, so their commands resolve
 			// the carrier key through this chain.
-			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSynchronizationSignalComponentCarrier, VelreFen.TalriNo.RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSynchronizationSignalComponentCarrier.Create, core);
+			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<VelreFen.TalriNo.ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSynchronizationSignalComponentCarrier, VelreFen.TalriNo.RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionSynchronizationSignalComponentCarrier.Create, core);
 		}
 		
 		

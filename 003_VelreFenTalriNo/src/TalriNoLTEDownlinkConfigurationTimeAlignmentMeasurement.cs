@@ -109,7 +109,7 @@ namespace VelreFen.TalriNo
             this.Core = core;
             Parent = parent;
 			// Each carrier in this group holds its own center frequency and offset.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationTimeAlignmentMeasurementComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationTimeAlignmentMeasurementComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationTimeAlignmentMeasurementComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationTimeAlignmentMeasurementComponentCarrier.Create, core);
         }
         
         internal static ITalriNoLTEDownlinkConfigurationTimeAlignmentMeasurement Create(IRepCapValue parent, Core core)

@@ -80,9 +80,9 @@ namespace VelreFen.TalriNo
             Parent = parent;
             // Time-alignment-error children are keyed per antenna through RepCapLTETAERAntenna.
             TimeAlignmentError = new RepCapGroup<ITalriNoLTEUplinkAnalysisTimeAlignmentError, RepCapLTETAERAntenna>("LTETAERAntenna", this, TalriNoLTEUplinkAnalysisTimeAlignmentError.Create, core);
-            // Uses the same "Cc" repeated capability as the sweep configuration, so carrier keys
+            // Uses the same "cc" repeated capability as the sweep configuration, so carrier keys
             // mean the same carriers in both places.
-            ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisComponentCarrier.Create, core);
+            ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisComponentCarrier.Create, core);
         }
 
         internal static ITalriNoLTEUplinkAnalysis Create(IRepCapValue parent, Core core)

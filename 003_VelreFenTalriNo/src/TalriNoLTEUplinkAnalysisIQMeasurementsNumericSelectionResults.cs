@@ -118,7 +118,7 @@ namespace VelreFen.TalriNo
 
 		/// <summary>
 		/// The component carrier group is assigned once in the constructor and has no setter. It is
-		/// keyed by the "Cc" repeated capability.
+		/// keyed by the "cc" repeated capability.
 		/// </summary>
 		public IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier, RepCapCc> ComponentCarrier { get; }
 		
@@ -154,7 +154,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// The group is given the Create factory, so carrier instances are produced through
 			// that factory. They receive this node as parent.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsComponentCarrier.Create, core);
 		}
 
 		/// <summary>

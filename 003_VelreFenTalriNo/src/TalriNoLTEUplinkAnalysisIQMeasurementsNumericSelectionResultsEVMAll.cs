@@ -79,7 +79,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// The per-carrier group is built after Core and Parent are set. Carriers are created
 			// through the child's Create factory.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMAllComponentCarrier.Create, core);
 		}
 
 		internal static ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMAll Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

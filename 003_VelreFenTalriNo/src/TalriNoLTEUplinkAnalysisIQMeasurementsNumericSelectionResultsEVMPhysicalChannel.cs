@@ -78,7 +78,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// The channel carrier group is created once per instance, after Core and Parent are
 			// set.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannelComponentCarrier.Create, core);
 		}
 
 		internal static ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalChannel Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -78,7 +78,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// The signal carrier group is created once per instance, after Core and Parent are
 			// set.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignalComponentCarrier.Create, core);
 		}
 
 		internal static ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsEVMPhysicalSignal Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -30,7 +30,7 @@ namespace VelreFen.TalriNo {
 
 		/// <summary>
 		/// This group holds frame power per component carrier, keyed by RepCapCc under the name
-		/// "Cc".
+		/// "cc".
 		/// </summary>
 		public RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier, RepCapCc> ComponentCarrier { get; }
 		#endregion
@@ -72,7 +72,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 			// The factory must be the frame power carrier class, whose IDs 4209 to 4211 follow
 			// directly on 4208.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// The parent group uses this factory to instantiate the frame power node.
@@ -140,7 +140,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 		}
 		/// <summary>
-		/// This is the factory for frame power carrier entries in the "Cc" group.
+		/// This is the factory for frame power carrier entries in the "cc" group.
 		/// </summary>
 		internal static ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFramePowerComponentCarrier Create(IRepCapValue parent, Core core)
 		{

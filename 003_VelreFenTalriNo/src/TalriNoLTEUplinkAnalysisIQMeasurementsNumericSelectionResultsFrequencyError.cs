@@ -78,7 +78,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
 			// The frequency error carrier group is created once per instance, after Core and
 			// Parent are set.
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyErrorComponentCarrier.Create, core);
 		}
 
 		internal static ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsFrequencyError Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -40,7 +40,7 @@ namespace VelreFen.TalriNo {
 
 		/// <summary>
 		/// Component carrier entries for this result live in a group keyed by RepCapCc under the
-		/// name "Cc". Each entry is built on demand through the carrier class's Create method and
+		/// name "cc". Each entry is built on demand through the carrier class's Create method and
 		/// shares this node's Core.
 		/// </summary>
 		public RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier, RepCapCc> ComponentCarrier { get; }
@@ -83,9 +83,9 @@ namespace VelreFen.TalriNo {
 			// directly.
 			this.Core = core;
 			this.Parent = parent;
-			// The name "Cc" and the factory must match the carrier class of this same result. A
+			// The name "cc" and the factory must match the carrier class of this same result. A
 			// factory of another result would read that result's attribute IDs under this node.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsGainImbalanceComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// This is the factory handed to the parent's repeated capability group. It builds a new

@@ -39,7 +39,7 @@ namespace VelreFen.TalriNo {
 		#region group properties
 
 		/// <summary>
-		/// This group holds one IQ offset node per component carrier under the name "Cc". Each node
+		/// This group holds one IQ offset node per component carrier under the name "cc". Each node
 		/// is created through the carrier class's Create method.
 		/// </summary>
 		public RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier, RepCapCc> ComponentCarrier { get; }
@@ -82,7 +82,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 			// The factory here has to be the IQ offset carrier class. Carrier IDs 4201 to 4205
 			// follow the result IDs 4196 to 4200.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsIQOffsetComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// The parent group calls this to create the IQ offset node; nothing here caches the node

@@ -39,7 +39,7 @@ namespace VelreFen.TalriNo {
 		#region group properties
 
 		/// <summary>
-		/// This group holds quadrature error per component carrier under the name "Cc". Here the
+		/// This group holds quadrature error per component carrier under the name "cc". Here the
 		/// maximum property is named IQQuadratureErrorResultMaxFSV, not MaxFSV, so callers written
 		/// against the other results will not compile against this one unchanged.
 		/// </summary>
@@ -82,7 +82,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 			// The factory must be the quadrature error carrier class, whose IDs run from 4217 to
 			// 4221.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsQuadratureErrorComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// The parent group calls this factory for the quadrature error node.

@@ -39,7 +39,7 @@ namespace VelreFen.TalriNo {
 		#region group properties
 
 		/// <summary>
-		/// This group holds sampling error per component carrier under the name "Cc". The limit
+		/// This group holds sampling error per component carrier under the name "cc". The limit
 		/// check property for the maximum is named LimitCheckResultMaximumFSV here, as in
 		/// quadrature error, not LimitCheckResultMaxFSV.
 		/// </summary>
@@ -81,7 +81,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 			// The factory must be the sampling error carrier class, whose IDs run from 4227 to
 			// 4231.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// The parent group calls this factory for the sampling error node.
@@ -153,7 +153,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 		}
 		/// <summary>
-		/// This is the factory for sampling error carrier entries in the "Cc" group.
+		/// This is the factory for sampling error carrier entries in the "cc" group.
 		/// </summary>
 		internal static ITalriNoLTEUplinkAnalysisIQMeasurementsNumericSelectionResultsSamplingErrorComponentCarrier Create(IRepCapValue parent, Core core)
 		{

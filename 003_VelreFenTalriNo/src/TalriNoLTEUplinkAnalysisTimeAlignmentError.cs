@@ -53,7 +53,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 			// The factory must be the time alignment carrier class, whose IDs run from 4235 to
 			// 4243.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisTimeAlignmentErrorComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkAnalysisTimeAlignmentErrorComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkAnalysisTimeAlignmentErrorComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkAnalysisTimeAlignmentErrorComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// The parent group calls this factory for the time alignment error node.
@@ -152,7 +152,7 @@ namespace VelreFen.TalriNo {
 			this.Parent = parent;
 		}
 		/// <summary>
-		/// This is the factory for time alignment carrier entries in the "Cc" group.
+		/// This is the factory for time alignment carrier entries in the "cc" group.
 		/// </summary>
 		internal static ITalriNoLTEUplinkAnalysisTimeAlignmentErrorComponentCarrier Create(IRepCapValue parent, Core core)
 		{

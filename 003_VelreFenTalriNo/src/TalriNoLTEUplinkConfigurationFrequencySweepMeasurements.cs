@@ -48,9 +48,9 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            // The group name "Cc" is also used by the analysis component-carrier group, so both
+            // The group name "cc" is also used by the analysis component-carrier group, so both
             // resolve carriers through the same repeated capability.
-            ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationFrequencySweepMeasurementsComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkConfigurationFrequencySweepMeasurementsComponentCarrier.Create, core);
+            ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationFrequencySweepMeasurementsComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkConfigurationFrequencySweepMeasurementsComponentCarrier.Create, core);
         }
 
         internal static ITalriNoLTEUplinkConfigurationFrequencySweepMeasurements Create(IRepCapValue parent, Core core)

@@ -249,7 +249,7 @@ namespace VelreFen.TalriNo
 		
 		
 		/// <summary>
-		/// Component carriers are addressed through the "Cc" repeated capability. ComponentCarriers
+		/// Component carriers are addressed through the "cc" repeated capability. ComponentCarriers
 		/// on the configuration object holds the count.
 		/// </summary>
 		public RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionComponentCarrier, RepCapCc> ComponentCarrier{get; private set;}
@@ -273,7 +273,7 @@ namespace VelreFen.TalriNo
 			Parent = parent; 
 			// Both groups are created eagerly here, so they share this instance as parent for key
 			// resolution.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkConfigurationSignalDescriptionComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkConfigurationSignalDescriptionComponentCarrier.Create, core);
 			// "LTESubframe" is the name children use to find their subframe key.
 			Subframes = new RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSubframes, RepCapLTESubframe>("LTESubframe", this, TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSubframes.Create, core);
 		}

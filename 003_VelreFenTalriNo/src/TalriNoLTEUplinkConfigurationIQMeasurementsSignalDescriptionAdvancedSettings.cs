@@ -192,9 +192,9 @@ namespace VelreFen.TalriNo
 		{
 				Core = core;
 				Parent = parent;
-				// "Cc" is the same repeated capability name the subframe and sounding reference
+				// "cc" is the same repeated capability name the subframe and sounding reference
 				// signal classes use for their carrier groups.
-				ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionAdvancedSettingsComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionAdvancedSettingsComponentCarrier.Create, core);
+				ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionAdvancedSettingsComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionAdvancedSettingsComponentCarrier.Create, core);
 		}
 		
 		internal static ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionAdvancedSettings Create(IRepCapValue parent, Core core) { return new TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionAdvancedSettings(parent, core); } 

@@ -199,7 +199,7 @@ namespace VelreFen.TalriNo
             Parent = parent;
             // The carrier group is built once and kept, so every access to ComponentCarrier
             // returns the same group object.
-            this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier, RepCapCc>("Cc", this, new IVINET.Internal.CreateClass(TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier.Create), core);
+            this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier, RepCapCc>("cc", this, new IVINET.Internal.CreateClass(TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructureComponentCarrier.Create), core);
         }
         
         internal static ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPRACHStructure Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -155,9 +155,9 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            // The PUCCH carrier group uses the same "Cc" key as the PUSCH group but a different
+            // The PUCCH carrier group uses the same "cc" key as the PUSCH group but a different
             // Create factory, so each structure gets its own carrier objects.
-            this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUCCHStructureComponentCarrier, RepCapCc>("Cc", this, new IVINET.Internal.CreateClass(TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUCCHStructureComponentCarrier.Create), core);
+            this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUCCHStructureComponentCarrier, RepCapCc>("cc", this, new IVINET.Internal.CreateClass(TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUCCHStructureComponentCarrier.Create), core);
         }
         
         internal static ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUCCHStructure Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

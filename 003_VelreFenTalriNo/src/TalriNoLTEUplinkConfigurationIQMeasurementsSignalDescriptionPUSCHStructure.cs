@@ -106,7 +106,7 @@ namespace VelreFen.TalriNo
             Parent = parent;
             // The group is created only after Core and Parent are set, because it receives this
             // object as its parent and core as its channel, and items made later depend on both.
-            this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier, RepCapCc>("Cc", this, new IVINET.Internal.CreateClass(TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier.Create), core);
+            this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier, RepCapCc>("cc", this, new IVINET.Internal.CreateClass(TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructureComponentCarrier.Create), core);
         }
         
         internal static ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionPUSCHStructure Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

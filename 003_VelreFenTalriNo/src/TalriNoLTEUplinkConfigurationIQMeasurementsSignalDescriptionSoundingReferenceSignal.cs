@@ -241,7 +241,7 @@ namespace VelreFen.TalriNo
 				Parent = parent;
 				// The carrier class used here is named in the generic arguments. Its factory must
 				// return that interface, or the group cannot be built.
-				ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignalComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignalComponentCarrier.Create, core);
+				ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignalComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignalComponentCarrier.Create, core);
 		}
 		
 		internal static ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignal Create(IRepCapValue parent, Core core) { return new TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSoundingReferenceSignal(parent, core); } 

@@ -210,9 +210,9 @@ namespace VelreFen.TalriNo
 		{
 				Core = core;
 				Parent = parent;
-				// The name "Cc" must match the repeated capability name that the driver core
+				// The name "cc" must match the repeated capability name that the driver core
 				// resolves. The Create factory is called lazily for each carrier requested.
-				ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrier.Create, core);
+				ComponentCarrier = new RepCapGroup<ITalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrier, RepCapCc>("cc", this, TalriNoLTEUplinkConfigurationSignalDescriptionSubframesComponentCarrier.Create, core);
 		}
 		
 		internal static ITalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSubframes Create(IRepCapValue parent, Core core) { return new TalriNoLTEUplinkConfigurationIQMeasurementsSignalDescriptionSubframes(parent, core); } 

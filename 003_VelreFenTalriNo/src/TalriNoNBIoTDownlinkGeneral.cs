@@ -131,9 +131,9 @@ namespace VelreFen.TalriNo
 			Core = core;
 			Parent = parent;
 			// Both groups are created eagerly; Window uses the "Window" capability name and
-			// ComponentCarrier uses "Cc".
+			// ComponentCarrier uses "cc".
 			Window = new IVINET.Internal.RepCapGroup<ITalriNoNBIoTDownlinkGeneralConfigurationWindow, RepCapWindow>("Window", this, new IVINET.Internal.CreateClass(TalriNoNBIoTDownlinkGeneralConfigurationWindow.Create), core);
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNBIoTDownlinkGeneralComponentCarrier, RepCapCc>("Cc", this, new IVINET.Internal.CreateClass(TalriNoNBIoTDownlinkGeneralComponentCarrier.Create), core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNBIoTDownlinkGeneralComponentCarrier, RepCapCc>("cc", this, new IVINET.Internal.CreateClass(TalriNoNBIoTDownlinkGeneralComponentCarrier.Create), core);
 		}
 
 		/// <summary>

@@ -212,7 +212,7 @@ namespace VelreFen.TalriNo
             Parent = parent;
             // The string passed here is the repeated capability name under which component carrier
             // instances are looked up.
-            ComponentCarrier = new RepCapGroup<ITalriNoNR5GDownlinkAnalysisComponentCarrier, RepCapCc>("Cc", this, TalriNoNR5GDownlinkAnalysisComponentCarrier.Create, core);
+            ComponentCarrier = new RepCapGroup<ITalriNoNR5GDownlinkAnalysisComponentCarrier, RepCapCc>("cc", this, TalriNoNR5GDownlinkAnalysisComponentCarrier.Create, core);
             // View instances are created on demand through the Create factory with this node as
             // parent.
             View = new RepCapGroup<ITalriNoNR5GDownlinkAnalysisView, RepCapView>("View", this, TalriNoNR5GDownlinkAnalysisView.Create, core);

@@ -243,7 +243,7 @@ namespace VelreFen.TalriNo
             Core = core;
             Parent = parent;
             // Per-carrier beamforming settings are reached only through this group.
-            ComponentCarrier = new RepCapGroup<ITalriNoNR5GDownlinkAnalysisEvaluationRangeComponentCarrier, RepCapCc>("Cc", this, TalriNoNR5GDownlinkAnalysisEvaluationRangeComponentCarrier.Create, core);
+            ComponentCarrier = new RepCapGroup<ITalriNoNR5GDownlinkAnalysisEvaluationRangeComponentCarrier, RepCapCc>("cc", this, TalriNoNR5GDownlinkAnalysisEvaluationRangeComponentCarrier.Create, core);
         }
 
         /// <summary>

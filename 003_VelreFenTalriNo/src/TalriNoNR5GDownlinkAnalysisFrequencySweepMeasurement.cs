@@ -564,7 +564,7 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkAnalysisTimeAlignmentErrorComponentCarrier, RepCapCc>(@"Cc", this, TalriNoNR5GDownlinkAnalysisTimeAlignmentErrorComponentCarrier.Create, core);
+			ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkAnalysisTimeAlignmentErrorComponentCarrier, RepCapCc>(@"cc", this, TalriNoNR5GDownlinkAnalysisTimeAlignmentErrorComponentCarrier.Create, core);
 		}
 		
 		internal static ITalriNoNR5GDownlinkAnalysisTimeAlignmentError Create(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)

@@ -56,10 +56,10 @@ namespace VelreFen.TalriNo
 		{
 			this.Core = core;
 			this.Parent = parent;
-			// BandwidthPart and ComponentCarrier both use the "Cc" repeated-capability name, so
+			// BandwidthPart and ComponentCarrier both use the "cc" repeated-capability name, so
 			// the same carrier keys select entries in both groups.
-			this.BandwidthPart = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationBandwidthPart,RepCapCc>("Cc", this, TalriNoNR5GDownlinkConfigurationBandwidthPart.Create, core);
-			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationComponentCarrier,RepCapCc>("Cc", this, TalriNoNR5GDownlinkConfigurationComponentCarrier.Create, core);
+			this.BandwidthPart = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationBandwidthPart,RepCapCc>("cc", this, TalriNoNR5GDownlinkConfigurationBandwidthPart.Create, core);
+			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationComponentCarrier,RepCapCc>("cc", this, TalriNoNR5GDownlinkConfigurationComponentCarrier.Create, core);
 			// The Window group is keyed separately by "Window".
 			this.Window = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationWindow,RepCapWindow>("Window", this, TalriNoNR5GDownlinkConfigurationWindow.Create, core);
 		}

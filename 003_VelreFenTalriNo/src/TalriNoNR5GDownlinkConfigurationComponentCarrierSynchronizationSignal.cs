@@ -72,10 +72,10 @@ namespace VelreFen.TalriNo
             // Parent has to be set before the child group is used, so that block instances can
             // resolve the component carrier through this object.
             Parent = parent;
-            // "Ss" is the repeated capability name the child blocks are keyed under, and it has to
+            // "ss" is the repeated capability name the child blocks are keyed under, and it has to
             // match what the core's RepCapManager expects. The getter-only SignalBlock property
             // means this group can never be replaced after construction.
-            SignalBlock = new RepCapGroup<ITalriNoNR5GDownlinkConfigurationComponentCarrierSynchronizationSignalSignalBlock, RepCapSs>("Ss", this, new CreateClass(TalriNoNR5GDownlinkConfigurationComponentCarrierSynchronizationSignalSignalBlock.Create), core);
+            SignalBlock = new RepCapGroup<ITalriNoNR5GDownlinkConfigurationComponentCarrierSynchronizationSignalSignalBlock, RepCapSs>("ss", this, new CreateClass(TalriNoNR5GDownlinkConfigurationComponentCarrierSynchronizationSignalSignalBlock.Create), core);
         }
 
         #region IRepeatedCapabilityImplementation

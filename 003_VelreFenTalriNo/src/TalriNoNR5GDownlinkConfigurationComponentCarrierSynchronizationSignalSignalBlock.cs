@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace VelreFen.TalriNo
 {
     /// <summary>
-    /// Each instance is one SS/PBCH block, keyed under the parent's "Ss" group. Enabled acts on the
+    /// Each instance is one SS/PBCH block, keyed under the parent's "ss" group. Enabled acts on the
     /// selected block, while AllEnabled and AllDisabled act on every block.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]

@@ -491,9 +491,9 @@ namespace VelreFen.TalriNo
 			// Window and component-carrier groups hang off this object, so their attributes
 			// resolve suffixes through this instance.
 			Window = new RepCapGroup<ITalriNoNR5GDownlinkConfigurationPowerOnOffMeasurementsWindow, RepCapWindow>("Window", this, TalriNoNR5GDownlinkConfigurationPowerOnOffMeasurementsWindow.Create, core);
-			// The group is registered as "Cc". Any suffix lookup for component carriers must use
+			// The group is registered as "cc". Any suffix lookup for component carriers must use
 			// that exact name.
-			ComponentCarrier = new RepCapGroup<ITalriNoNR5GDownlinkConfigurationPowerOnOffMeasurementsComponentCarrier, RepCapCc>("Cc", this, TalriNoNR5GDownlinkConfigurationPowerOnOffMeasurementsComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoNR5GDownlinkConfigurationPowerOnOffMeasurementsComponentCarrier, RepCapCc>("cc", this, TalriNoNR5GDownlinkConfigurationPowerOnOffMeasurementsComponentCarrier.Create, core);
 		}
 		/// <summary>
 		/// Creates a new element of the repeated capability class in the session.

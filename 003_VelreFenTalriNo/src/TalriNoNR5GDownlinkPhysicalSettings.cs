@@ -30,9 +30,9 @@ namespace VelreFen.TalriNo
 		{
 			this.Core = core;
 			this.Parent = parent;
-			// Per-carrier physical settings, keyed by the same "Cc" name as the configuration's
+			// Per-carrier physical settings, keyed by the same "cc" name as the configuration's
 			// carrier groups.
-			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkPhysicalSettingsComponentCarrier,RepCapCc>("Cc", this, TalriNoNR5GDownlinkPhysicalSettingsComponentCarrier.Create, core);
+			this.ComponentCarrier = new IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkPhysicalSettingsComponentCarrier,RepCapCc>("cc", this, TalriNoNR5GDownlinkPhysicalSettingsComponentCarrier.Create, core);
 		}
 		#endregion // Constructor
 			

@@ -286,9 +286,9 @@ namespace VelreFen.TalriNo
 		{
 			this.Core = core;
 			this.Parent = parent;
-			// "Cc" and "View" are the group names passed to the groups; each builds its items
+			// "cc" and "View" are the group names passed to the groups; each builds its items
 			// through the matching Create factory with this object as parent.
-			this.ComponentCarrier = new RepCapGroup<ITalriNoNR5GUplinkAnalysisComponentCarrier, RepCapCc>("Cc", this, TalriNoNR5GUplinkAnalysisComponentCarrier.Create, core);
+			this.ComponentCarrier = new RepCapGroup<ITalriNoNR5GUplinkAnalysisComponentCarrier, RepCapCc>("cc", this, TalriNoNR5GUplinkAnalysisComponentCarrier.Create, core);
 			this.View = new RepCapGroup<ITalriNoNR5GUplinkAnalysisView, RepCapView>("View", this, TalriNoNR5GUplinkAnalysisView.Create, core);
 		}
 

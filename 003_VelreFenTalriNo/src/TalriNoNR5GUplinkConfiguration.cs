@@ -391,10 +391,10 @@ namespace VelreFen.TalriNo
 			// this instance and core to make its children.
 			Core = core;
 			Parent = parent;
-			// BandwidthPart and ComponentCarrier both use the "Cc" name, so their items are keyed
+			// BandwidthPart and ComponentCarrier both use the "cc" name, so their items are keyed
 			// by the same carrier selector.
-			BandwidthPart = new RepCapGroup<ITalriNoNR5GUplinkConfigurationBandwidthPart, RepCapCc>("Cc" , this , TalriNoNR5GUplinkConfigurationBandwidthPart.Create , core);
-			ComponentCarrier = new RepCapGroup<ITalriNoNR5GUplinkConfigurationComponentCarrier, RepCapCc>("Cc" , this , TalriNoNR5GUplinkConfigurationComponentCarrier.Create , core);
+			BandwidthPart = new RepCapGroup<ITalriNoNR5GUplinkConfigurationBandwidthPart, RepCapCc>("cc" , this , TalriNoNR5GUplinkConfigurationBandwidthPart.Create , core);
+			ComponentCarrier = new RepCapGroup<ITalriNoNR5GUplinkConfigurationComponentCarrier, RepCapCc>("cc" , this , TalriNoNR5GUplinkConfigurationComponentCarrier.Create , core);
 			Window = new RepCapGroup<ITalriNoNR5GUplinkConfigurationWindow, RepCapWindow>("Window" , this , TalriNoNR5GUplinkConfigurationWindow.Create , core);
 			// Trigger items are keyed by "Instrument" and Input items by "Inp", not by carrier.
 			Trigger = new RepCapGroup<ITalriNoNR5GUplinkConfigurationTrigger, RepCapInstrument>("Instrument" , this , TalriNoNR5GUplinkConfigurationTrigger.Create , core);

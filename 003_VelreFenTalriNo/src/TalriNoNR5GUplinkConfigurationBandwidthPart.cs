@@ -95,7 +95,7 @@ namespace VelreFen.TalriNo
 			// parent.
 			Core = core;
 			Parent = parent;
-			// Part items are keyed by "BWPart", nested under this bandwidth part's "Cc" key.
+			// Part items are keyed by "BWPart", nested under this bandwidth part's "cc" key.
 			Part = new RepCapGroup<ITalriNoNR5GUplinkConfigurationBandwidthPartPart, RepCapBWPart>("BWPart" , this , TalriNoNR5GUplinkConfigurationBandwidthPartPart.Create , core);
 		}
 

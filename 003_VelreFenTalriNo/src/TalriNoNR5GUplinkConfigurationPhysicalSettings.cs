@@ -136,9 +136,9 @@ namespace VelreFen.TalriNo
 			// Parent and Core are set first so the group built below has its parent wired up.
 			Core = core;
 			Parent = parent;
-			// Carrier items under physical settings are keyed by "Cc", like the carrier groups on
+			// Carrier items under physical settings are keyed by "cc", like the carrier groups on
 			// the parent configuration.
-			ComponentCarrier = new RepCapGroup<ITalriNoNR5GUplinkConfigurationPhysicalSettingsComponentCarrier, RepCapCc>("Cc" , this , TalriNoNR5GUplinkConfigurationPhysicalSettingsComponentCarrier.Create , core);
+			ComponentCarrier = new RepCapGroup<ITalriNoNR5GUplinkConfigurationPhysicalSettingsComponentCarrier, RepCapCc>("cc" , this , TalriNoNR5GUplinkConfigurationPhysicalSettingsComponentCarrier.Create , core);
 		}
 
 		/// <summary>Creates an instance of this TalriNoNR5GUplinkConfigurationPhysicalSettings class.</summary>

@@ -102,7 +102,7 @@ namespace VelreFen.TalriNo
 			Parent = parent;
             // Segments are addressed through the PnlSegment repeated capability, each with its own
             // corner frequency and slope.
-            PhaseNoiseLimitLine = new RepCapGroup<ITalriNoPhaseNoiseConfigurationPhaseNoiseLimitLinesPhaseNoiseLimitLine,RepCapPnlSegment>("PnlSegment",this,TalriNoPhaseNoiseConfigurationPhaseNoiseLimitLinesPhaseNoiseLimitLine.Create,core);
+            PhaseNoiseLimitLine = new RepCapGroup<ITalriNoPhaseNoiseConfigurationPhaseNoiseLimitLinesPhaseNoiseLimitLine,RepCapPnlSegment>("pnlSegment",this,TalriNoPhaseNoiseConfigurationPhaseNoiseLimitLinesPhaseNoiseLimitLine.Create,core);
 		}
 
         internal static ITalriNoPhaseNoiseConfigurationLimitLines Create(IRepCapValue parent, Core core)

@@ -71,7 +71,7 @@ namespace VelreFen.TalriNo
         #region Repeated Capability
         
         /// <summary>
-        /// Built once in the constructor under the name "Cc". Each carrier's summary is created
+        /// Built once in the constructor under the name "cc". Each carrier's summary is created
         /// through TalriNoV5GTFAnalysisComponentCarriersSummary.Create and shares this object's
         /// Core.
         /// </summary>
@@ -95,7 +95,7 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            ComponentCarriersSummary = new RepCapGroup<ITalriNoV5GTFAnalysisComponentCarriersSummary, RepCapCc>("Cc", this, TalriNoV5GTFAnalysisComponentCarriersSummary.Create, core);
+            ComponentCarriersSummary = new RepCapGroup<ITalriNoV5GTFAnalysisComponentCarriersSummary, RepCapCc>("cc", this, TalriNoV5GTFAnalysisComponentCarriersSummary.Create, core);
         }
         
         internal static ITalriNoV5GTFAnalysis Create(IVINET.IRepCapValue parent, Internal.Core core)

@@ -81,9 +81,9 @@ namespace VelreFen.TalriNo
             Core = core;
             // Parent is set before the group so that carriers can find their place in the chain.
             Parent = parent;
-            // Each carrier key "Cc" is built by
+            // Each carrier key "cc" is built by
             // TalriNoVelriTorReverseLinkComponentCarriers.Create, with this object as parent.
-            ComponentCarriers = new RepCapGroup<ITalriNoVelriTorReverseLinkComponentCarriers, RepCapCc>("Cc", this, TalriNoVelriTorReverseLinkComponentCarriers.Create, core);
+            ComponentCarriers = new RepCapGroup<ITalriNoVelriTorReverseLinkComponentCarriers, RepCapCc>("cc", this, TalriNoVelriTorReverseLinkComponentCarriers.Create, core);
         }
 
         /// <summary>

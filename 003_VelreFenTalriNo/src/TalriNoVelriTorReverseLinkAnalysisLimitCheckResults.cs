@@ -52,9 +52,9 @@ namespace VelreFen.TalriNo
             Core = core;
             // Parent is set before the group is created.
             Parent = parent;
-            // Carriers under key "Cc" are built by
+            // Carriers under key "cc" are built by
             // TalriNoVelriTorReverseLinkLimitCheckResultsComponentCarriers.Create.
-            ComponentCarriers = new RepCapGroup<ITalriNoVelriTorReverseLinkLimitCheckResultsComponentCarriers, RepCapCc>("Cc", this, TalriNoVelriTorReverseLinkLimitCheckResultsComponentCarriers.Create, core);
+            ComponentCarriers = new RepCapGroup<ITalriNoVelriTorReverseLinkLimitCheckResultsComponentCarriers, RepCapCc>("cc", this, TalriNoVelriTorReverseLinkLimitCheckResultsComponentCarriers.Create, core);
         }
 
         /// <summary>

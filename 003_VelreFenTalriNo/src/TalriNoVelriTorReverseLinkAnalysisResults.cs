@@ -74,9 +74,9 @@ namespace VelreFen.TalriNo
 		{
 			Core = core;
 			Parent = parent;
-			// Carriers are created lazily by the group under the "Cc" key through the Create
+			// Carriers are created lazily by the group under the "cc" key through the Create
 			// factory, with this object as their parent.
-			ComponentCarriers = new IVINET.Internal.RepCapGroup<ITalriNoVelriTorReverseLinkAnalysisResultsComponentCarriers, RepCapCc>("Cc", this, new CreateClass(TalriNoVelriTorReverseLinkAnalysisResultsComponentCarriers.Create), core);
+			ComponentCarriers = new IVINET.Internal.RepCapGroup<ITalriNoVelriTorReverseLinkAnalysisResultsComponentCarriers, RepCapCc>("cc", this, new CreateClass(TalriNoVelriTorReverseLinkAnalysisResultsComponentCarriers.Create), core);
 		}
 
 		internal static ITalriNoVelriTorReverseLinkAnalysisResults Create(IRepCapValue parent, IVINET.Internal.Core core)

@@ -110,7 +110,7 @@ namespace VelreFen.TalriNo
 		/// </summary>
 		/// <param name="parent">Parent of this repeated capability instance.</param>
 		/// <param name="core">Core where this instance is actually found.</param>
-		internal TalriNoVelriTorReverseLinkConfigurationIQMeasurements(IRepCapValue parent, Core core) { Core = core; Parent = parent; ComponentCarriers = new RepCapGroup<ITalriNoVelriTorReverseLinkConfigurationIQMeasurementsComponentCarriers, RepCapCc>("Cc", this, TalriNoVelriTorReverseLinkConfigurationIQMeasurementsComponentCarriers.Create, core); }
+		internal TalriNoVelriTorReverseLinkConfigurationIQMeasurements(IRepCapValue parent, Core core) { Core = core; Parent = parent; ComponentCarriers = new RepCapGroup<ITalriNoVelriTorReverseLinkConfigurationIQMeasurementsComponentCarriers, RepCapCc>("cc", this, TalriNoVelriTorReverseLinkConfigurationIQMeasurementsComponentCarriers.Create, core); }
 		/// <summary>
 		/// Creates a new instance of the <see cref="TalriNoVelriTorReverseLinkConfigurationIQMeasurements"/> class.
 		/// </summary>

@@ -106,7 +106,7 @@ namespace VelreFen.TalriNo
 		#region Internals
 		/// <summary>
 		/// Core shared with the owning measurement object, passed in through Create by the parent's
-		/// "Cc" repeated capability group.
+		/// "cc" repeated capability group.
 		/// </summary>
 		internal Core Core { get; set; }
 		#endregion Internals

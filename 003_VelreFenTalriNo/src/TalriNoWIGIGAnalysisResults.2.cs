@@ -165,49 +165,49 @@ namespace VelreFen.TalriNo
 			var text = "";
 			switch (item)
 			{
-				case TalriNo.ConfigureWIGIGResultTable.CenterFrequencyError:
+				case ConfigureWIGIGResultTable.CenterFrequencyError:
 					text = "CFER";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.Crestfactor:
+				case ConfigureWIGIGResultTable.Crestfactor:
 					text = "CFAC";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.EVMAll:
+				case ConfigureWIGIGResultTable.EVMAll:
 					text = "EVM";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.EVMDataSymbols:
+				case ConfigureWIGIGResultTable.EVMDataSymbols:
 					text = "EVMD";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.EVMPilotSymbols:
+				case ConfigureWIGIGResultTable.EVMPilotSymbols:
 					text = "EVMP";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.FallTime:
+				case ConfigureWIGIGResultTable.FallTime:
 					text = "FTIM";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.GainImbalance:
+				case ConfigureWIGIGResultTable.GainImbalance:
 					text = "GIMB";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.HeaderBER:
+				case ConfigureWIGIGResultTable.HeaderBER:
 					text = "HBER";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.IQOffset:
+				case ConfigureWIGIGResultTable.IQOffset:
 					text = "IQOF";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.PayloadBER:
+				case ConfigureWIGIGResultTable.PayloadBER:
 					text = "PBER";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.QuadratureError:
+				case ConfigureWIGIGResultTable.QuadratureError:
 					text = "QERR";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.RiseTime:
+				case ConfigureWIGIGResultTable.RiseTime:
 					text = "RTI";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.SymbolClockError:
+				case ConfigureWIGIGResultTable.SymbolClockError:
 					text = "SCER";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.TimeDomainPower:
+				case ConfigureWIGIGResultTable.TimeDomainPower:
 					text = "TDP";
 					break;
-				case TalriNo.ConfigureWIGIGResultTable.TimeSkew:
+				case ConfigureWIGIGResultTable.TimeSkew:
 					text = "TSK";
 					break;
 				// Values not listed are passed to DriverErrors.ThrowOperationNotSupported with the
