@@ -260,7 +260,7 @@ namespace IVINET.Internal
         {
             if (!at.IsEnum)
             {
-                throw new OperationNotSupportedException($"Attribute '{at.Name}' is not of enum type: {at.DataType}.".PrependIfNotEmpty(context, ": "));
+                throw new OperationNotSupportedException($"Attribute '{at.Name}' is not of enum type: {at.DataType}.".PrependIfNotEmpty(": ", context));
             }
 
             // A null enumType means only the enum kind of the attribute is checked, not which enum
@@ -274,7 +274,7 @@ namespace IVINET.Internal
             // an equivalent type does not match.
             if (at.RangeTableDiscrete.EnumType != enumType)
             {
-                throw new OperationNotSupportedException(($"Attribute '{at.Name}' has Discrete Range Table with wrong enum type. Actual:\n{at.RangeTableDiscrete.EnumType}\nRequired:\n{enumType}").PrependIfNotEmpty(context, ": "));
+                throw new OperationNotSupportedException(($"Attribute '{at.Name}' has Discrete Range Table with wrong enum type. Actual:\n{at.RangeTableDiscrete.EnumType}\nRequired:\n{enumType}").PrependIfNotEmpty(": ", context));
             }
         }
 
@@ -282,7 +282,7 @@ namespace IVINET.Internal
         {
             if (at.DataType != requiredType)
             {
-                throw new OperationNotSupportedException($"Attribute '{at.Name}' {at.DataType} is not of the required data type: {requiredType}.".PrependIfNotEmpty(context, ": "));
+                throw new OperationNotSupportedException($"Attribute '{at.Name}' {at.DataType} is not of the required data type: {requiredType}.".PrependIfNotEmpty(": ", context));
             }
         }
 
@@ -310,7 +310,7 @@ namespace IVINET.Internal
                 return;
             }
 
-            throw new OperationNotSupportedException(($"Attribute '{at.Name}' {at.DataType} is not of one of the required data types: " + string.Join(", ", types)).PrependIfNotEmpty(context, ": "));
+            throw new OperationNotSupportedException(($"Attribute '{at.Name}' {at.DataType} is not of one of the required data types: " + string.Join(", ", types)).PrependIfNotEmpty(": ", context));
         }
 
         public static void AssertAttrDataTypeScalar(Attr at, string context = null)
@@ -320,7 +320,7 @@ namespace IVINET.Internal
                 return;
             }
 
-            throw new OperationNotSupportedException($"Attribute '{at.Name}' data type {at.DataType} can not be a collection.".PrependIfNotEmpty(context, ": "));
+            throw new OperationNotSupportedException($"Attribute '{at.Name}' data type {at.DataType} can not be a collection.".PrependIfNotEmpty(": ", context));
         }
 
         public static void AssertAttrDataTypeCollection(Attr at, string context = null)
@@ -330,7 +330,7 @@ namespace IVINET.Internal
                 return;
             }
 
-            throw new OperationNotSupportedException($"Attribute '{at.Name}' data type {at.DataType} must be a collection.".PrependIfNotEmpty(context, ": "));
+            throw new OperationNotSupportedException($"Attribute '{at.Name}' data type {at.DataType} must be a collection.".PrependIfNotEmpty(": ", context));
         }
     }
 

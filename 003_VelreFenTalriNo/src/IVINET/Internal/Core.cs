@@ -137,7 +137,7 @@ namespace IVINET.Internal
             {
                 // Enabling option checks is refused when *OPT? parsing is off, since there would
                 // be no option list to check against. Disabling is always allowed.
-                if (value && InstrSetting?.OptionsParseMode == InstrOptionsParseMode.None)
+                if (value && InstrSetting?.OptionsParseMode == InstrOptionsParseMode.Skip)
                 {
                     throw new OperationNotSupportedException("Can not set the Option Checking to true, because the driver has the *OPT? string processing switched OFF");
                 }
@@ -274,7 +274,7 @@ namespace IVINET.Internal
 
         /// <summary>
         /// Applies the parsed options on top of the caller's defaults. Simulation defaults to
-        /// false. Values are parsed with NortaRen.ToBoolean.
+        /// false. Values are parsed with RsDrvFormat.ToBoolean.
         /// </summary>
         protected void ApplyOptionSettings(Dictionary<string, string> settings, bool dfltQueryInstrStatus, bool dfltRangeCheck, bool dfltOptionCheck)
         {
@@ -282,19 +282,19 @@ namespace IVINET.Internal
             string value;
             if (settings.TryGetValue("SIMULATE", out value))
             {
-                Simulating = NortaRen.ToBoolean(value);
+                Simulating = RsDrvFormat.ToBoolean(value);
             }
 
             QueryInstrumentStatus = dfltQueryInstrStatus;
             if (settings.TryGetValue("QUERYINSTRUMENTSTATUS", out value))
             {
-                QueryInstrumentStatus = NortaRen.ToBoolean(value);
+                QueryInstrumentStatus = RsDrvFormat.ToBoolean(value);
             }
 
             RangeCheck = dfltRangeCheck;
             if (settings.TryGetValue("RANGECHECK", out value))
             {
-                RangeCheck = NortaRen.ToBoolean(value);
+                RangeCheck = RsDrvFormat.ToBoolean(value);
             }
 
             // This goes through the OptionCheck setter, so it can throw when option checking is
@@ -302,7 +302,7 @@ namespace IVINET.Internal
             OptionCheck = dfltOptionCheck;
             if (settings.TryGetValue("OPTIONCHECK", out value))
             {
-                OptionCheck = NortaRen.ToBoolean(value);
+                OptionCheck = RsDrvFormat.ToBoolean(value);
             }
         }
 

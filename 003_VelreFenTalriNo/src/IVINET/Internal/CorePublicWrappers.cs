@@ -67,40 +67,40 @@ namespace IVINET.Internal
                         break;
                     case AttrDataType.Int32:
                     case AttrDataType.Int64:
-                        // Integers are formatted with NortaRen.Number, so the output does not
+                        // Integers are formatted with RsDrvFormat.Number, so the output does not
                         // depend on the current thread culture. For example, cmd 5 becomes "cmd
                         // 5".
-                        cmdString = string.Format(NortaRen.Number, "{0} {1}", cmdString, value);
+                        cmdString = string.Format(RsDrvFormat.Number, "{0} {1}", cmdString, value);
                         break;
                     case AttrDataType.Real64:
-                        cmdString = string.Format(NortaRen.Number, "{0} {1}", cmdString, NortaRen.ToDoubleString(ConvertObject.ToDouble(value)));
+                        cmdString = string.Format(RsDrvFormat.Number, "{0} {1}", cmdString, RsDrvFormat.ToDoubleString(ConvertObject.ToDouble(value)));
                         break;
                     case AttrDataType.String:
                         // String values are wrapped in single quotes, giving for example "cmd
                         // 'abc'". The value is not escaped, so an embedded quote reaches the
                         // instrument as it is.
-                        cmdString = string.Format(NortaRen.Number, "{0} '{1}'", cmdString, value);
+                        cmdString = string.Format(RsDrvFormat.Number, "{0} '{1}'", cmdString, value);
                         break;
                     case AttrDataType.RawString:
                         // RawString is sent unquoted. Use it when the instrument expects a
                         // mnemonic or a pre-formatted parameter.
-                        cmdString = string.Format(NortaRen.Number, "{0} {1}", cmdString, value);
+                        cmdString = string.Format(RsDrvFormat.Number, "{0} {1}", cmdString, value);
                         break;
                     case AttrDataType.Boolean:
-                        cmdString = string.Format(NortaRen.Number, "{0} {1}", cmdString, NortaRen.ToBooleanString(ConvertObject.ToBoolean(value)));
+                        cmdString = string.Format(RsDrvFormat.Number, "{0} {1}", cmdString, RsDrvFormat.ToBooleanString(ConvertObject.ToBoolean(value)));
                         break;
                     case AttrDataType.Enum:
                         // Enum values are sent as the command string taken from the discrete range
                         // table, not as the enum name or number. The unboxing cast requires value
                         // to be an Enum.
                         var cmd = at.RangeTableDiscrete.GetCmdString((Enum)value);
-                        cmdString = string.Format(NortaRen.Number, "{0} {1}", cmdString, cmd);
+                        cmdString = string.Format(RsDrvFormat.Number, "{0} {1}", cmdString, cmd);
                         break;
                     case AttrDataType.PrecisionDateTime:
                     case AttrDataType.PrecisionTimeSpan:
                         string formatValue = at.ToStringValue(value);
                         // Date and time values are formatted by Attr.ToStringValue and joined with
-                        // the invariant culture, not with NortaRen.Number.
+                        // the invariant culture, not with RsDrvFormat.Number.
                         cmdString = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0} {1}", cmdString, formatValue);
                         break;
                     default:
@@ -181,7 +181,7 @@ namespace IVINET.Internal
                     case AttrDataType.PrecisionDateTime:
                     case AttrDataType.PrecisionTimeSpan:
                         // Real64, Boolean, Enum and the time types are formatted by
-                        // Attr.ToStringValue rather than by the NortaRen helpers used in the plain
+                        // Attr.ToStringValue rather than by the RsDrvFormat helpers used in the plain
                         // write path.
                         cmdString = cmdString + before + at.ToStringValue(value) + after;
                         break;
@@ -221,7 +221,7 @@ namespace IVINET.Internal
                     collectionAsString = string.Join(",", (IEnumerable<long>)value);
                     break;
                 case AttrDataType.Real64:
-                    collectionAsString = string.Join(",", ((IEnumerable<double>)value).Select(x => NortaRen.ToDoubleString(x)));
+                    collectionAsString = string.Join(",", ((IEnumerable<double>)value).Select(x => RsDrvFormat.ToDoubleString(x)));
                     break;
                 case AttrDataType.String:
                     collectionAsString = string.Join(",", ((IEnumerable<string>)value).Select(x => "'" + x + "'"));
@@ -230,7 +230,7 @@ namespace IVINET.Internal
                     collectionAsString = string.Join(",", ((IEnumerable<string>)value));
                     break;
                 case AttrDataType.Boolean:
-                    collectionAsString = string.Join(",", ((IEnumerable<bool>)value).Select(x => NortaRen.ToBooleanString(x)));
+                    collectionAsString = string.Join(",", ((IEnumerable<bool>)value).Select(x => RsDrvFormat.ToBooleanString(x)));
                     break;
                 case AttrDataType.Enum:
                     collectionAsString = string.Join(",", ((IEnumerable<Enum>)value).Select(x => at.RangeTableDiscrete.GetCmdString(x)));
@@ -306,12 +306,12 @@ namespace IVINET.Internal
                 {
                     // Int64 and Boolean are parsed from the ASCII string response.
                     string stringValue = QueryAttrCommand(at, cmdString);
-                    attrValue = NortaRen.ToInt64(stringValue);
+                    attrValue = RsDrvFormat.ToInt64(stringValue);
                 }
                 else if (at.DataType == AttrDataType.Boolean)
                 {
                     string stringValue = QueryAttrCommand(at, cmdString);
-                    attrValue = NortaRen.ToBoolean(stringValue);
+                    attrValue = RsDrvFormat.ToBoolean(stringValue);
                 }
                 else
                 {
@@ -366,7 +366,7 @@ namespace IVINET.Internal
                     List<long> valuesString = new List<long>();
                     if (!string.IsNullOrWhiteSpace(stringValue))
                     {
-                        valuesString = stringValue.Split(',').Select(x => NortaRen.ToInt64(x.Trim())).ToList();
+                        valuesString = stringValue.Split(',').Select(x => RsDrvFormat.ToInt64(x.Trim())).ToList();
                     }
 
                     attrValue = valuesString;
@@ -377,9 +377,9 @@ namespace IVINET.Internal
                     string stringValue = QueryAttrCommand(at, cmdString);
                     if (!string.IsNullOrWhiteSpace(stringValue))
                     {
-                        // Boolean tokens are not trimmed before NortaRen.ToBoolean, unlike the Enum
+                        // Boolean tokens are not trimmed before RsDrvFormat.ToBoolean, unlike the Enum
                         // and Int64 lists.
-                        valuesString = stringValue.Split(',').Select(x => NortaRen.ToBoolean(x)).ToList();
+                        valuesString = stringValue.Split(',').Select(x => RsDrvFormat.ToBoolean(x)).ToList();
                     }
 
                     attrValue = valuesString;
@@ -483,19 +483,19 @@ namespace IVINET.Internal
             {
                 // Unlike ReadCallbackSpecial_CustomCmd, Int32 and Real64 are parsed from the
                 // string here rather than from raw binary data.
-                attrValue = NortaRen.ToInt32(returnString);
+                attrValue = RsDrvFormat.ToInt32(returnString);
             }
             else if (at.DataType == AttrDataType.Real64)
             {
-                attrValue = NortaRen.ToDouble(returnString);
+                attrValue = RsDrvFormat.ToDouble(returnString);
             }
             else if (at.DataType == AttrDataType.Int64)
             {
-                attrValue = NortaRen.ToInt64(returnString);
+                attrValue = RsDrvFormat.ToInt64(returnString);
             }
             else if (at.DataType == AttrDataType.Boolean)
             {
-                attrValue = NortaRen.ToBoolean(returnString);
+                attrValue = RsDrvFormat.ToBoolean(returnString);
             }
             else
             {

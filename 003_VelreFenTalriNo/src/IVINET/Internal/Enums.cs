@@ -249,7 +249,15 @@ namespace IVINET.Internal{
 	/// Bypasses the SRQ checking and goes immediately on with the *OPC? query.
 	/// At the end, the error queue is read to check whether an error exists.
 	/// </summary>
-		OnlyCheckMavErrQueue
+		OnlyCheckMavErrQueue,
+	/// <summary>
+	/// Waits for the ESB bit of the status byte only.
+	/// </summary>
+		OnlyUseEsb,
+	/// <summary>
+	/// After a *cls command, waits for the ESB bit of the status byte.
+	/// </summary>
+		ClsBeforeUseEsb
 	}
 
 	/// <summary>

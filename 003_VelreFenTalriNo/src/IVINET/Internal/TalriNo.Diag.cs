@@ -91,12 +91,12 @@ namespace IVINET.Internal
 			string value;
 			if (settings.TryGetValue("DRIVERSETUP_WRITEDELAY", out value))
 			{
-				WriteDelay = DalmeLioFormat.ToInt32(value, null);
+				WriteDelay = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.WriteDelay;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_READDELAY", out value))
 			{
-				ReadDelay = DalmeLioFormat.ToInt32(value, null);
+				ReadDelay = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.ReadDelay;
 			}
 			// This key sets no flag in DefinedInString. Each call adds the alias again, so
@@ -136,94 +136,94 @@ namespace IVINET.Internal
 			}
 			if (settings.TryGetValue("DRIVERSETUP_ADDTERMCHARTOWRITEBINBLOCK", out value))
 			{
-				AddTermCharToWriteBinBlock = DalmeLioFormat.ToBoolean(value);
+				AddTermCharToWriteBinBlock = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.AddTermCharToWriteBinBlock;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_ASSUREWRITEWITHLF", out value))
 			{
-				AssureWriteWithLF = DalmeLioFormat.ToBoolean(value);
+				AssureWriteWithLF = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.AssureWriteWithLF;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_IOSEGMENTSIZE", out value))
 			{
-				IOsegmentSize = DalmeLioFormat.ToInt32(value, null);
+				IOsegmentSize = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.IOsegmentSize;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_OPCTIMEOUT", out value))
 			{
-				OpcTimeout = DalmeLioFormat.ToInt32(value, null);
+				OpcTimeout = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.OpcTimeout;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_VISATIMEOUT", out value))
 			{
-				VisaTimeoutMilliseconds = DalmeLioFormat.ToInt32(value, null);
+				VisaTimeoutMilliseconds = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.VisaTimeoutMilliseconds;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_PREFERRSVISA", out value))
 			{
-				PreferRsVisa = DalmeLioFormat.ToBoolean(value);
+				PreferRsVisa = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.PreferRsVisa;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_FASTSWEEP", out value))
 			{
-				FastSweep = DalmeLioFormat.ToBoolean(value);
+				FastSweep = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.FastSweep;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_VICLEAREXEMODE", out value))
 			{
 				// The integer is cast without a range check, so a number outside the enum's
 				// members is stored as is.
-				ViClearExeMode = (InstrViClearMode)DalmeLioFormat.ToInt32(value, null);
+				ViClearExeMode = (InstrViClearMode)RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.ViClearExeMode;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_VIREADSTBVISATIMEOUT", out value))
 			{
-				ViReadStbVisaTimeout = DalmeLioFormat.ToInt32(value, null);
+				ViReadStbVisaTimeout = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.ViReadStbVisaTimeout;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_RECOGNISESCALARNUMBERBINFORMAT", out value))
 			{
-				RecogniseScalarNumberBinFormat = DalmeLioFormat.ToBoolean(value);
+				RecogniseScalarNumberBinFormat = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.RecogniseScalarNumberBinFormat;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_ASSURERESPONSEENDWITHLF", out value))
 			{
-				AssureResponseEndWithLf = DalmeLioFormat.ToBoolean(value);
+				AssureResponseEndWithLf = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.AssureResponseEndWithLf;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_LOGGING", out value))
 			{
-				LoggingEnabled = DalmeLioFormat.ToBoolean(value);
+				LoggingEnabled = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.LoggingEnabled;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_LOGGING_DEBUG", out value))
 			{
-				LoggingDebug = DalmeLioFormat.ToBoolean(value);
+				LoggingDebug = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.LoggingDebug;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_LOGGING_MAXBINENTRYLENGTH", out value))
 			{
-				LoggingMaxBinEntryLength = DalmeLioFormat.ToInt32(value, null);
+				LoggingMaxBinEntryLength = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.LoggingMaxBinEntryLength;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_LOGGING_MAXASCIIENTRYLENGTH", out value))
 			{
-				LoggingMaxAsciiEntryLength = DalmeLioFormat.ToInt32(value, null);
+				LoggingMaxAsciiEntryLength = RsDrvFormat.ToInt32(value, null);
 				DefinedInString |= InstrDefinedInString.LoggingMaxAsciiEntryLength;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_ALLOWK0OVERRIDE", out value))
 			{
-				AllowK0override = DalmeLioFormat.ToBoolean(value);
+				AllowK0override = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.AllowK0Override;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_OPCSYNCATTRQUERIES", out value))
 			{
-				OpcSyncAttrQueries = DalmeLioFormat.ToBoolean(value);
+				OpcSyncAttrQueries = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.OpcSyncAttrQueries;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_OPCSYNCATTRWRITES", out value))
 			{
-				OpcSyncAttrWrites = DalmeLioFormat.ToBoolean(value);
+				OpcSyncAttrWrites = RsDrvFormat.ToBoolean(value);
 				DefinedInString |= InstrDefinedInString.OpcSyncAttrWrites;
 			}
 			if (settings.TryGetValue("DRIVERSETUP_OPCSYNCQUERYMECHANISM", out value))
