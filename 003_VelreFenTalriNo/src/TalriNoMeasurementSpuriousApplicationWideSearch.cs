@@ -2,52 +2,6 @@ namespace VelreFen.TalriNo
 {
 	using System.ComponentModel;
 	
-	/// <summary>
-	/// Range subgroup with 1 selector  (CalcWBsearch, ITalriNoMeasurementSpuriousApplicationWideSearchRange).<para/>
-	/// Range repeated capability selector. Selects by Name (string), index 1..40.
-	/// </summary>
-	public interface ITalriNoMeasurementSpuriousApplicationWideSearchRange : Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		bool ResolutionBandwidthAuto { get; set; }
-	
-		double LimitOffset { get; set; }
-	
-		double MaximumFinalRBW { get; set; }
-	
-		int SEListRangeNumberFFTAverages { get; set; }
-	
-		double PeakExcursion { get; set; }
-	
-		double SignalNoiseRatio { get; set; }
-	
-		double ThresholdStart { get; set; }
-	
-		double ThresholdStop { get; set; }
-	
-		void InsertRange(InsertRange value);
-	
-		/// <param name="value">parameter value</param>
-		void UseSelectionForAllRanges(SelectedParameter value);
-	}
-	
-	/// <summary>
-	/// CalculateWBsearch subgroup with 1 selector  (Calc, ITalriNoMeasurementSpuriousApplicationWideSearch).<para/>
-	/// </summary>
-	public interface ITalriNoMeasurementSpuriousApplicationWideSearch : Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		void ClearRanges();
-		
-		/// <summary>
-		/// SCPI: CALC:WBS:COUN
-		/// </summary>
-		int NumberOfRanges { get; }
-		
-		/// <summary>
-		/// RepeatedCapability Range
-		/// </summary>
-		IVINET.Internal.RepCapGroup<ITalriNoMeasurementSpuriousApplicationWideSearchRange, RepCapMeasRange> Range { get; }
-	}
-	
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class TalriNoMeasurementSpuriousApplicationWideSearch : ITalriNoMeasurementSpuriousApplicationWideSearch, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
