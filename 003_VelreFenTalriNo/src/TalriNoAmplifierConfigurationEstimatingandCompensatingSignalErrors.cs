@@ -133,11 +133,11 @@ namespace VelreFen.TalriNo
                 throw new InvalidOperationException("Lengths of iCoefficients array and qCoefficients array are not equal.");
             }
             // Interleaves the pairs as I,Q; for example I {1,2} and Q {3,4} give "1,3,2,4". Empty
-            // arrays give an empty string.
-            string complex64Param = string.Join(",",iCoefficients.Zip(qCoefficients, (i, q) => string.Format("{0},{1}", i, q))); 
-            // Uses the raw string setter rather than a scoped attribute call, so this instance is
-            // not passed.
-            Core.SetAttributeRawString(1501, complex64Param);
+            // arrays give an empty list.
+            int[] complex64Param = iCoefficients.Zip(qCoefficients, (i, q) => new[] { i, q }).SelectMany(x => x).ToArray();
+            // 1501 is an Int32 collection attribute, so the array goes through the collection
+            // setter; this instance is not passed.
+            Core.SetAttributeIEnumerable(1501, complex64Param);
         }
         #endregion
 

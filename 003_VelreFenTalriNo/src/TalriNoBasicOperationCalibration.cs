@@ -209,8 +209,8 @@ namespace VelreFen.TalriNo
 			
 			// Prepare raw value string to set
 			String value = attributeValue ?? "";
-			// When the first day is NC only that value is sent and every optional day is dropped.
-			if (day1 != global::VelreFen.TalriNo.Day.NC)
+			// When the first day is All only that value is sent and every optional day is dropped.
+			if (day1 != global::VelreFen.TalriNo.Day.All)
 			{
 				foreach (DayOptional day in subValues)
 				{

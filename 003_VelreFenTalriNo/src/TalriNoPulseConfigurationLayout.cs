@@ -28,7 +28,7 @@ namespace VelreFen.TalriNo
 
                 // Both enum conversions come before the option check, so an invalid value fails
                 // first.
-                Core.CheckOptions("K6");
+                Core.CheckOption("K6");
 
                 // Null becomes an empty name and single quotes are doubled for the quoted string,
                 // so O'Brien is sent as 'O''Brien'.
@@ -54,7 +54,7 @@ namespace VelreFen.TalriNo
                 // Range Checking for PulseLayoutType
                 string paramWindowType = Core.Ex.talrino_rngPulseLayoutType.GetCmdString(windowType);
 
-                Core.CheckOptions("K6");
+                Core.CheckOption("K6");
                 // Quoting follows the same rule as in AddWindow.
                 string quotedName = (windowName ?? "").Replace("'", "''");
                 Core.IO.Write("LAY:REPL '" + quotedName + "'," + paramWindowType);

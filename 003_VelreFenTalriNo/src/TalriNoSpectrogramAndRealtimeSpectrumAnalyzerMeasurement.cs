@@ -185,8 +185,8 @@ namespace VelreFen.TalriNo
 
 		/// <summary>
 		/// Reads trace and returns y-values from indexed trace.<para/>
-		/// traceType: AverageTrace1, MaxPeakTrace1, MinPeakTrace1<para/>
-		/// EXAMPLE:TalriNoSpectrogramAndRealtimeSpectrumAnalyzerMeasurement.ReadTrace(RealtimeTraceType.AverageTrace1);
+		/// traceType: Spectrogram, Persistence, MaxHold<para/>
+		/// EXAMPLE:TalriNoSpectrogramAndRealtimeSpectrumAnalyzerMeasurement.ReadTrace(RealtimeTraceType.Spectrogram);
 		/// </summary>
 		/// <param name="traceType">No help available</param>
 		/// <returns>
@@ -194,12 +194,12 @@ namespace VelreFen.TalriNo
 		/// </returns>
 		public double[] ReadTrace(RealtimeTraceType traceType)
 		{
-			// The index follows the enum order AverageTrace1, MaxPeakTrace1, MinPeakTrace1, so
+			// The index follows the enum order Spectrogram, Persistence, MaxHold, so
 			// inserting or reordering enum members would select the wrong trace.
 			string[] index = new string[] { "SPEC", "PSP", "HMAX" };
 			// Rejects values outside the enum range before the array lookup, so the index never
 			// goes out of bounds.
-			IVINET.Internal.ValueRangeAssertions.AssertValueInRange((int)traceType, (int)RealtimeTraceType.AverageTrace1, (int)RealtimeTraceType.MinPeakTrace1, "");
+			IVINET.Internal.ValueRangeAssertions.AssertValueInRange((int)traceType, (int)RealtimeTraceType.Spectrogram, (int)RealtimeTraceType.MaxHold, "");
 			if (Core.Simulating)
 			{
 				// Fixed sample data, returned only in simulation.
