@@ -159,7 +159,7 @@ namespace VelreFen.TalriNo
 				// string early; for example O'Hare becomes 'O''Hare'. A null name is sent as an
 				// empty quoted string. The write waits for operation complete before the status
 				// check.
-				Core.IO.WriteWithOpc("CORR:FRES:USER:LOAD '" + (fileName ?? "").Replace("'", "''") + "'", null);
+				Core.IO.WriteWithOpc("CORR:FRES:USER:LOAD '" + (fileName ?? "").Replace("'", "''") + "'");
 				Core.CheckStatus();
 			}
 		}
@@ -175,7 +175,7 @@ namespace VelreFen.TalriNo
 			{
 				// Quoted and escaped the same way as Load; the write waits for completion before
 				// the status is checked.
-				Core.IO.WriteWithOpc("CORR:FRES:USER:STOR '" + (fileName ?? "").Replace("'", "''") + "'", null);
+				Core.IO.WriteWithOpc("CORR:FRES:USER:STOR '" + (fileName ?? "").Replace("'", "''") + "'");
 				Core.CheckStatus();
 			}
 		}
