@@ -132,12 +132,6 @@ namespace VelreFen.TalriNo
 		Optimize = 2,
 		}
 	
-	public enum AutoManual : int
-		{
-		Auto = 0,
-		Manual = 1,
-		}
-	
 	public enum BandwidthDefinition : int
 		{
 		ThreeDB = 0,
@@ -195,12 +189,6 @@ namespace VelreFen.TalriNo
 		NoCal = 1,
 		Eeprom = 2,
 		Error = 3,
-		}
-	
-	public enum ChannelType : int
-		{
-		Downlink = 0,
-		Uplink = 1,
 		}
 	
 	public enum CodeDomainType : int

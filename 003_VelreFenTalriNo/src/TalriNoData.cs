@@ -1205,9 +1205,9 @@ namespace VelreFen.TalriNo
             this.PPDUIndex = RsDrvFormat.ToInt32(data[index]);
             this.RUIndex = RsDrvFormat.ToInt32(data[index + 1]);
             // When the RU size text is not a member name of HEPPDUConfigRUSizeSU, the field falls
-            // back to RU106. A failed parse therefore cannot be told apart from a real RU106
+            // back to S106. A failed parse therefore cannot be told apart from a real S106
             // reading.
-            this.RUSize = Enum.TryParse(data[index + 2], out this.RUSize) ? this.RUSize : HEPPDUConfigRUSizeSU.RU106;
+            this.RUSize = Enum.TryParse(data[index + 2], out this.RUSize) ? this.RUSize : HEPPDUConfigRUSizeSU.S106;
             // The SCD object is kept as the raw text, without conversion.
             this.SCDObject = data[index + 3];
             this.EVM = RsDrvFormat.ToDouble(data[index + 4]);
