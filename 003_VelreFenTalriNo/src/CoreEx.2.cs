@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Linq;
 using System.Globalization;
+using IVINET.Internal;
 
 namespace VelreFen.TalriNo
 {

@@ -114,7 +114,7 @@ namespace IVINET.Internal
             get { return this.IsNumeric || DataType == AttrDataType.PrecisionTimeSpan; }
         }
 
-        public Attr(long id, string name, AttrDataType dataType, AttrAccess access, object defaultValue)
+        public Attr(long id, string name, AttrDataType dataType, AttrAccess access, object defaultValue = null)
         {
             this.Id = id;
             this.Name = name;
@@ -150,7 +150,7 @@ namespace IVINET.Internal
         /// <summary>
         /// Attributes built with this constructor are write-only and have no default value.
         /// </summary>
-        public Attr(long id, string name, AttrDataType dataType) : this(id, name, dataType, AttrAccess.WriteOnly, null)
+        public Attr(long id, string name, AttrDataType dataType = AttrDataType.None) : this(id, name, dataType, AttrAccess.WriteOnly, null)
         {
         }
 

@@ -457,7 +457,7 @@ namespace IVINET.Internal
         /// <summary>
         /// Both ends are inclusive. If minValue is greater than maxValue, every value fails.
         /// </summary>
-        public static void AssertValueInRange(int value, int minValue, int maxValue, string context = "")
+        public static void AssertValueInRange(this int value, int minValue, int maxValue, string context = "")
         {
             if (value > maxValue || value < minValue)
             {

@@ -31,7 +31,7 @@ namespace IVINET.Internal
         /// A null timeoutMs falls back to the timeout set by SetOpcTimeout.
         /// </summary>
         void WriteWithOpc(string command, int? timeoutMs = null);
-        void WriteWithOpc(string command, PrecisionTimeSpan? timeout);
+        void WriteWithOpc(string command, PrecisionTimeSpan timeout);
         byte[] ReadUnknownLength();
         string QueryString(string query);
         string QueryStringWithOpc(string query, int? timeoutMs = null);

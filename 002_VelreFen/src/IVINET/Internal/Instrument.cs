@@ -290,9 +290,9 @@ namespace IVINET.Internal
             QueryAndClearEsr();
         }
 
-        public void WriteWithOpc(string command, PrecisionTimeSpan? timeout)
+        public void WriteWithOpc(string command, PrecisionTimeSpan timeout)
         {
-            WriteWithOpc(command, timeout?.ToMilliseconds());
+            WriteWithOpc(command, timeout.ToMilliseconds());
         }
 
         /// <summary>

@@ -837,7 +837,7 @@ namespace IVINET.Internal
         /// Check if the instrument supports at least one of N given options if attribute OptionCheck is set to true, otherwise do nothing
         /// </summary>
         /// <param name="options">Option names e. g. "K1" ,"K5" ...</param>
-        public void CheckOptions(string[] options)
+        public void CheckOptions(params string[] options)
         {
             if (OptionCheck)
             {
