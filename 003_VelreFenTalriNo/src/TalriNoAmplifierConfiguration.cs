@@ -148,8 +148,8 @@ namespace VelreFen.TalriNo
 						(
 						new PolynomialFactors
 							(
-							NortaRen.ToDouble(pars[i], null),
-							NortaRen.ToDouble(pars[i+1], null)
+							RsDrvFormat.ToDouble(pars[i], null),
+							RsDrvFormat.ToDouble(pars[i+1], null)
 							)
 						);
 					}

@@ -173,8 +173,8 @@ namespace VelreFen.TalriNo {
 				// The CONT points must be written before LOW, because the amplitudes are paired
 				// with these x values. For example, xAxis {1e6,2e6} gives "CALC:LIM<n>:CONT "
 				// followed by both values joined with commas.
-				Core.IO.Write("CALC:LIM" + repCapLimit + ":CONT " + string.Join(",", xAxis.Select(x => IVINET.Internal.NortaRen.ToDoubleString(x)).ToArray()) + "\n");
-				Core.IO.Write("CALC:LIM" + repCapLimit + ":LOW " + string.Join(",", amplitude.Select(x => IVINET.Internal.NortaRen.ToDoubleString(x)).ToArray()) + "\n");
+				Core.IO.Write("CALC:LIM" + repCapLimit + ":CONT " + string.Join(",", xAxis.Select(x => IVINET.Internal.RsDrvFormat.ToDoubleString(x)).ToArray()) + "\n");
+				Core.IO.Write("CALC:LIM" + repCapLimit + ":LOW " + string.Join(",", amplitude.Select(x => IVINET.Internal.RsDrvFormat.ToDoubleString(x)).ToArray()) + "\n");
 				// Instrument errors are checked only once, after both writes, so an error from the
 				// first command is reported here as well.
 				Core.CheckStatus();
@@ -186,8 +186,8 @@ namespace VelreFen.TalriNo {
 		/// </summary>
 		public void WriteUpperLimitLine(double[] xAxis, double[] amplitude) {
 			if (!Core.Simulating) {
-				Core.IO.Write("CALC:LIM" + repCapLimit + ":CONT " + string.Join(",", xAxis.Select(x => IVINET.Internal.NortaRen.ToDoubleString(x)).ToArray()) + "\n");
-				Core.IO.Write("CALC:LIM" + repCapLimit + ":UPP " + string.Join(",", amplitude.Select(x => IVINET.Internal.NortaRen.ToDoubleString(x)).ToArray()) + "\n");
+				Core.IO.Write("CALC:LIM" + repCapLimit + ":CONT " + string.Join(",", xAxis.Select(x => IVINET.Internal.RsDrvFormat.ToDoubleString(x)).ToArray()) + "\n");
+				Core.IO.Write("CALC:LIM" + repCapLimit + ":UPP " + string.Join(",", amplitude.Select(x => IVINET.Internal.RsDrvFormat.ToDoubleString(x)).ToArray()) + "\n");
 				Core.CheckStatus();
 			}
 		}

@@ -179,15 +179,15 @@ else
 				// the index run past the array and throws.
 				while (i < ___ret.Length)
 				{
-					var ___enum0 = NortaRen.ToInt32(___ret[i]);
+					var ___enum0 = RsDrvFormat.ToInt32(___ret[i]);
 					i++;
-					var ___enum1 = NortaRen.ToInt32(___ret[i]);
+					var ___enum1 = RsDrvFormat.ToInt32(___ret[i]);
 					i++;
-					var ___enum2 = NortaRen.ToInt32(___ret[i]);
+					var ___enum2 = RsDrvFormat.ToInt32(___ret[i]);
 					i++;
-					var ___enum3 = NortaRen.ToInt32(___ret[i]);
+					var ___enum3 = RsDrvFormat.ToInt32(___ret[i]);
 					i++;
-					var ___enum4 = NortaRen.ToInt32(___ret[i]);
+					var ___enum4 = RsDrvFormat.ToInt32(___ret[i]);
 					i++;
  
 					// Symbols are kept as strings so leading zeros such as "008" are preserved.
