@@ -1,13 +1,5 @@
 using System;
 using IVINET.Internal;
-using RangeEntry = IVINET.RangeTable.RangeEntry<IVINET.Internal.RangeTableEntry>;
-using Int32Range = IVINET.RangeTable.Int32Range;
-using Int32EnumRange = IVINET.RangeTable.Int32EnumRange;
-using Int64Range = IVINET.RangeTable.Int64Range;
-using OptionRange = IVINET.RangeTable.OptionRange<IVINET.Internal.RangeTableEntry>;
-using RealRange = IVINET.RangeTable.RealRange;
-using RealEnumRange = IVINET.RangeTable.RealEnumRange;
-using StringEnumRange = IVINET.RangeTable.StringEnumRange;
 
 namespace VelreFen.TalriNo
 {
