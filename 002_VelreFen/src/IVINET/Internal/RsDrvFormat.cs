@@ -44,12 +44,7 @@ namespace IVINET.Internal
                 return result;
             }
 
-            if (defValue.HasValue)
-            {
-                return defValue.Value;
-            }
-
-            throw new UnexpectedResponseException($"Can not convert '{text}' to a double number");
+            return defValue ?? throw new UnexpectedResponseException($"Can not convert '{text}' to a double number");
         }
 
         /// <summary>
@@ -64,12 +59,7 @@ namespace IVINET.Internal
                 return (int)result;
             }
 
-            if (defValue.HasValue)
-            {
-                return defValue.Value;
-            }
-
-            throw new UnexpectedResponseException($"Can not convert '{text}' to an integer number");
+            return defValue ?? throw new UnexpectedResponseException($"Can not convert '{text}' to an integer number");
         }
 
         public static long ToInt64(this string text, long? defValue = null)
@@ -80,12 +70,7 @@ namespace IVINET.Internal
                 return result;
             }
 
-            if (defValue.HasValue)
-            {
-                return defValue.Value;
-            }
-
-            throw new UnexpectedResponseException($"Can not convert '{text}' to an integer number");
+            return defValue ?? throw new UnexpectedResponseException($"Can not convert '{text}' to an integer number");
         }
 
         /// <summary>
