@@ -66,7 +66,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// PHICH takes the five IDs 3616 to 3620 in property order; the per-carrier child
@@ -96,7 +96,7 @@ RelativePower = 3620L,
 			Parent = parent;
 			// The group is created once here with a private setter, so every access to
 			// ComponentCarrier returns the same container.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPHICHComponentCarrier.Create, core);
 			
 		}
 		
