@@ -1241,6 +1241,8 @@ namespace VelreFen.TalriNo
 		On,
 		Off,
 		Occupy,
+		Clear,
+		Release,
 	}
 }
 namespace VelreFen.TalriNo
