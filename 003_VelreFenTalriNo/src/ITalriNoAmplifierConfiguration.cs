@@ -4,53 +4,6 @@ using Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    public interface ITalriNoAmplifierConfiguration : IIviRepeatedCapabilityIdentification
-    {
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationReferenceSignal ReferenceSignal { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationInputsandOutputs InputsandOutputs { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationAnSweepConfiguration SweepConfiguration { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationSynchronizingMeasurementData SynchronizingMeasurementData { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationEvaluatingMeasurementData EvaluatingMeasurementData { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationEstimatingandCompensatingSignalErrors EstimatingandCompensatingSignalErrors { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationSystemModels SystemModels { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationDigitalPredistortion DigitalPredistortion { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationEnvelopeMeasurements EnvelopeMeasurements { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationPowerMeasurement PowerMeasurement { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationParameterSweep ParameterSweep { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationPowerServoing PowerServoing { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationLayout Layout { get; }
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        ITalriNoAmplifierConfigurationFrequencyDomainMeasurements FrequencyDomainMeasurements { get; }
-
-    }
-
     /// <summary>
     /// Groups the amplifier configuration sections; each section is a separate node built lazily
     /// and bound to this node as its parent.
