@@ -2,7 +2,8 @@ namespace VelreFen.TalriNo
 {
     #pragma warning disable 1591
     
-    using IVINET = VelreFen.TalriNo.Internal;
+    using IVINET = IVINET.Internal;
+    using Internal = IVINET.Internal;
     
     /// <summary>
     /// Entry object for HRP UWB measurements. It gives access to the Configuration and Analysis

@@ -2,7 +2,8 @@ namespace VelreFen.TalriNo
 {
     #pragma warning disable 1591
     
-    using IVINET = VelreFen.TalriNo.Internal;
+    using IVINET = IVINET.Internal;
+    using Internal = IVINET.Internal;
     
     /// <summary>
     /// Groups the HRP UWB configuration subsystems. Each one is built on first read, shares this

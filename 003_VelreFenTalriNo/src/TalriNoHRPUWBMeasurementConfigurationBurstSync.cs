@@ -2,7 +2,8 @@ namespace VelreFen.TalriNo
 {
     #pragma warning disable 1591
     
-    using IVINET = VelreFen.TalriNo.Internal;
+    using IVINET = IVINET.Internal;
+    using Internal = IVINET.Internal;
     
     /// <summary>
     /// Burst detection settings. Each property maps to its own double or enum attribute, and this

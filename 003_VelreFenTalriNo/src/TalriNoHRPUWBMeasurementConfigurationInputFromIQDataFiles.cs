@@ -2,7 +2,8 @@ namespace VelreFen.TalriNo
 {
     #pragma warning disable 1591
     
-    using IVINET = VelreFen.TalriNo.Internal;
+    using IVINET = IVINET.Internal;
+    using Internal = IVINET.Internal;
     
     /// <summary>
     /// File-input settings for HRP UWB. IQStreamLists is read-only, while Enabled and LoadStream

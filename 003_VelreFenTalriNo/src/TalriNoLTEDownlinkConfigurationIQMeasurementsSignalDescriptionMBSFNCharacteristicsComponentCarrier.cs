@@ -55,7 +55,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// Last block in this set, 3648 to 3651, continuing from the parent's 3647.

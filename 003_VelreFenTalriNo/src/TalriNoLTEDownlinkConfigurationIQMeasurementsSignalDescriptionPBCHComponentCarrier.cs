@@ -44,7 +44,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// These IDs must stay unique across the driver; each class in this set uses its own

@@ -40,7 +40,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// PCFICH uses 3612 and 3613; its per-carrier child continues at 3614, so inserting an

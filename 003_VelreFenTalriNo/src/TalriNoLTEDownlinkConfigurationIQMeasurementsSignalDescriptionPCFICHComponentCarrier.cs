@@ -37,7 +37,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			Enabled = 3614L, 
 RelativePower = 3615L, 

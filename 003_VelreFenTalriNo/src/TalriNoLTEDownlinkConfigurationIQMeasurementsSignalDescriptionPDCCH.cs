@@ -58,7 +58,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// PDCCH uses 3626 to 3629, and its carrier child continues at 3630.

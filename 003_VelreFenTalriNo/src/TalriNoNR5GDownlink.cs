@@ -49,19 +49,4 @@ namespace VelreFen.TalriNo
 		}
 		#endregion // Internal Methods
 	}
-	///<summary>
-	///(NR5G TM) Sub-system Class 
-	///</summary>
-	public partial interface ITalriNoNR5GDownlink
-	{
-		ITalriNoNR5GDownlinkConfiguration Configuration { get; }
-		ITalriNoNR5GDownlinkAnalysis Analysis { get; }
-		///ReturnRepcap to Rep Cap Parent
-		string RepCapName { get; set; }
-		///Current Rep Cap Value
-		string RepCapKey { get; set; }
-		///Returns the Rep Cap Parent
-		string Name {get; }
-		
-	}
 }

@@ -9,18 +9,8 @@ namespace VelreFen.TalriNo {
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using System.Linq;
-    using mr = IVINET.Internal.MemberReflection;
 
-    /// <summary>
-    /// Kept only as an alias so existing code keeps compiling; it adds no members of its own.
-    /// </summary>
-    [Obsolete("Use ITalriNoPhaseNoiseAnalysis instead (introduced in 5.11)", false)]
-    public interface ITalriNoPhaseNoise : ITalriNoPhaseNoiseAnalysis {}
 
-    public interface ITalriNoPhaseNoiseAnalysis {
-        ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplay GraphicalResultsDisplay { get;  }
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplay NumericalResultDisplay { get;  }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysis : ITalriNoPhaseNoiseAnalysis, IRepCapValue {
@@ -73,15 +63,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplay {
-        ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayXScaling XAxisScaling { get;  }
-        ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScaling YAxisScaling { get;  }
-        ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTraces Traces { get;  }
-        bool SpurSuppression { get; set; }
-        double SpurThreshold { get; set; }
-        bool SmoothingAllTracesState { get; set; }
-        double SmoothingAllTracesAperture { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplay : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplay, IRepCapValue {
@@ -156,12 +137,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayXScaling {
-        XAxisScope Scope { get; set; }
-        double StartFrequency { get; set; }
-        double StopFrequency { get; set; }
-        double HalfDecade { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplayXScaling : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayXScaling, IRepCapValue {
@@ -227,16 +202,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScaling {
-        RepCapGroup<ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScalingWindow, RepCapWindow> Window { get;  }
-        bool AutoScalingEnabled { get; set; }
-        void AutoScalingOnce();
-        YAxisManualScaling ManualScaling { get; set; }
-        double Top { get; set; }
-        double DisplayRange { get; set; }
-        double Bottom { get; set; }
-        PhaseYAxisUnit YAxisUnit { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScaling : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScaling, IRepCapValue {
@@ -318,13 +283,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScalingWindow {
-        bool AutoScalingEnabled { get; set; }
-        void AutoScalingOnce();
-        double Top { get; set; }
-        double DisplayRange { get; set; }
-        double Bottom { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScalingWindow : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayYAxisScalingWindow, IRepCapValue {
@@ -391,13 +349,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTraces {
-        RepCapGroup<ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTrace, RepCapTrace> Trace { get;  }
-        double Offset { get; set; }
-        SmoothingType SmoothingType { get; set; }
-        int Aperture { get; set; }
-        bool XGainEnabled { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTraces : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTraces, IRepCapValue {
@@ -465,12 +416,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTrace {
-        RepCapGroup<ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTraceWindow, RepCapWindow> Window { get;  }
-        bool SmoothingEnabled { get; set; }
-        bool SpurSuppressionEnabled { get; set; }
-        double SpurThreshold { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTrace : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTrace, IRepCapValue {
@@ -534,17 +479,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTraceWindow {
-        bool TraceOffsetEnabled { get; set; }
-        double TraceOffset { get; set; }
-        bool LabelEnabled { get; set; }
-        string Label { get; set; }
-        TraceDisplayedResult DisplayedREsult { get; set; }
-        int Aperture { get; set; }
-        bool SmoothingEnabled { get; set; }
-        bool SpurSuppressionEnabled { get; set; }
-        double SpurThreshold { get; set; }
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTraceWindow : ITalriNoPhaseNoiseAnalysisGraphicalResultsDisplayTracesTraceWindow, IRepCapValue {
@@ -626,55 +560,6 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
-    public interface ITalriNoPhaseNoiseAnalysisNumericalResultDisplay {
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplayResidualNoise ResidualNoise { get;  }
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplaySpotNoise SpotNoise { get;  }
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplayMeasuredValues MeasuredValues { get;  }
-        RepCapGroup<ITalriNoPhaseNoiseAnalysisNumericalResultDisplayWindow, RepCapWindow> Window { get;  }
-        /// <summary>
-        /// This function fetches spurious response limited to 99 results and retrieves read spurs from the
-        /// instrument.
-        /// </summary>
-        /// <param name="frequency">
-        /// An Array of doubles (memory must be allocated already with a size of at least 99) with a frequency
-        /// of spurious response.
-        /// </param>
-        /// <param name="level">
-        /// An Array of doubles (memory must be allocated already with a size of at least 99) with a level of
-        /// spurious response.
-        /// </param>
-        void FetchSpurList(out double[] frequency, out double[] level);
-        /// <summary>
-        /// This function fetches sweep results from the instrument.
-        /// </summary>
-        /// <param name="type">
-        /// The type of result you want to read from the instrument.
-        /// </param>
-        /// <param name="results">
-        /// An Array of doubles (memory must be allocated already with a size of at least 501) with a result.
-        /// </param>
-        void FetchSweepResultList(PhaseSweepListResultType type, out double[] results);
-        /// <summary>
-        /// Reads the data from the specified displayed trace, waits until it becomes available.
-        /// Before reading the data, the instrument can be brought into a defined state.
-        /// </summary>
-        /// <param name="window">
-        /// Window or subwindow selector.
-        /// Valid values: 1 to 16.
-        /// Default Value: 1
-        /// </param>
-        /// <param name="maximumTime">
-        /// Maximum time to wait before a timeout occurs.
-        /// </param>
-        /// <param name="resultType">
-        /// Identifies the result type.
-        /// Default Value: CurrentData
-        /// </param>
-        /// <returns>
-        /// An Array of doubles containing the data.
-        /// </returns>
-        double[] ReadY(int window, PrecisionTimeSpan maximumTime, TraceResultType resultType = TraceResultType.CurrentData);
-    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisNumericalResultDisplay : ITalriNoPhaseNoiseAnalysisNumericalResultDisplay, IRepCapValue {
@@ -828,12 +713,12 @@ namespace VelreFen.TalriNo {
         /// </param>
         /// <param name="resultType">
         /// Identifies the result type.
-        /// Default Value: CurrentData
+        /// Default Value: Trace1
         /// </param>
         /// <returns>
         /// An Array of doubles containing the data.
         /// </returns>
-        public double[] ReadY(int window, PrecisionTimeSpan maximumTime, TraceResultType resultType = TraceResultType.CurrentData) {
+        public double[] ReadY(int window, PrecisionTimeSpan maximumTime, TraceResultType resultType = TraceResultType.Trace1) {
             // Trace data is read through the root driver's first trace, reached three parent
             // levels up; this relies on the display object sitting exactly three levels below the
             // root driver in the repeated capability tree, and the cast fails if that nesting

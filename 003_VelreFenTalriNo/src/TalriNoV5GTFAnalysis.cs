@@ -3,7 +3,8 @@ namespace VelreFen.TalriNo
     #pragma warning disable 1591
     
     using System.Collections.Generic;
-    using IVINET = VelreFen.TalriNo.Internal;
+    using IVINET = IVINET.Internal;
+    using Internal = IVINET.Internal;
     using System.Linq;
     
     /// <summary>

@@ -4,7 +4,6 @@ using System.IO;
 using System.Xml.Serialization;
 using Ivi.Driver;
 using IVINET.Internal;
-using IQ = VelreFen.TalriNo.Impl;
 
 namespace VelreFen.TalriNo
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Ivi.Driver;
 using IVINET.Internal;
-using IQ = VelreFen.TalriNo.Impl;
 
 namespace VelreFen.TalriNo
 {

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Runtime.InteropServices;
 using Ivi.Driver;
 using IVINET.Internal;
-using IQ = VelreFen.TalriNo.Impl;
 
 namespace VelreFen.TalriNo
 {
