@@ -53,4 +53,18 @@ namespace VelreFen.TalriNo
 		}
 		#endregion // Internal Methods
 	}
+	///<summary>
+	///Defines the Interface Functions
+	///</summary>
+	public partial interface ITalriNoAvionicsAnalysis
+	{
+		ITalriNoAvionicsAnalysisResults Results { get; }
+		///ReturnRepcap to Rep Cap Parent
+		string RepCapName { get; set; }
+		///Current Rep Cap Value
+		string RepCapKey { get; set; }
+		///Returns the Rep Cap Parent
+		string Name {get; }
+		
+	}
 }

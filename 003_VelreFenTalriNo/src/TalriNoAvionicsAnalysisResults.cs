@@ -175,4 +175,88 @@ namespace VelreFen.TalriNo
 		}
 		#endregion // Internal Methods
 	}
+	///<summary>
+	///(FSW-K15) Sub-system Class 
+	///</summary>
+	public partial interface ITalriNoAvionicsAnalysisResults
+	{
+		ITalriNoAvionicsAnalysisResultsHarmonicDistortion HarmonicDistortion { get; }
+		///Returns the detected Morse code result.
+		///Range: 'STD','SPC' or 'NONE'
+		string MorseCode { get; }
+		///Defines the selected RF level result value
+		///Range: 'AMD:REFR','AMD:REFL' or 'LEV:REFL'
+		double RFLevelResults { get; }
+		///Returns the depth of modulation in % of the AF envelope at the higher frequency at the
+		///left measurement markerReturns the depth of modulation in % of the AF envelope at the higher frequency at the
+		///left measurement marker A1.
+		///Range: 'AMD:HFL','AMD:HFR','AMD:LFL' or 'AMD:LFR'
+		double DifferenceInDepthofModulation { get; }
+		///Defines the selected Carrier Offset result value.
+		///Range: 'FREQ:REFL','FREQ:REFR' or 'FREQ:COUN:REFL'
+		double CarrierOffsetResults { get; }
+		///Defines the selected VOR FM deviation result value.
+		///Range: 'FM:DEV'
+		double VORFMDeviation { get; }
+		///Defines the selected VOR FM frequency result value.
+		///Range: 'FM:FREQ'
+		double VORFMFrequency { get; }
+		///Defines the selected Phase difference result value.
+		///Range: 'REFR1','REFR2','REFR3' or 'REFL3'
+		double PhaseResults { get; }
+		///Defines the selected RF frequency result value.
+		///Range: 'FREQ:PEAK' or 'FREQ:COUN'
+		double RFFrequencySignal { get; }
+		///Defines the selected ILS SDM result values. Defined by ICAO for ILS.
+		///Range: 'SDDM'
+		double ILSSDM { get; }
+		///ReturnRepcap to Rep Cap Parent
+		string RepCapName { get; set; }
+		///Current Rep Cap Value
+		string RepCapKey { get; set; }
+		///Returns the Rep Cap Parent
+		string Name {get; }
+		
+		#region AvionicsQueryAMDepthResults
+		///<summary> 
+		///   <para>
+		///     Queries the maximum modulation depth of the fundamental frequency to which the parameter
+		///     fundamentalFrequencyIdentity refers.
+		///   </para>
+		///</summary>
+		///<param name="fundamentalFrequencyIdentity">
+		///     The identity of the fundamental frequency.
+		///</param>
+		///<param name="aFFrequency">
+		///   <para>
+		///     Returns the maximum modulation depth of the fundamental frequency to which the
+		///     parameter fundamentalFrequencyIdentity refers.
+		///   </para>
+		///</param>
+		/// <summary>Note:
+		///Range: 'AM30Hz','FM30Hz','ILS90Hz'or 'ILS150Hz'
+		///</summary>
+		void AvionicsQueryAMDepthResults(AvionicsQueryAMDepthResults fundamentalFrequencyIdentity, out double aFFrequency);
+		#endregion //AvionicsQueryAMDepthResults
+		#region AvionicsQueryAFFrequency
+		///<summary> 
+		///   <para>Returns the measured AF fundamental frequency.</para>
+		///</summary>
+		///<param name="fundamentalFrequencyIdentity">
+		///     Defines the modulation parameter of interest. The parameter range is predefined. Selected
+		///     items of these ranges are also described in the table in Mode.\r\n Range: 'AM30Hz', 'FM30Hz', 'ILS90Hz',
+		///     'ILS150Hz', 'Component', 'Subcarrier' or 'ID'
+		///</param>
+		///<param name="results">
+		///   <para>Options: avionics application software analyzer (pa), FSW-K15</para>
+		///   <para>
+		///     Returns the measured AF fundamental frequency. You can use parameter Result1 to assign
+		///     one of the predefined AF frequencies. If parameter returns in Result &lt;0, the resulting
+		///     AF frequency does not exist.
+		///   </para>
+		///</param>
+		/// <summary>Note:NA</summary>
+		void AvionicsQueryAFFrequency(AvionicsQueryAMDepthResults fundamentalFrequencyIdentity, out double results);
+		#endregion //AvionicsQueryAFFrequency
+	}
 }

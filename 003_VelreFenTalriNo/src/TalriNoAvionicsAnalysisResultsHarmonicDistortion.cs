@@ -193,4 +193,83 @@ namespace VelreFen.TalriNo
 		}
 		#endregion // Internal Methods
 	}
+	///<summary>
+	///(FSW-K15) Sub-system Class 
+	///</summary>
+	public partial interface ITalriNoAvionicsAnalysisResultsHarmonicDistortion
+	{
+		///Returns the calculated harmonic distortion
+		double HarmonicDistortionResult { get; }
+		///ReturnRepcap to Rep Cap Parent
+		string RepCapName { get; set; }
+		///Current Rep Cap Value
+		string RepCapKey { get; set; }
+		///Returns the Rep Cap Parent
+		string Name {get; }
+		
+		#region QueryTotalHarmonicDistortion
+		///<summary> 
+		///   <para>
+		///     Queries the harmonic distortion to which the parameter fundamentalFrequencyIdentity
+		///     refers.
+		///   </para>
+		///</summary>
+		///<param name="fundamentalFrequencyIdentity">
+		///     The identity of the fundamental frequency.
+		///</param>
+		///<param name="result">
+		///   <para>
+		///     Returns the harmonic distortion to which the parameter fundamentalFrequencyIdentity
+		///     refers.
+		///   </para>
+		///</param>
+		/// <summary>Note:
+		///Range: 'AM30Hz','FM30Hz','ILS90Hz'or 'ILS150Hz'
+		///This function is Query only and has no corresponding CoreIO.Write
+		///</summary>
+		void QueryTotalHarmonicDistortion(AvionicsQueryAMDepthResults fundamentalFrequencyIdentity, out double result);
+		#endregion //QueryTotalHarmonicDistortion
+		#region AvionicsQueryRelativeAmplitudeSecondHarmonics
+		///<summary> 
+		///   <para>
+		///     Queries the relative amplitude of the second harmonic to which the parameter fundamentalFrequencyIdentity
+		///     refers.
+		///   </para>
+		///</summary>
+		///<param name="fundamentalFrequencyIdentity">
+		///     The identity of the fundamental frequency.
+		///</param>
+		///<param name="k2">
+		///   <para>
+		///     Returns the relative amplitude of the second harmonic to which the parameter fundamentalFrequencyIdentity
+		///     refers.
+		///   </para>
+		///</param>
+		/// <summary>Note:
+		///Range: 'AM30Hz','FM30Hz','ILS90Hz'or 'ILS150Hz'
+		///</summary>
+		void AvionicsQueryRelativeAmplitudeSecondHarmonics(AvionicsQueryAMDepthResults fundamentalFrequencyIdentity, out double k2);
+		#endregion //AvionicsQueryRelativeAmplitudeSecondHarmonics
+		#region AvionicsQueryRelativeAmplitudeThirdHarmonics
+		///<summary> 
+		///   <para>
+		///     Queries the relative amplitude of the third harmonic to which the parameter fundamentalFrequencyIdentity
+		///     refers.
+		///   </para>
+		///</summary>
+		///<param name="fundamentalFrequencyIdentity">
+		///     The identity of the fundamental frequency.
+		///</param>
+		///<param name="k3">
+		///   <para>
+		///     Returns the relative amplitude of the third harmonic to which the parameter fundamentalFrequencyIdentity
+		///     refers.
+		///   </para>
+		///</param>
+		/// <summary>Note:
+		///Range: 'AM30Hz','FM30Hz','ILS90Hz'or 'ILS150Hz'
+		///</summary>
+		void AvionicsQueryRelativeAmplitudeThirdHarmonics(AvionicsQueryAMDepthResults fundamentalFrequencyIdentity, out double k3);
+		#endregion //AvionicsQueryRelativeAmplitudeThirdHarmonics
+	}
 }

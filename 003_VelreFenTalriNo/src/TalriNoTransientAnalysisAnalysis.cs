@@ -7,6 +7,29 @@ namespace VelreFen.TalriNo
     #region Enum value definitions
     #endregion
     #region Interface Definitions
+    /// <summary>
+    /// Repeated capability interface for Windows  
+    /// </summary>
+    public interface ITalriNoTransientAnalysisAnalysis : IVINET.Internal.IRepCapValue
+    {
+        /// <summary>
+        /// These three are single sub-objects. EvaluationBasis and Spectogram are collections keyed
+        /// by window.
+        /// </summary>
+        ITalriNoTransientAnalysisResultConfiguration ResultConfiguration { get; }
+
+        ITalriNoTransientAnalysisTrace Trace { get; }
+
+        ITalriNoTransientAnalysisMarker Marker { get; }
+
+        /// <summary>
+        /// Both groups use RepCapWindow keys, so one window key addresses both evaluation basis and
+        /// spectrogram settings.
+        /// </summary>
+        IVINET.Internal.RepCapGroup<ITalriNoTransientAnalysisEvaluationBasis, RepCapWindow> EvaluationBasis { get; }
+
+        IVINET.Internal.RepCapGroup<ITalriNoTransientAnalysisSpectogram, RepCapWindow> Spectogram { get; }
+    }
     #endregion
     #region Implementation
     /// <summary>

@@ -7,6 +7,18 @@ namespace VelreFen.TalriNo
     #region Enum value definitions
     #endregion
     #region Interface Definitions
+    /// <summary>
+    /// The enable state can be read and written. The sample rate and connected device are
+    /// read-only, because they describe the attached source.
+    /// </summary>
+    public interface ITalriNoTransientAnalysisConfigurationDigitalStandardDigitalIQ40G : IVINET.Internal.IRepCapValue
+    {
+        bool Enabled { get; set; }
+
+        double SampleRate { get; }
+
+        string ConnectedDevice { get; }
+    }
     #endregion
     #region Implementation
     [EditorBrowsable(EditorBrowsableState.Never)]

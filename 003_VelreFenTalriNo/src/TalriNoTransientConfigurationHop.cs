@@ -7,6 +7,80 @@ namespace VelreFen.TalriNo
     #region Enum value definitions
     #endregion
     #region Interface Definitions
+    /// <summary>
+    /// Repeated capability interface for Hop 
+    /// </summary>
+    public interface ITalriNoTransientConfigurationHop : IVINET.Internal.IRepCapValue
+    {
+        /// <summary>
+        /// The frequency, power, frequency deviation, phase deviation and phase noise groups each
+        /// have a reference, a length and begin and end offsets. The implementing class maps them
+        /// to attribute IDs in this same order.
+        /// </summary>
+        TransientReference FrequencyReference { get; set; }
+
+        /// <summary>
+        /// The name is kept as it stands. Renaming it changes the public interface and breaks
+        /// callers compiled against it.
+        /// </summary>
+        double FrequencyLength { get; set; }
+
+        double FrequencyOffsetBegin { get; set; }
+
+        double FrequencyOffsetEnd { get; set; }
+
+        TransientReference PowerReference { get; set; }
+
+        double PowerLength { get; set; }
+
+        double PowerOffsetBegin { get; set; }
+
+        double PowerOffsetEnd { get; set; }
+
+        TransientReference FrequencyDeviationReference { get; set; }
+
+        /// <summary>
+        /// The spelling differs from the Chirp interface's FrequencyDeviationLength. Code written
+        /// against both interfaces cannot share one property name here.
+        /// </summary>
+        double FrequencyDevationLength { get; set; }
+
+        double FrequencyDeviationOffsetBegin { get; set; }
+
+        double FrequencyDeviationOffsetEnd { get; set; }
+
+        TransientReference PhaseDeviationReference { get; set; }
+
+        double PhaseDeviationLength { get; set; }
+
+        double PhaseDeviationOffsetBegin { get; set; }
+
+        double PhaseDeviationOffsetEnd { get; set; }
+
+        /// <summary>
+        /// Both switches read and write attributes through the same Core as the numeric settings,
+        /// so they go to the instrument of the owning session.
+        /// </summary>
+        bool CompensateHopFrequencyDeviation { get; set; }
+
+        bool CoherentPhaseDeviationMeasurementEnabled { get; set; }
+
+        double FMSettlingTolerance { get; set; }
+
+        double PMSettlingTolerance { get; set; }
+
+        TransientReference PhaseNoiseReference { get; set; }
+
+        double PhaseNoiseFrequencyStart { get; set; }
+
+        double PhaseNoiseFrequencyStop { get; set; }
+
+        double PhaseNoiseLength { get; set; }
+
+        double PhaseNoiseOffsetBegin { get; set; }
+
+        double PhaseNoiseOffsetEnd { get; set; }
+    }
     #endregion
     #region Implementation
     /// <summary>

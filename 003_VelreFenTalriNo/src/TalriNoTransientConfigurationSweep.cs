@@ -7,6 +7,24 @@ namespace VelreFen.TalriNo
     #region Enum value definitions
     #endregion
     #region Interface Definitions
+    /// <summary>
+    /// Repeated capability interface for Sweep   
+    /// </summary>
+    public interface ITalriNoTransientConfigurationSweep : IVINET.Internal.IRepCapValue
+    {
+        /// <summary>
+        /// Both methods fire event attributes. They send an action and carry no value.
+        /// </summary>
+        void ContinueSingleSweep();
+
+        void WaitForEndOfAutoRefresh();
+
+        /// <summary>
+        /// There is only a getter. The window length is read back from the instrument and cannot be
+        /// set through this interface.
+        /// </summary>
+        int FFTWindowLength { get; }
+    }
     #endregion
     #region Implementation
     /// <summary>
