@@ -137,7 +137,7 @@ namespace IVINET.Internal
             {
                 // Enabling option checks is refused when *OPT? parsing is off, since there would
                 // be no option list to check against. Disabling is always allowed.
-                if (value && InstrSetting?.OptionsParseMode == InstrOptionsParseMode.None)
+                if (value && InstrSetting?.OptionsParseMode == InstrOptionsParseMode.Skip)
                 {
                     throw new OperationNotSupportedException("Can not set the Option Checking to true, because the driver has the *OPT? string processing switched OFF");
                 }
@@ -274,7 +274,7 @@ namespace IVINET.Internal
 
         /// <summary>
         /// Applies the parsed options on top of the caller's defaults. Simulation defaults to
-        /// false. Values are parsed with NortaRen.ToBoolean.
+        /// false. Values are parsed with RsDrvFormat.ToBoolean.
         /// </summary>
         protected void ApplyOptionSettings(Dictionary<string, string> settings, bool dfltQueryInstrStatus, bool dfltRangeCheck, bool dfltOptionCheck)
         {
@@ -282,19 +282,19 @@ namespace IVINET.Internal
             string value;
             if (settings.TryGetValue("SIMULATE", out value))
             {
-                Simulating = NortaRen.ToBoolean(value);
+                Simulating = RsDrvFormat.ToBoolean(value);
             }
 
             QueryInstrumentStatus = dfltQueryInstrStatus;
             if (settings.TryGetValue("QUERYINSTRUMENTSTATUS", out value))
             {
-                QueryInstrumentStatus = NortaRen.ToBoolean(value);
+                QueryInstrumentStatus = RsDrvFormat.ToBoolean(value);
             }
 
             RangeCheck = dfltRangeCheck;
             if (settings.TryGetValue("RANGECHECK", out value))
             {
-                RangeCheck = NortaRen.ToBoolean(value);
+                RangeCheck = RsDrvFormat.ToBoolean(value);
             }
 
             // This goes through the OptionCheck setter, so it can throw when option checking is
@@ -302,7 +302,7 @@ namespace IVINET.Internal
             OptionCheck = dfltOptionCheck;
             if (settings.TryGetValue("OPTIONCHECK", out value))
             {
-                OptionCheck = NortaRen.ToBoolean(value);
+                OptionCheck = RsDrvFormat.ToBoolean(value);
             }
         }
 
@@ -837,7 +837,7 @@ namespace IVINET.Internal
         /// Check if the instrument supports at least one of N given options if attribute OptionCheck is set to true, otherwise do nothing
         /// </summary>
         /// <param name="options">Option names e. g. "K1" ,"K5" ...</param>
-        public void CheckOptions(string[] options)
+        public void CheckOptions(params string[] options)
         {
             if (OptionCheck)
             {
