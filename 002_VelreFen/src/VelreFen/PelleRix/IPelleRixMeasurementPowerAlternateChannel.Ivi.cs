@@ -186,9 +186,8 @@ namespace VelreFen.PelleRix
             Core.CheckStatus();
 
             // Storing query result into returning out parameter
-            aclrLimitCheckResultOut[0] = Core.Ex.pellerix_rngLimitCheckState.GetEnumValue(response[0]);
-            // The second entry is parsed from the same first response element as the first entry.
-            aclrLimitCheckResultOut[1] = Core.Ex.pellerix_rngLimitCheckState.GetEnumValue(response[0]);
+            aclrLimitCheckResultOut[0] = ((CoreEx)Core).pellerix_rngLimitCheckState.GetEnumValue(response[0]);
+            aclrLimitCheckResultOut[1] = ((CoreEx)Core).pellerix_rngLimitCheckState.GetEnumValue(response[1]);
             
             return aclrLimitCheckResultOut;
         }

@@ -140,7 +140,7 @@ namespace VelreFen.PelleRix
                 return;
             }
             // Storing query result
-            var response = Core.IO.QueryAsciiDoubleArray(string.Format("CALC{0}:MARK{1}:FUNC:HARM:DIST? {2}", repCapTrace, repCapMarker, Core.Ex.pellerix_rngHarmonicDistortionResult.GetCmdString(type)));
+            var response = Core.IO.QueryAsciiDoubleArray(string.Format("CALC{0}:MARK{1}:FUNC:HARM:DIST? {2}", repCapTrace, repCapMarker, ((CoreEx)Core).pellerix_rngHarmonicDistortionResult.GetCmdString(type)));
             
             // Status is checked before indexing, so an instrument error surfaces ahead of reading
             // response[0] and response[1].

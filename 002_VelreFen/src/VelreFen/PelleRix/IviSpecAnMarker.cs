@@ -17,18 +17,18 @@ namespace VelreFen.PelleRix
         private IPelleRix pelleRix;
         string _strActiveMarker;
         bool _deltaMarker;
-        PelleRixTraceDeltaMarker rsDeltaMarker;
+        // Delta marker n of the active trace, keyed DM2..DM6 like the Delta group; marker 1 has none.
+        PelleRixTraceDeltaMarker rsDeltaMarker => (PelleRixTraceDeltaMarker)pelleRix.Trace[_strActiveTrace].Delta["D" + _strActiveMarker];
 
         #region constructor/destructor
 
         public IviSpecAnMarker(IPelleRix pelleRix)
         {
             this.pelleRix = pelleRix;
-            // The setter reads _strActiveTrace, which is still null here because it is only
-            // assigned on the following line.
+            // The setter reads _strActiveTrace, so the trace is assigned first.
+            _strActiveTrace = "TR1";
             ActiveMarker = "M1";
             _deltaMarker = false;
-            _strActiveTrace = "TR1";
         }
 
         #endregion
@@ -44,10 +44,9 @@ namespace VelreFen.PelleRix
             set
             {
                 _strActiveMarker = value;
-                // Both the normal and delta handles are resolved again whenever the marker name
-                // changes.
+                // The marker handle is resolved again whenever the marker name changes; the delta
+                // handle is resolved on each use.
                 rsMarker = (PelleRixTraceMarker)pelleRix.Trace[_strActiveTrace].Marker[_strActiveMarker];
-                rsDeltaMarker = (PelleRixTraceDeltaMarker)pelleRix.Trace[_strActiveTrace].Delta[_strActiveMarker];
             }
         }
 
@@ -138,7 +137,7 @@ namespace VelreFen.PelleRix
         /// </summary>
         public void MakeDelta(bool deltaMarker)
         {
-            pelleRix.Trace[_strActiveTrace].Delta[_strActiveMarker].Enabled = deltaMarker;
+            rsDeltaMarker.Enabled = deltaMarker;
             _deltaMarker = deltaMarker;
         }
 

@@ -147,9 +147,7 @@ namespace VelreFen.PelleRix
         public IWaveform<double> ReadY(PrecisionTimeSpan maximumTime, IWaveform<double> waveform)
         {
             int previousOpcTimeout = core.IO.GetOpcTimeout();
-            // Casts the seconds to int before multiplying, so 2.7 s gives 2000 ms and anything
-            // under 1 s gives 0.
-            core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             pelleRix.Frequency.Span = 0;
             pelleRix.Acquisition.SweepMode = false;
             pelleRix.Measurement.Initiate();
@@ -164,7 +162,7 @@ namespace VelreFen.PelleRix
         public ISpectrum<double> ReadY(PrecisionTimeSpan maximumTime, ISpectrum<double> spectrum)
         {
             int previousOpcTimeout = core.IO.GetOpcTimeout();
-            core.IO.SetOpcTimeout((int)maximumTime.SecondsTotal * 1000);
+            core.IO.SetOpcTimeout((int)(maximumTime.SecondsTotal * 1000));
             pelleRix.Acquisition.SweepMode = false;
             pelleRix.Measurement.Initiate();
             core.IO.SetOpcTimeout(previousOpcTimeout);

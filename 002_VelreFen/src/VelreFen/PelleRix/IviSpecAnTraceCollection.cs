@@ -35,7 +35,7 @@ namespace VelreFen.PelleRix
         public AcquisitionStatus AcquisitionStatus()
         {
             // Always reports Unknown, because the instrument state is not queried here.
-            return AcquisitionStatus.Unknown;
+            return Ivi.SpecAn.AcquisitionStatus.Unknown;
         }
 
         /// <summary>

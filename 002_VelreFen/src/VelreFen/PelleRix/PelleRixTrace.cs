@@ -205,7 +205,7 @@ namespace VelreFen.PelleRix
         {
             // The trace is turned into its command string before the simulation check, so this
             // conversion also runs in simulation.
-            string traceArr = Core.Ex.pellerix_rngTrace.GetCmdString(trace);
+            string traceArr = ((CoreEx)Core).pellerix_rngTrace.GetCmdString(trace);
             if (Core.Simulating)
             {
                 return new[] { -0.125,-0.123016,-0.123016,-0.123016,-0.123016,-0.123016,-0.125,-0.123016,-0.123016,-0.123016 };

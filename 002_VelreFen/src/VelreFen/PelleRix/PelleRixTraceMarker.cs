@@ -1276,7 +1276,7 @@ namespace VelreFen.PelleRix
             // The selected measurement is appended after the query as a parameter, using the
             // command string that GetCmdString maps from the enum. The reply length depends on the
             // instrument and is passed through unchanged.
-            double[] metricValue = Core.IO.QueryAsciiDoubleArray("CALC" + repCapTrace + ":MARK" + repCapMarker + ":FUNC:POW:RES? " + Core.Ex.pellerix_rngMeasPowerSelect.GetCmdString(measurement), null);
+            double[] metricValue = Core.IO.QueryAsciiDoubleArray("CALC" + repCapTrace + ":MARK" + repCapMarker + ":FUNC:POW:RES? " + ((CoreEx)Core).pellerix_rngMeasPowerSelect.GetCmdString(measurement), null);
             // The status check runs before the array is returned, so a failed query throws and
             // never hands back partial results.
             Core.CheckStatus();
@@ -1294,11 +1294,9 @@ namespace VelreFen.PelleRix
             // once without adjusting anything.
             if (!Core.Simulating)
             {
-                // The timeout is truncated to whole seconds before it is turned into milliseconds.
-                // For example, 2.9 s becomes 2 s, giving 2000 ms, and anything under 1 s becomes 0
-                // ms. WriteWithOpc waits for operation complete, so the call blocks until the
-                // level adjustment finishes or that timeout runs out.
-                Core.IO.WriteWithOpc("CALC" + repCapTrace + ":MARK" + repCapMarker + ":FUNC:LEV:ONCE", (int)timeout.SecondsTotal * 1000);
+                // WriteWithOpc waits for operation complete, so the call blocks until the level
+                // adjustment finishes or that timeout runs out.
+                Core.IO.WriteWithOpc("CALC" + repCapTrace + ":MARK" + repCapMarker + ":FUNC:LEV:ONCE", (int)(timeout.SecondsTotal * 1000));
                 Core.CheckStatus();
             }
         }
@@ -1319,8 +1317,8 @@ namespace VelreFen.PelleRix
                 Core.CheckStatus();
                 // Only the first two returned strings are mapped, and the array length stays at 2.
                 // A reply with fewer than two items throws, and any extra items are dropped.
-                valueArray[0] = Core.Ex.pellerix_rngLimitCheckState.GetEnumValue(stringValueArray[0]);
-                valueArray[1] = Core.Ex.pellerix_rngLimitCheckState.GetEnumValue(stringValueArray[1]);
+                valueArray[0] = ((CoreEx)Core).pellerix_rngLimitCheckState.GetEnumValue(stringValueArray[0]);
+                valueArray[1] = ((CoreEx)Core).pellerix_rngLimitCheckState.GetEnumValue(stringValueArray[1]);
             }
 
             return valueArray;
@@ -1334,10 +1332,8 @@ namespace VelreFen.PelleRix
         {
             if (!Core.Simulating)
             {
-                // This command, like the limit result query, is not tied to a trace or marker. The
-                // timeout is truncated to whole seconds in the same way, so 1.5 s waits at most
-                // 1000 ms.
-                Core.IO.WriteWithOpc("POW:ACH:PRES:RLEV", (int)timeout.SecondsTotal * 1000);
+                // This command, like the limit result query, is not tied to a trace or marker.
+                Core.IO.WriteWithOpc("POW:ACH:PRES:RLEV", (int)(timeout.SecondsTotal * 1000));
                 Core.CheckStatus();
             }
         }

@@ -709,10 +709,10 @@ namespace VelreFen.PelleRix
         }
 
         /// <summary>
-        /// Looks up the "bits" repeated-capability value of this item on each access. The value is
+        /// Looks up the "Bits" repeated-capability value of this item on each access. The value is
         /// inserted directly into the command after BIT, for example ":STAT:OPER:BIT3:ENAB ...".
         /// </summary>
-        private string repCapbits { get { return Core.RepCapManager.CollectRCItems (this).GetItemByName ("bits", true).Value; } }
+        private string repCapbits { get { return Core.RepCapManager.CollectRCItems (this).GetItemByName ("Bits", true).Value; } }
 
         /// <summary>Sets the condition register to true (1) , while forcing the ENABle register to be true, and the PTR and NTR registers to be false.
         /// <para>Number of positive transitions, the number of negative transitions and the summarized value are returned.</para></summary>
@@ -747,9 +747,9 @@ namespace VelreFen.PelleRix
             {
                 // when the register is an operation register
                 if(registerOperation == StatusRegisterOperation.Operation)
-                    returnValue = Core.IO.QueryInt32(":STAT:OPER:BIT" + this.repCapbits + ":" + Core.Ex.pellerix_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery) + "?");
+                    returnValue = Core.IO.QueryInt32(":STAT:OPER:BIT" + this.repCapbits + ":" + ((CoreEx)Core).pellerix_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery) + "?");
                 else
-                    returnValue = Core.IO.QueryInt32(":STAT:QUES:BIT" + this.repCapbits + ":" + Core.Ex.pellerix_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery) + "?");
+                    returnValue = Core.IO.QueryInt32(":STAT:QUES:BIT" + this.repCapbits + ":" + ((CoreEx)Core).pellerix_rngStatusRegisterQuery.GetCmdString(statusRegisterQuery) + "?");
 
                 Core.CheckStatus();
             }
