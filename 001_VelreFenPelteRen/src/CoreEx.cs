@@ -11,7 +11,7 @@ namespace VelreFen.PelteRen
 	/// <summary>
 	/// This class extends the base core class to provide specific driver data, such as range tables for the driver.
 	/// </summary>
-	internal class CoreEx : Core
+	internal partial class CoreEx : Core
 	{
 		/// <summary>
 		/// Range Tables

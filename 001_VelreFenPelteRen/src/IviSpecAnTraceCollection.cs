@@ -51,10 +51,10 @@ namespace VelreFen.PelteRen
             Ivi.SpecAn.AcquisitionStatus acquisitionStatus = Ivi.SpecAn.AcquisitionStatus.Unknown;
             switch (rsAcquisitionStatus)
             {
-                case PelteRen.AcquisitionStatus.Inactive:
+                case VelreFen.PelteRen.AcquisitionStatus.InProgress:
                     acquisitionStatus = Ivi.SpecAn.AcquisitionStatus.InProgress;
                     break;
-                case PelteRen.AcquisitionStatus.Complete:
+                case VelreFen.PelteRen.AcquisitionStatus.Complete:
                     acquisitionStatus = Ivi.SpecAn.AcquisitionStatus.Complete;
                     break;
                 default:

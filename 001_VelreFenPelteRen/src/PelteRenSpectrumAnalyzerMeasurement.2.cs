@@ -280,6 +280,12 @@ namespace VelreFen.PelteRen
 		ADEMDetectorMode FMMode{ get; set; }
 		
 		double FMReferenceValue{ get; set; }
+		
+		AdemRange RangeSelection{ get; set; }
+		
+		double ModFrequency{ get; set; }
+		
+		double TraceResult{ get; }
 	}
 	
 	public interface IPelteRenSpectrumAnalyzerMeasurementBurstPower : IVINET.Internal.IRCValue, Ivi.Driver.IIviRepeatedCapabilityIdentification

@@ -239,7 +239,8 @@ namespace IVINET.Internal
     {
         Discrete = 0,
         Ranged,
-        Coerced
+        Coerced,
+        STRING_TO_INT
     }
 
 	[Flags]
