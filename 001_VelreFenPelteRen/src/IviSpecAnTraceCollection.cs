@@ -51,10 +51,10 @@ namespace VelreFen.PelteRen
             Ivi.SpecAn.AcquisitionStatus acquisitionStatus = Ivi.SpecAn.AcquisitionStatus.Unknown;
             switch (rsAcquisitionStatus)
             {
-                case PelteRen.AcquisitionStatus.Inactive:
+                case VelreFen.PelteRen.AcquisitionStatus.InProgress:
                     acquisitionStatus = Ivi.SpecAn.AcquisitionStatus.InProgress;
                     break;
-                case PelteRen.AcquisitionStatus.Complete:
+                case VelreFen.PelteRen.AcquisitionStatus.Complete:
                     acquisitionStatus = Ivi.SpecAn.AcquisitionStatus.Complete;
                     break;
                 default:
@@ -112,13 +112,13 @@ namespace VelreFen.PelteRen
 		#region IIviRepeatedCapabilityCollection<IIviSpecAnTrace> Members
 
 		/// <summary>
-		/// Reports the size from the list's Capacity.
+		/// Reports the number of traces in the list.
 		/// </summary>
 		public int Count
 		{
 			get
 			{
-				return _traces.Capacity;
+				return _traces.Count;
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace VelreFen.PelteRen
 		{
 			get
 			{
-				for(int i = 0; i < _traces.Capacity; ++i)
+				for(int i = 0; i < _traces.Count; ++i)
 				{
 					if(_traces[i].Name == name)
 						return _traces[i];

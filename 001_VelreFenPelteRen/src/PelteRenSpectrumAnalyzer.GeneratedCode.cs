@@ -865,9 +865,7 @@ namespace VelreFen.PelteRen
             // Parent is cast to the root interface, so this trace must have been created directly
             // under the root driver object.
             var root = (IPelteRenSpectrumAnalyzer)Parent;
-            // Seconds are truncated before scaling: a maximumTime of 0.5 s gives a timeout of 0
-            // ms.
-            Core.OpcTimeout = (int)maximumTime.SecondsTotal * 1000;
+            Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000);
             // Sweep mode false selects a single sweep so Initiate returns after one complete
             // trace, which FetchY then reads.
             root.Acquisition.SweepMode = false;
@@ -1338,9 +1336,7 @@ namespace VelreFen.PelteRen
             {
                 int opcTimeout = Core.OpcTimeout;
                 byte[] TempBuffer = new byte[512];
-                // The cast to int happens before the multiply, so fractional seconds are
-                // truncated: 2.7 s gives 2000 ms, and anything under one second gives 0.
-                Core.OpcTimeout = (int)maximumTime.SecondsTotal * 1000; // set new timout
+                Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000); // set new timout
                 Core.Write(":FORM REAL,32;:TRAC:IQ:DATA?\n");
                 // The longer timeout is restored right after the write, before the header is read,
                 // so the header and block reads run under the previous timeout.

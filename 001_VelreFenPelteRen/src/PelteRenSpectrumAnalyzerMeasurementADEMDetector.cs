@@ -2,58 +2,6 @@
 
 namespace VelreFen.PelteRen
 {
-	#region Interface
-	/// <summary>
-	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementADEMDetector'.</para>
-	/// <para>Provides access to configuring, performing and evaluating ADEM measurements.</para>
-	/// </summary>
-	public interface IPelteRenSpectrumAnalyzerMeasurementADEMDetector : IVINET.Internal.IRCValue
-	{
-		// properties
-		/// <summary>
-		///	<para>Sets how the best suited demodulation range for each detector is determined.</para>
-		///	<para>Automatic Automatic switches to range 2 if the level is higher than 1 V.</para>
-		/// <para>Range:</para>
-		/// <para>AdemRange.Automatic to AdemRange.T2</para>
-		/// <para></para>
-		/// <para>*RST:  AdemRange.Automatic</para>
-		/// </summary>
-		AdemRange RangeSelection { get; set; }
-
-		/// <summary>
-		///	<para>Specifies which audio signal frequency in Hz is measured.</para>
-		/// <para></para>
-		/// <para>*RST: 150 Hz</para>
-		/// </summary>
-		double ModFrequency { get; set; }
-
-		/// <summary>
-		///	<para>Queries the measurement results for the currently selected ADEM detector.</para>
-		/// <para></para>
-		/// <para>*RST: Property is read-only.</para>
-		/// </summary>
-		double TraceResult { get; }
-
-		// names
-		/// <summary>
-		///	<para>Text identifier for repeated capability.</para>
-		/// </summary>
-		string RCName {get; set;}
-
-		/// <summary>
-		///	<para>Value identifier for repeated capability.</para>
-		/// </summary>
-		string RCKey {get; set;}
-
-		/// <summary>
-		///	<para>Value identifier to use for cache lookup.</para>
-		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
-		/// </summary>
-		string Name {get;}
-	}
-
-	#endregion
-
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementADEMDetector'.</para>
@@ -112,66 +60,130 @@ namespace VelreFen.PelteRen
 
 
 
-		#region Properties		
-		/// <summary>
-		///	<para>Sets how the best suited demodulation range for each detector is determined.</para>
-		///	<para>Automatic Automatic switches to range 2 if the level is higher than 1 V.</para>
-		/// <para>Range:</para>
-		/// <para>AdemRange.Automatic to AdemRange.T2</para>
-		/// <para></para>
-		/// <para>*RST:  AdemRange.Automatic</para>
-		/// </summary>
-		public AdemRange RangeSelection
+		#region Properties
+		public bool AMEnabled
+		{
+			get
+			{
+				bool val;
+				Core.GetAttribute(this, 1151517L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151517L, value);
+			}
+		}
+
+		public ADEMDetectorMode AMMode
 		{
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151452L, out val);
-				// The int is cast to AdemRange without validation; in automatic mode the
-				// instrument switches to range 2 above 1 V.
-				return (AdemRange)val;
+				Core.GetAttribute(this, 1151518L, out val);
+				return (ADEMDetectorMode)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151452L, (int)value);
+				Core.SetAttribute(this, 1151518L, (int)value);
 			}
 		}
 
-		/// <summary>
-		///	<para>Specifies which audio signal frequency in Hz is measured.</para>
-		/// <para></para>
-		/// <para>*RST: 150 Hz</para>
-		/// </summary>
-		public double ModFrequency
+		public double AMReferenceValue
 		{
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151453L, out val);
+				Core.GetAttribute(this, 1151519L, out val);
 				return val;
 			}
 			set
 			{
-				// The modulation frequency is in Hz and chooses which audio tone this detector
-				// measures.
-				Core.SetAttribute(this, 1151453L, value);
+				Core.SetAttribute(this, 1151519L, value);
 			}
 		}
 
-		/// <summary>
-		///	<para>Queries the measurement results for the currently selected ADEM detector.</para>
-		/// <para></para>
-		/// <para>*RST: Property is read-only.</para>
-		/// </summary>
-		public double TraceResult
+		public bool PMEnabled
+		{
+			get
+			{
+				bool val;
+				Core.GetAttribute(this, 1151520L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151520L, value);
+			}
+		}
+
+		public ADEMDetectorMode PMMode
+		{
+			get
+			{
+				int val;
+				Core.GetAttribute(this, 1151521L, out val);
+				return (ADEMDetectorMode)val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151521L, (int)value);
+			}
+		}
+
+		public double PMReferenceValue
 		{
 			get
 			{
 				double val;
-				// The result is read-only and belongs to whichever detector this RC key selects;
-				// reading it before a measurement returns whatever the instrument has stored.
-				Core.GetAttribute(this, 1151454L, out val);
+				Core.GetAttribute(this, 1151522L, out val);
 				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151522L, value);
+			}
+		}
+
+		public bool FMEnabled
+		{
+			get
+			{
+				bool val;
+				Core.GetAttribute(this, 1151523L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151523L, value);
+			}
+		}
+
+		public ADEMDetectorMode FMMode
+		{
+			get
+			{
+				int val;
+				Core.GetAttribute(this, 1151524L, out val);
+				return (ADEMDetectorMode)val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151524L, (int)value);
+			}
+		}
+
+		public double FMReferenceValue
+		{
+			get
+			{
+				double val;
+				Core.GetAttribute(this, 1151525L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151525L, value);
 			}
 		}
 		#endregion

@@ -26,9 +26,8 @@ namespace VelreFen.PelteRen
             // is asked for.
             if (Core.Simulating()) return 5.56;
             // The order must match StatisticsResultType, because the enum value indexes this
-            // array. A value outside 0 to 2 throws IndexOutOfRangeException before anything is
-            // sent.
-            string[] cmd = { "MEAN", "PEAK", "CFAC" };
+            // array.
+            string[] cmd = { "MEAN", "PEAK", "CFAC", "AVERAGE" };
             // An example command is "CALC:STAT:RES1? PEAK" when the key maps to 1 and resultType
             // is Peak.
             string retStr = Core.Query(string.Format(CultureInfo.InvariantCulture, "CALC:STAT:RES{0}? {1}\n", Core.RCManager.GetValue(RCName, RCKey), cmd[(int)resultType]));
@@ -72,9 +71,9 @@ namespace VelreFen.PelteRen
         public double QueryCCDFLevel(Probability probability)
         {
             if (Core.Simulating()) return 10.0;
-            // The order must match the Probability enum. The tokens name the 0.01 %, 0.1 %, 1 %
-            // and 10 % CCDF points.
-            string[] cmd = { "P0_01", "P0_1", "P1", "P10" };
+            // Indexed by the Probability value (P0_1 = 0, P1 = 1, P10 = 2, P0_01 = 3). The tokens
+            // name the 0.1 %, 1 %, 10 % and 0.01 % CCDF points.
+            string[] cmd = { "P0_1", "P1", "P10", "P0_01" };
             // The X in CCDF:X selects the trace, using the same repeated-capability value as the
             // statistic results.
             string retStr = Core.Query(string.Format(CultureInfo.InvariantCulture, "CALC:STAT:CCDF:X{0}? {1}\n", Core.RCManager.GetValue(RCName, RCKey), cmd[(int)probability]));

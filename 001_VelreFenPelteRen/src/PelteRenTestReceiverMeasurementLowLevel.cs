@@ -53,9 +53,9 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
     /// </param>
     public double[] FetchReceiverTraceData(TraceResultType resultType)
         {
-            // The index into this table is the numeric value of resultType, so the enum's order
-            // must match TRACE1 to TRACE6; a value of 6 or more throws IndexOutOfRangeException.
-            var traces = new[] { "TRACE1", "TRACE2", "TRACE3", "TRACE4", "TRACE5", "TRACE6" };
+            // The index into this table is the numeric value of resultType, so the order must
+            // match TraceResultType, as in the spectrum analyzer's FetchY.
+            var traces = new[] { "TRACE1", "TRACE2", "TRACE3", "TRACE4", "TRACE5", "TRACE6", "LIST", "SPUR", "SPEC" };
             // In simulation no command is sent and a fixed ten-point trace is returned, so callers
             // always get data to work with.
             if (Core.Simulating())
