@@ -186,6 +186,132 @@ namespace VelreFen.PelteRen
 				Core.SetAttribute(this, 1151525L, value);
 			}
 		}
+
+		public bool AMEnabled
+		{
+			get
+			{
+				bool val;
+				Core.GetAttribute(this, 1151517L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151517L, value);
+			}
+		}
+
+		public ADEMDetectorMode AMMode
+		{
+			get
+			{
+				int val;
+				Core.GetAttribute(this, 1151518L, out val);
+				return (ADEMDetectorMode)val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151518L, (int)value);
+			}
+		}
+
+		public double AMReferenceValue
+		{
+			get
+			{
+				double val;
+				Core.GetAttribute(this, 1151519L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151519L, value);
+			}
+		}
+
+		public bool PMEnabled
+		{
+			get
+			{
+				bool val;
+				Core.GetAttribute(this, 1151520L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151520L, value);
+			}
+		}
+
+		public ADEMDetectorMode PMMode
+		{
+			get
+			{
+				int val;
+				Core.GetAttribute(this, 1151521L, out val);
+				return (ADEMDetectorMode)val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151521L, (int)value);
+			}
+		}
+
+		public double PMReferenceValue
+		{
+			get
+			{
+				double val;
+				Core.GetAttribute(this, 1151522L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151522L, value);
+			}
+		}
+
+		public bool FMEnabled
+		{
+			get
+			{
+				bool val;
+				Core.GetAttribute(this, 1151523L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151523L, value);
+			}
+		}
+
+		public ADEMDetectorMode FMMode
+		{
+			get
+			{
+				int val;
+				Core.GetAttribute(this, 1151524L, out val);
+				return (ADEMDetectorMode)val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151524L, (int)value);
+			}
+		}
+
+		public double FMReferenceValue
+		{
+			get
+			{
+				double val;
+				Core.GetAttribute(this, 1151525L, out val);
+				return val;
+			}
+			set
+			{
+				Core.SetAttribute(this, 1151525L, value);
+			}
+		}
 		#endregion
 
 	}
