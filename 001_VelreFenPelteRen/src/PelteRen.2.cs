@@ -8,16 +8,6 @@ namespace VelreFen.PelteRen
     using IVIDNET = Ivi.Driver;
 
     /// <summary>
-    /// How the demodulation range of an ADEM detector is chosen: automatically (range 2 above 1 V) or fixed.
-    /// </summary>
-    public enum AdemRange
-    {
-        Automatic = 0,
-        T1 = 1,
-        T2 = 2
-    }
-
-    /// <summary>
     /// Enumeration defining the AM operating modes of the ESPI, ESMB, and ESMT.
     /// </summary>
     public enum AdemOperatingMode

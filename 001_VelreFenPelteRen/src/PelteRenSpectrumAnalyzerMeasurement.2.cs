@@ -280,12 +280,6 @@ namespace VelreFen.PelteRen
 		ADEMDetectorMode FMMode{ get; set; }
 		
 		double FMReferenceValue{ get; set; }
-		
-		AdemRange RangeSelection{ get; set; }
-		
-		double ModFrequency{ get; set; }
-		
-		double TraceResult{ get; }
 	}
 	
 	public interface IPelteRenSpectrumAnalyzerMeasurementBurstPower : IVINET.Internal.IRCValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
