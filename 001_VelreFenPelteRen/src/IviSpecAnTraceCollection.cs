@@ -112,13 +112,13 @@ namespace VelreFen.PelteRen
 		#region IIviRepeatedCapabilityCollection<IIviSpecAnTrace> Members
 
 		/// <summary>
-		/// Reports the size from the list's Capacity.
+		/// Reports the number of traces in the list.
 		/// </summary>
 		public int Count
 		{
 			get
 			{
-				return _traces.Capacity;
+				return _traces.Count;
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace VelreFen.PelteRen
 		{
 			get
 			{
-				for(int i = 0; i < _traces.Capacity; ++i)
+				for(int i = 0; i < _traces.Count; ++i)
 				{
 					if(_traces[i].Name == name)
 						return _traces[i];
