@@ -1181,7 +1181,7 @@ namespace VelreFen.TalriNo
 			// Each standard fixes both the split point and the least number of values accepted.
 			// The minimum is always the split point plus ten, so the second array has at least ten
 			// entries.
-			if (myStd == BTOStandard.Enhanced)
+			if (myStd == BTOStandard.BR)
 			{
 				lastPeakIndx = 6;
 				if (traceData.Length < 16)
@@ -1209,7 +1209,7 @@ namespace VelreFen.TalriNo
 			}
 
 			// The first lastPeakIndx entries go to the summary as one array and the rest follow as
-			// a second array. With the Enhanced standard and 16 values, that is 6 and 10; with EDR
+			// a second array. With the BR standard and 16 values, that is 6 and 10; with EDR
 			// and 18 values, 8 and 10; otherwise, with 15 values, 5 and 10. Longer responses only
 			// lengthen the second array.
 			return new BTOModulationCharacteristics(traceData.Take(lastPeakIndx).ToArray(), 

@@ -137,14 +137,14 @@ namespace VelreFen.TalriNo
 		}
 
 		/// <summary>
-		/// Resolves the DOCSISSetIndex value from this node's ancestor chain, using partial name
-		/// matching. Its value is placed directly after "CPES" in the command.
+		/// Resolves the DOCSISSetIndex value from this node's ancestor chain, by the group's
+		/// name. Its value is placed directly after "CPES" in the command.
 		/// </summary>
 		private string repCapDOCSISSetIndex
 		{
 			get
 			{
-				return Core.RepCapManager.CollectRCItems(this).GetItemByName("DOCSISSetIndex", checkcontainspartial: true).Value;
+				return Core.RepCapManager.CollectRCItems(this).GetItemByName("DOCSISSetIndex", true).Value;
 			}
 		}
 

@@ -196,8 +196,8 @@ namespace VelreFen.TalriNo
 			// instrument token maps to a different GSMLimitCheck value in each method.
 			string[] limitCheckValues = new string[3] { "FAILED", "PASSED", "EXCEPTION"} ;
 			Core.CheckOption("K10");
-			// Any type other than IntermodulationInner queries the outer results.
-			string[] raw = Core.IO.QueryStringArray("FETC:WSP:NARR:"+((type==GSMMCWNInnerOutter.IntermodulationInner) ? "INN" : "OUT")+":ALL?\n");
+			// Any type other than Inner queries the outer results.
+			string[] raw = Core.IO.QueryStringArray("FETC:WSP:NARR:"+((type==GSMMCWNInnerOutter.Inner) ? "INN" : "OUT")+":ALL?\n");
 			Core.CheckStatus();
 			// Rows are 7 values, parsed in the same column order as the intermodulation products.
 			freqAbs = new double[raw.Length / 7];
@@ -249,7 +249,7 @@ namespace VelreFen.TalriNo
 			string[] modeValues = new string[2] { "ABS", "REL"} ;
 			string[] limitCheckValues = new string[3] { "FAILED", "PASSED", "EXCEPTION"} ;
 			Core.CheckOption("K10");
-			string[] raw = Core.IO.QueryStringArray("FETC:WSP:WIDEband:"+((type==GSMMCWNInnerOutter.IntermodulationInner) ? "INN" : "OUT")+":ALL?\n");
+			string[] raw = Core.IO.QueryStringArray("FETC:WSP:WIDEband:"+((type==GSMMCWNInnerOutter.Inner) ? "INN" : "OUT")+":ALL?\n");
 			Core.CheckStatus();
 			// Wideband rows are 9 values, two more than narrowband because they start with the
 			// start and stop frequency of the area; for example 18 tokens give 2 rows.

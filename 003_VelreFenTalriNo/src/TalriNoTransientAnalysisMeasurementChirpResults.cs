@@ -131,10 +131,10 @@ namespace VelreFen.TalriNo
 			string cmdString = Core.Ex.talrino_rngTransientParameterChirpFrequency.GetCmdString(parameter);
 			string cmdString2 = Core.Ex.talrino_rngQueryRange.GetCmdString(queryRange);
 			string command;
-			// Parameters up to InstantaneousFrequencyEnd go to the FREQ subsystem and later ones
+			// Parameters before FMSettlingLength go to the FREQ subsystem and later ones
 			// to FMS. This depends on the enum order, so a new member must be placed on the
 			// correct side of that boundary.
-			if (parameter <= TransientParameterChirpFrequency.InstantaneousFrequencyEnd)
+			if (parameter < TransientParameterChirpFrequency.FMSettlingLength)
 				command = "CHIR:FREQ:" + cmdString + array[(int)resultType] + "? " + cmdString2 + "\n";
 			else
 				command = "CHIR:FMS:" + cmdString + array[(int)resultType] + "? " + cmdString2 + "\n";

@@ -96,7 +96,7 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            ComponentCarriersSummary = new RepCapGroup<ITalriNoV5GTFAnalysisComponentCarriersSummary, RepCapCc>("cc", this, TalriNoV5GTFAnalysisComponentCarriersSummary.Create, core);
+            ComponentCarriersSummary = new IVINET.RepCapGroup<ITalriNoV5GTFAnalysisComponentCarriersSummary, RepCapCc>("cc", this, TalriNoV5GTFAnalysisComponentCarriersSummary.Create, core);
         }
         
         internal static ITalriNoV5GTFAnalysis Create(IVINET.IRepCapValue parent, Internal.Core core)

@@ -1103,10 +1103,10 @@ namespace VelreFen.TalriNo
             Core.CheckOption("K70");
             if (!Core.Simulating)
             {
-                // The modulation format attribute is forced to the enum value 6 before the file
+                // The modulation format attribute is forced to UserQAM before the file
                 // name is sent, using the same attribute ID as VSAModulationFormat. This call
                 // passes no repeated capability, unlike the property setter, which passes this.
-                Core.SetAttributeInt(4742, 6);
+                Core.SetAttributeEnum(4742, VSAModulationFormat.UserQAM);
                 // The status check follows the write so an instrument-side error, for example a
                 // file that does not exist, is raised from this call and not from the next
                 // operation.

@@ -304,9 +304,10 @@ namespace VelreFen.TalriNo
 			// Status is checked before the format is read, so an instrument error surfaces before
 			// any conversion.
 			Core.CheckStatus();
-            // The symbol text radix depends on this format attribute: 20 is parsed as base 2 and
-            // 21 and 23 as base 8, for example "101" gives 5 in base 2 and 65 in base 8.
-            int format = Core.GetAttributeInt(0x1321L);
+            // The symbol text radix depends on the result format of the window: Binary (20) is parsed
+            // as base 2, Octal (21) as base 8 and Hexadecimal (23) as base 16, for example "101"
+            // gives 5 in base 2 and 65 in base 8.
+            int format = (int)Core.GetAttributeEnum<VSAResultFormat>(((ITalriNoVectorSignalAnalysisAnalysis)Parent).Windows["Win" + window], 0x1321L);
             if (format == 20)
             {
                 // Convert.ToInt32 throws a FormatException on any digit that is not valid in the
@@ -324,7 +325,7 @@ namespace VelreFen.TalriNo
             else if (format == 23)
             {
                 result = System.Array.ConvertAll(stringResult, x => {
-                    return Convert.ToInt32(x, 8);
+                    return Convert.ToInt32(x, 16);
                 });
             }
             else

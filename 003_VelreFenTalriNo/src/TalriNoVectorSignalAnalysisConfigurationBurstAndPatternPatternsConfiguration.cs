@@ -201,9 +201,9 @@ using System.ComponentModel;
 		{
 			Core.CheckOption("K70");
 			if (!Core.Simulating) {
-				// Sets attribute 4742 to 6 before the copy command. Keep this order, since the
+				// Sets the modulation format (4742) to UserQAM before the copy command. Keep this order, since the
 				// write that follows depends on it.
-				Core.SetAttributeInt(4742, 6);
+				Core.SetAttributeEnum(4742, VSAModulationFormat.UserQAM);
 				// A null target is sent as an empty quoted string, with quotes doubled.
 				Core.IO.Write("SENS:DDEM:SEAR:SYNC:COPY '" + (target ?? string.Empty).Replace("'", "''") + "'\n");
 				Core.CheckStatus();

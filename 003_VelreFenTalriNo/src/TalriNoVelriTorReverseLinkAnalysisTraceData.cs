@@ -249,9 +249,9 @@ else
 		/// </returns>
 		public double[] FetchCCDF(int window, Axis axis)
 		{
-			// Only AverageCurve selects TRACE2; every other axis value falls back to TRACE1.
+			// As in the other applications, X selects TRACE2 and Y selects TRACE1.
 			string ___arr_axis = "";
-			if(axis == Axis.AverageCurve)  {
+			if(axis == Axis.X)  {
 				___arr_axis = "TRACE2";
 			}else{
 				___arr_axis = "TRACE1";

@@ -165,49 +165,49 @@ namespace VelreFen.TalriNo
 			var text = "";
 			switch (item)
 			{
-				case ConfigureWIGIGResultTable.CenterFrequencyError:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.CenterFrequencyError:
 					text = "CFER";
 					break;
-				case ConfigureWIGIGResultTable.Crestfactor:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.Crestfactor:
 					text = "CFAC";
 					break;
-				case ConfigureWIGIGResultTable.EVMAll:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.EVMAll:
 					text = "EVM";
 					break;
-				case ConfigureWIGIGResultTable.EVMDataSymbols:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.EVMDataSymbols:
 					text = "EVMD";
 					break;
-				case ConfigureWIGIGResultTable.EVMPilotSymbols:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.EVMPilotSymbols:
 					text = "EVMP";
 					break;
-				case ConfigureWIGIGResultTable.FallTime:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.FallTime:
 					text = "FTIM";
 					break;
-				case ConfigureWIGIGResultTable.GainImbalance:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.GainImbalance:
 					text = "GIMB";
 					break;
-				case ConfigureWIGIGResultTable.HeaderBER:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.HeaderBER:
 					text = "HBER";
 					break;
-				case ConfigureWIGIGResultTable.IQOffset:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.IQOffset:
 					text = "IQOF";
 					break;
-				case ConfigureWIGIGResultTable.PayloadBER:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.PayloadBER:
 					text = "PBER";
 					break;
-				case ConfigureWIGIGResultTable.QuadratureError:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.QuadratureError:
 					text = "QERR";
 					break;
-				case ConfigureWIGIGResultTable.RiseTime:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.RiseTime:
 					text = "RTI";
 					break;
-				case ConfigureWIGIGResultTable.SymbolClockError:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.SymbolClockError:
 					text = "SCER";
 					break;
-				case ConfigureWIGIGResultTable.TimeDomainPower:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.TimeDomainPower:
 					text = "TDP";
 					break;
-				case ConfigureWIGIGResultTable.TimeSkew:
+				case VelreFen.TalriNo.ConfigureWIGIGResultTable.TimeSkew:
 					text = "TSK";
 					break;
 				// Values not listed are passed to DriverErrors.ThrowOperationNotSupported with the

@@ -243,7 +243,7 @@ namespace VelreFen.TalriNo {
 		public void ConfigureModulationFilters(string tXFilter, string rXFilter) {
 			// The option check runs before the simulation test, so a missing option is reported
 			// even while simulating.
-			Core.CheckOption(new string[]{"K90", "K91"});
+			Core.CheckOptions(new string[]{"K90", "K91"});
 			// In simulation mode nothing is written and the method returns without error.
 			if (!Core.Simulating) {
 				// Each filter name is wrapped in single quotes after escaping. For example,
@@ -265,7 +265,7 @@ namespace VelreFen.TalriNo {
 		public string QueryModulationFilterCatalog() {
 			// Starts empty, so simulation mode returns an empty string instead of a catalog.
 			string result = "";
-			Core.CheckOption(new string[]{"K90", "K91"});
+			Core.CheckOptions(new string[]{"K90", "K91"});
 			if (!Core.Simulating) {
 				// The reply is returned as the raw string from the instrument. No splitting into
 				// individual filter names happens here.

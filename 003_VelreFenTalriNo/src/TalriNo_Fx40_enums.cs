@@ -241,6 +241,16 @@ namespace VelreFen.TalriNo {
 		ACLRPassFailAbsolute,
 		ACLRPassFailRelative,
 		SEMPassFail,
+		Ccdf50_Pqhg,
+		Ccdf1_Pqhg,
+		Ccdf01_Pqhg,
+		Ccdf001_Pqhg,
+		Ccdf0001_Pqhg,
+		FreqErrorIC,
+		FreqErrorLimitExceed,
+		FreqErrorMisc,
+		FreqErrorNotAvailable,
+		FreqErrorQEVM,
 	}
 	
 	/// <summary>
