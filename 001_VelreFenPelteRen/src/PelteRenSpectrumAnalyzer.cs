@@ -630,10 +630,10 @@ namespace VelreFen.PelteRen
 			if (!Core.Simulating())
 			{
 				// Indexed by (int)channelType, so the order must match ChannelType; for example
-				// (ChannelType)0 sends SANALYZER. A value outside 0..20 throws
+				// ChannelType.Spectrum sends SANALYZER. A value outside 0..20 throws
 				// IndexOutOfRangeException. The same table appears in Replace and QueryAll, and
 				// all three must stay in the same order.
-				string[] channelTypeType = new string[] { "SANALYZER", "IQ", "PULSE", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS" };
+				string[] channelTypeType = new string[] { "REC", "SANALYZER", "IQ", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS" };
 				// InvariantCulture keeps formatting independent of the machine's locale. The type
 				// goes unquoted and the name goes quoted and escaped, for example INST:CRE
 				// IQ,'My''Ch' for the name My'Ch.
@@ -657,8 +657,8 @@ namespace VelreFen.PelteRen
 		{
 			if (!Core.Simulating())
 			{
-				string[] channelTypeType = new string[] { "SANALYZER", "IQ", "PULSE", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS" };
-				// Example: Replace("A", (ChannelType)1, "B") writes INST:CRE:REPL 'A',IQ,'B'.
+				string[] channelTypeType = new string[] { "REC", "SANALYZER", "IQ", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS" };
+				// Example: Replace("A", ChannelType.IQ, "B") writes INST:CRE:REPL 'A',IQ,'B'.
 				Core.Write(String.Format(CultureInfo.InvariantCulture, "INST:CRE:REPL '{0}',{1},'{2}'\n", ScpiString.Escape(oldChannelName), channelTypeType[(int)channelType], ScpiString.Escape(newChannelName)));
 				Core.CheckStatus();
 			}
@@ -711,23 +711,24 @@ namespace VelreFen.PelteRen
 			}
 			if (!Core.Simulating())
 			{
-				string[] Ivi_Ch_Type = new string[] { "SANALYZER", "IQ", "PULSE", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS" };
+				string[] Ivi_Ch_Type = new string[] { "REC", "SANALYZER", "IQ", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS" };
 				Core.Write("INST:LIST?\n");
-				// The reply is split on commas only. Tokens keep any quotes, spaces or line ending
-				// they arrive with.
 				System.Collections.IEnumerator ChannelList = Core.NISession.ReadDataUnknownLength(1000000).Split(',').GetEnumerator();
 				string value;
 				System.Collections.Generic.List<string> channelname = new System.Collections.Generic.List<string>();
 				System.Collections.Generic.List<ChannelType> ivi_ch_Type = new System.Collections.Generic.List<ChannelType>();
+				// The reply lists type and name of each channel in turn, each quoted:
+				// 'SANALYZER','Spectrum','IQ','IQ Analyzer'.
 				while (ChannelList.MoveNext())
 				{
-					value = (string)ChannelList.Current;
+					value = ((string)ChannelList.Current).Trim().Trim('\'');
 					// IndexOf needs an exact match with a table entry. An unmatched token gives
 					// -1, which is stored as (ChannelType)(-1) and not skipped.
 					ivi_ch_Type.Add((ChannelType)System.Array.IndexOf(Ivi_Ch_Type, value));
-					// Every token lands in both lists, so both have the same length and entry i of
-					// each comes from token i.
-					channelname.Add((string)ChannelList.Current);
+					if (ChannelList.MoveNext())
+					{
+						channelname.Add(((string)ChannelList.Current).Trim().Trim('\''));
+					}
 				}
 				channelType = new System.Collections.ObjectModel.ReadOnlyCollection<ChannelType>(ivi_ch_Type);
 				channelName = new System.Collections.ObjectModel.ReadOnlyCollection<string>(channelname);

@@ -1,14 +1,16 @@
 // Tests of the PelteRen jobs P01-P05 (shared/JOBS.md) through the driver class against the instrument stand-in.
+// One collection: P02 sets the process-wide configuration store location.
 using System;
 using System.IO;
 using System.Linq;
 using Ivi.Driver;
 using VelreFen.PelteRen;
-using PelteRenDriver = VelreFen.PelteRen.PelteRen;
 using Xunit;
+using PelteRenDriver = VelreFen.PelteRen.PelteRen;
 
 namespace VelreFen.Tests
 {
+    [Collection("IviConfigurationStore")]
     public class PelteRenStartTests
     {
         [Fact]
@@ -27,6 +29,126 @@ namespace VelreFen.Tests
                 {
                     Assert.Throws<IdQueryFailedException>(() => new PelteRenDriver(wrong.Resource, true, false, ""));
                 }
+            }
+        }
+
+        [Fact]
+        public void P02_LogicalNameAndSimulation()
+        {
+            using (var standIn = new StandIn(StandIn.PelteRenIdn))
+            {
+                string store = standIn.UseConfigStore("PelteRenSession");
+                try
+                {
+                    var driver = new PelteRenDriver("PelteRenSession", true, false, "");
+                    Assert.True(standIn.Received("*IDN?"));
+                    driver.Close();
+                }
+                finally
+                {
+                    new Ivi.ConfigServer.Interop.IviConfigStoreClass().ProcessDefaultLocation = "";
+                    File.Delete(store);
+                }
+
+                int mark = standIn.Mark;
+                var simulated = new PelteRenDriver(standIn.Resource, true, true, "Simulate=true");
+                simulated.UtilityFunctions.OPCTimeout = 7000;
+                simulated.UtilityFunctions.DisplayRemoteErrors = true;
+                Assert.Equal(7000, simulated.UtilityFunctions.OPCTimeout);
+                Assert.True(simulated.UtilityFunctions.DisplayRemoteErrors);
+                Assert.Equal("ESR", simulated.Identity.InstrumentModel);
+                simulated.Close();
+                Assert.Empty(standIn.Since(mark));
+            }
+        }
+
+        [Fact]
+        public void P03_Inherent()
+        {
+            using (var standIn = new StandIn(StandIn.PelteRenIdn))
+            {
+                var driver = new PelteRenDriver(standIn.Resource, true, false, "");
+                Assert.Equal("Bellefen&Prisator", driver.Identity.Vendor);
+                Assert.Equal("Bellefen&Prisator", driver.Identity.InstrumentManufacturer);
+                Assert.Equal("3.40", driver.Identity.InstrumentFirmwareRevision);
+                Assert.Equal("2.28.0.0", driver.Identity.Revision);
+                Assert.Contains("ESW", driver.Identity.GetSupportedInstrumentModels());
+                Assert.NotNull(driver.DriverOperation);
+                Assert.NotNull(driver.Utility);
+
+                int mark = standIn.Mark;
+                driver.UtilityFunctions.Reset();
+                Assert.Equal(0, driver.UtilityFunctions.SelfTest().Code);
+                Assert.Empty(driver.UtilityFunctions.ErrorQueryAll());
+                Assert.Equal(new[] { "*RST", "*OPC?", "*IDN?", "*OPT?", "*CLS" }, standIn.Since(mark).Take(5));
+                Assert.Contains("*TST?", standIn.Since(mark));
+                Assert.Contains("SYST:ERR?", standIn.Since(mark));
+                driver.Close();
+            }
+        }
+
+        [Fact]
+        public void P04_UtilityFunctions()
+        {
+            using (var standIn = new StandIn(StandIn.PelteRenIdn, "B4,K7"))
+            {
+                var driver = new PelteRenDriver(standIn.Resource, false, false, "");
+                var utility = driver.UtilityFunctions;
+                utility.WriteToInstrument("SENS:FREQ:CENT 1000000\n");
+                Assert.Equal("1000000", utility.QueryString("SENS:FREQ:CENT?\n"));
+                Assert.Equal(1000000.0, utility.QueryDouble("SENS:FREQ:CENT?\n"));
+
+                string source = Path.GetTempFileName(), copy = Path.GetTempFileName();
+                File.WriteAllBytes(source, new byte[] { 1, 2, 3, 10, 0, 255 });
+                utility.WriteFromFileToInstrument(source, "C:\\data.bin");
+                utility.ReadToFileFromInstrument("C:\\data.bin", copy);
+                Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(copy));
+                File.Delete(source);
+                File.Delete(copy);
+
+                utility.SetStatusRegister(StatusRegister.Operation, StatusRegisterQuestionable.Power, 0, 1, 2, 3);
+                Assert.True(standIn.Received(":STAT:OPER:ENAB 1") && standIn.Received("PTR 2") && standIn.Received("NTR 3"));
+
+                utility.OPCTimeout = 15000;
+                Assert.Equal(15000, utility.OPCTimeout);
+                utility.VisaTimeout = 4000;
+                Assert.Equal(4000, utility.VisaTimeout);
+                utility.OptionChecking = true;
+                Assert.True(utility.OptionChecking);
+                utility.ClearStatus();
+                Assert.True(standIn.Received("*CLS"));
+                Assert.Equal("Bellefen&Prisator,ESR-7,1316.3003K07/101234,3.40", utility.IDNQueryResponse);
+                driver.Close();
+            }
+        }
+
+        [Fact]
+        public void P05_ChannelsAndModes()
+        {
+            using (var standIn = new StandIn("Bellefen&Prisator,FSWT-26,1312.8000K26/100005,1.30"))
+            {
+                var driver = new PelteRenDriver(standIn.Resource, true, false, "");
+                var operation = driver.SpectrumAnalyzer["Win0"].BasicOperation;
+                operation.Channel.Add(ChannelType.Spectrum, "Spec 2");
+                operation.Channel.Replace("Spec 2", ChannelType.Receiver, "Rec");
+                operation.Channel.Rename("Rec", "Rec 1");
+                operation.Channel.Delete("Rec 1");
+                operation.SpectrumDisplay.Create("Spec 3");
+                operation.SpectrumAnalysisMode();
+                driver.TestReceiverMeasurement["Win0"].ReceiverMode();
+                Assert.True(standIn.Received("INST:CRE SANALYZER,'Spec 2'"));
+                Assert.True(standIn.Received("INST:CRE:REPL 'Spec 2',REC,'Rec'"));
+                Assert.True(standIn.Received("INST:REN 'Rec','Rec 1'"));
+                Assert.True(standIn.Received("INST:DEL 'Rec 1'"));
+                Assert.True(standIn.Received("INST:CRE SAN,'Spec 3'"));
+                Assert.True(standIn.Received("INST SAN"));
+                Assert.True(standIn.Received("INST REC"));
+
+                driver.UtilityFunctions.WriteToInstrument("INST:LIST 'SANALYZER','Spectrum','IQ','IQ Analyzer'\n");
+                operation.Channel.QueryAll(out var types, out var names);
+                Assert.Equal(new[] { ChannelType.Spectrum, ChannelType.IQ }, types);
+                Assert.Equal(new[] { "Spectrum", "IQ Analyzer" }, names);
+                driver.Close();
             }
         }
     }
