@@ -61,68 +61,6 @@ namespace VelreFen.PelteRen
 
 
 		#region Properties		
-		/// <summary>
-		///	<para>Sets how the best suited demodulation range for each detector is determined.</para>
-		///	<para>Automatic Automatic switches to range 2 if the level is higher than 1 V.</para>
-		/// <para>Range:</para>
-		/// <para>AdemRange.Automatic to AdemRange.T2</para>
-		/// <para></para>
-		/// <para>*RST:  AdemRange.Automatic</para>
-		/// </summary>
-		public AdemRange RangeSelection
-		{
-			get
-			{
-				int val;
-				Core.GetAttribute(this, 1151452L, out val);
-				// The int is cast to AdemRange without validation; in automatic mode the
-				// instrument switches to range 2 above 1 V.
-				return (AdemRange)val;
-			}
-			set
-			{
-				Core.SetAttribute(this, 1151452L, (int)value);
-			}
-		}
-
-		/// <summary>
-		///	<para>Specifies which audio signal frequency in Hz is measured.</para>
-		/// <para></para>
-		/// <para>*RST: 150 Hz</para>
-		/// </summary>
-		public double ModFrequency
-		{
-			get
-			{
-				double val;
-				Core.GetAttribute(this, 1151453L, out val);
-				return val;
-			}
-			set
-			{
-				// The modulation frequency is in Hz and chooses which audio tone this detector
-				// measures.
-				Core.SetAttribute(this, 1151453L, value);
-			}
-		}
-
-		/// <summary>
-		///	<para>Queries the measurement results for the currently selected ADEM detector.</para>
-		/// <para></para>
-		/// <para>*RST: Property is read-only.</para>
-		/// </summary>
-		public double TraceResult
-		{
-			get
-			{
-				double val;
-				// The result is read-only and belongs to whichever detector this RC key selects;
-				// reading it before a measurement returns whatever the instrument has stored.
-				Core.GetAttribute(this, 1151454L, out val);
-				return val;
-			}
-		}
-
 		public bool AMEnabled
 		{
 			get

@@ -137,7 +137,7 @@ namespace VelreFen.Tests
                 operation.SpectrumAnalysisMode();
                 driver.TestReceiverMeasurement["Win0"].ReceiverMode();
                 Assert.True(standIn.Received("INST:CRE SANALYZER,'Spec 2'"));
-                Assert.True(standIn.Received("INST:CRE:REPL 'Spec 2',REC,'Rec'"));
+                Assert.True(standIn.Received("INST:CRE:REPL 'Spec 2',RECEIVER,'Rec'"));
                 Assert.True(standIn.Received("INST:REN 'Rec','Rec 1'"));
                 Assert.True(standIn.Received("INST:DEL 'Rec 1'"));
                 Assert.True(standIn.Received("INST:CRE SAN,'Spec 3'"));
