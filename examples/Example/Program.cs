@@ -12,8 +12,40 @@ namespace Example
                 Console.Error.WriteLine("usage: Example <pelteren|pellerix|talrino> <resource>");
                 return 2;
             }
-            Console.Error.WriteLine("driver '" + args[0] + "' is not yet available in this build");
-            return 1;
+            switch (args[0])
+            {
+                case "pelteren":
+                    PelteRenExample(args[1]);
+                    return 0;
+                default:
+                    Console.Error.WriteLine("driver '" + args[0] + "' is not yet available in this build");
+                    return 1;
+            }
+        }
+
+        /// <summary>Opens with ID query and reset, sets and reads a few settings, reads a trace and closes.</summary>
+        private static void PelteRenExample(string resource)
+        {
+            var driver = new VelreFen.PelteRen.PelteRen(resource, true, true, "");
+            try
+            {
+                Console.WriteLine("Instrument: " + driver.Identity.InstrumentManufacturer + " " + driver.Identity.InstrumentModel
+                    + " firmware " + driver.Identity.InstrumentFirmwareRevision);
+                var analyzer = driver.SpectrumAnalyzer["Win0"];
+                analyzer.Frequency.CenterFrequency = 1.0e9;
+                analyzer.Frequency.Span = 10.0e6;
+                analyzer.Amplitude.ReferenceLevel = -10.0;
+                analyzer.SweepCoupling.ResolutionBandwidth = 100.0e3;
+                analyzer.SweepCoupling.SweepPoints = 11;
+                Console.WriteLine("Center " + analyzer.Frequency.CenterFrequency + " Hz, span " + analyzer.Frequency.Span
+                    + " Hz, reference level " + analyzer.Amplitude.ReferenceLevel + " dBm, RBW " + analyzer.SweepCoupling.ResolutionBandwidth + " Hz");
+                double[] trace = analyzer.Trace["TR1"].FetchY(VelreFen.PelteRen.TraceResultType.Trace1);
+                Console.WriteLine("Trace 1: " + trace.Length + " points: " + string.Join(", ", trace));
+            }
+            finally
+            {
+                driver.Close();
+            }
         }
     }
 }
