@@ -3,7 +3,8 @@ namespace VelreFen.TalriNo
     #pragma warning disable 1591
     
     using System.Collections.Generic;
-    using IVINET = VelreFen.TalriNo.Internal;
+    using IVINET = IVINET.Internal;
+    using Internal = IVINET.Internal;
     using System.Linq;
     
     /// <summary>
@@ -71,7 +72,7 @@ namespace VelreFen.TalriNo
         #region Repeated Capability
         
         /// <summary>
-        /// Built once in the constructor under the name "Cc". Each carrier's summary is created
+        /// Built once in the constructor under the name "cc". Each carrier's summary is created
         /// through TalriNoV5GTFAnalysisComponentCarriersSummary.Create and shares this object's
         /// Core.
         /// </summary>
@@ -95,7 +96,7 @@ namespace VelreFen.TalriNo
         {
             Core = core;
             Parent = parent;
-            ComponentCarriersSummary = new RepCapGroup<ITalriNoV5GTFAnalysisComponentCarriersSummary, RepCapCc>("Cc", this, TalriNoV5GTFAnalysisComponentCarriersSummary.Create, core);
+            ComponentCarriersSummary = new RepCapGroup<ITalriNoV5GTFAnalysisComponentCarriersSummary, RepCapCc>("cc", this, TalriNoV5GTFAnalysisComponentCarriersSummary.Create, core);
         }
         
         internal static ITalriNoV5GTFAnalysis Create(IVINET.IRepCapValue parent, Internal.Core core)

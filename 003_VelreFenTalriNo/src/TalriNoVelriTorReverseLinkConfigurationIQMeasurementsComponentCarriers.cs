@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Ivi.Driver;
 using IVINET.Internal;
-using IQ = VelreFen.TalriNo.Impl;
 
 namespace VelreFen.TalriNo
 {
@@ -106,7 +105,7 @@ namespace VelreFen.TalriNo
 		#region Internals
 		/// <summary>
 		/// Core shared with the owning measurement object, passed in through Create by the parent's
-		/// "Cc" repeated capability group.
+		/// "cc" repeated capability group.
 		/// </summary>
 		internal Core Core { get; set; }
 		#endregion Internals
