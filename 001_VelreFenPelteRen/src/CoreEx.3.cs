@@ -62,10 +62,10 @@ namespace VelreFen.PelteRen
                     if (match.Success)
                     {
                         booleanValue = ToBoolean(match.Groups["value"].Value);
-                        if (booleanValue)
+                        // NISession is only opened when not simulating; a simulated session has
+                        // nothing to log.
+                        if (booleanValue && !Simulating())
                         {
-                            // NISession is only opened when not simulating, so this line expects a
-                            // real session.
                             NISession.LoggingDebug = true;
                         }
                         break;
