@@ -812,7 +812,7 @@ namespace VelreFen.PelteRen
                 byte[] byteData = Core.NISession.ReadBinaryDataBlock(1000000);
                 // Restores ASCII format so later text queries parse; skipping it would leave the
                 // instrument returning binary blocks.
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 var floatData = new float[byteData.Length / 4];
                 Buffer.BlockCopy(byteData, 0, floatData, 0, byteData.Length);
@@ -839,7 +839,7 @@ namespace VelreFen.PelteRen
                 string cmd = string.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC:DATA:X? TRACE{0}\n", Core.RCManager.GetValue(RCName, RCKey));
                 Core.Write(cmd);
                 byte[] byteData = Core.NISession.ReadBinaryDataBlock(1000000);
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 var floatData = new float[byteData.Length / 4];
                 Buffer.BlockCopy(byteData, 0, floatData, 0, byteData.Length);
@@ -898,7 +898,7 @@ namespace VelreFen.PelteRen
                 string cmd = string.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC:DATA:MEM? TRACE{0},{1},{2}\n", Core.RCManager.GetValue(RCName, RCKey), offsetSweepPoint, numberOfSweeps);
                 Core.Write(cmd);
                 byte[] byteData = Core.NISession.ReadBinaryDataBlock(1000000);
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 var floatData = new float[byteData.Length / 4];
                 Buffer.BlockCopy(byteData, 0, floatData, 0, byteData.Length);
@@ -920,7 +920,7 @@ namespace VelreFen.PelteRen
             {
                 // The file name is put between single quotes unchanged, so a name containing a
                 // quote breaks the command. Nothing is sent while simulating.
-                Core.Write(string.Format(CultureInfo.InvariantCulture, "MMEM:STOR:TRAC {0},'{1}'", Core.RCManager.GetValue(RCName, RCKey), filename));
+                Core.Write(string.Format(CultureInfo.InvariantCulture, "MMEM:STOR:TRAC {0},'{1}'\n", Core.RCManager.GetValue(RCName, RCKey), filename));
                 Core.CheckStatus();
             }
         }
@@ -1256,7 +1256,7 @@ namespace VelreFen.PelteRen
                 byte[] byteData = Core.ReadBinaryDataBlock(1000000);
                 // Switching back to ASCII after the binary read keeps later attribute queries,
                 // which expect text replies, working; it must come after the block is fully read.
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 // Integer division drops any trailing bytes that do not fill a whole float;
                 // Buffer.BlockCopy then copies only as many bytes as fit, e.g. 10 bytes gives 2
@@ -1297,7 +1297,7 @@ namespace VelreFen.PelteRen
             {
                 Core.Write(string.Format(CultureInfo.InvariantCulture, ":TRAC:IQ:DATA:FORM IQBL;:FORM REAL,32;:TRAC:IQ:DATA?\n"));
                 byte[] byteData = Core.ReadBinaryDataBlock(1000000);
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 var floatData = new float[byteData.Length / 4];
                 Buffer.BlockCopy(byteData, 0, floatData, 0, byteData.Length);

@@ -71,7 +71,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
             byte[] rdData = Core.NISession.ReadBinaryDataBlock(1000000);
             // Sent after every binary read so later ASCII commands and queries see the format they
             // expect.
-            Core.Write(":FORM ASC");
+            Core.Write(":FORM ASC\n");
             Core.CheckStatus();
             // Four bytes per float; with 10 bytes, 2 floats are made, and the BlockCopy that
             // follows copies all 10 bytes into their 8-byte buffer and throws ArgumentException.
@@ -113,7 +113,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
                 string cmd = String.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC? FINal{0}\n", finalMeasurement);
                 Core.Write(cmd);
                 byte[] rdData = Core.ReadBinaryDataBlock(1000000);
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 float[] floatResult = new float[rdData.Length / 4];
                 System.Buffer.BlockCopy(rdData, 0, floatResult, 0, rdData.Length);
@@ -166,7 +166,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
                 string cmd = String.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC? PLISt{0}\n", peakList);
                 Core.Write(cmd);
                 byte[] rdData = Core.ReadBinaryDataBlock(1000000);
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 float[] floatResult = new float[rdData.Length / 4];
                 System.Buffer.BlockCopy(rdData, 0, floatResult, 0, rdData.Length);
@@ -208,7 +208,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
                 string cmd = String.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC? PHOL\n");
                 Core.Write(cmd);
                 byte[] rdData = Core.ReadBinaryDataBlock(1000000);
-                Core.Write(":FORM ASC");
+                Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 float[] floatResult = new float[rdData.Length / 4];
                 System.Buffer.BlockCopy(rdData, 0, floatResult, 0, rdData.Length);
@@ -267,7 +267,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
             string cmd = String.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC? SCAN\n");
             Core.Write(cmd);
             byte[] rdData = Core.ReadBinaryDataBlock(1000000);
-            Core.Write(":FORM ASC");
+            Core.Write(":FORM ASC\n");
             Core.CheckStatus();
 
             // The same bytes are read twice, as ints for the header and as floats for the trace
@@ -380,7 +380,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
             string cmd = String.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC? STAT\n");
             Core.Write(cmd);
             byte[] rdData = Core.NISession.ReadBinaryDataBlock(1000000);
-            Core.Write(":FORM ASC");
+            Core.Write(":FORM ASC\n");
             Core.CheckStatus();
 
             float[] floatResult = new float[rdData.Length / 4];
@@ -407,7 +407,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
             string cmd = String.Format(CultureInfo.InvariantCulture, ":FORM REAL,32;:TRAC? SING\n");
             Core.Write(cmd);
             byte[] rdData = Core.NISession.ReadBinaryDataBlock(1000000);
-            Core.Write(":FORM ASC");
+            Core.Write(":FORM ASC\n");
             Core.CheckStatus();
 
             float[] floatResult = new float[rdData.Length / 4];

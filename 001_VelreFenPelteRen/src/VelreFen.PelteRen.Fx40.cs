@@ -832,7 +832,7 @@ namespace VelreFen.PelteRen
                 byte[] receivedByte = Core.NISession.ReadBinaryDataBlock(1000000u);
                 // The format is put back to ASCII straight after the read, so later text queries
                 // on the same session are not answered in binary.
-                Core.Write( ":FORM ASC" );
+                Core.Write( ":FORM ASC\n" );
                 // Status is checked only after the format is restored, so an instrument error
                 // cannot leave the session in binary mode.
                 Core.CheckStatus();
