@@ -66,7 +66,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// EPDCCH takes 3634 to 3638; its carrier child follows at 3639.
@@ -93,8 +93,8 @@ SetID = 3638L,
 			Core = core;
 			Parent = parent;
 			// As in the other classes, carriers come from the EPDCCH carrier Create factory under
-			// the "Cc" capability name.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier.Create, core);
+			// the "cc" capability name.
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionEPDCCHComponentCarrier.Create, core);
 			
 		}
 		

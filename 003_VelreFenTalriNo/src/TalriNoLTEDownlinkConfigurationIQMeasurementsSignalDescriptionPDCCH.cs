@@ -58,7 +58,7 @@ namespace VelreFen.TalriNo
 		internal Core Core { get; set; }
 
 		/// <summary>Defines the enumeration of attributes that are accessible via key on all instances of </summary>
-		internal enum AttributeIDs
+		internal enum AttributeIDs : long
 		{
 			/// <summary>
 			/// PDCCH uses 3626 to 3629, and its carrier child continues at 3630.
@@ -86,7 +86,7 @@ PowerRatio = 3629L,
 			Parent = parent;
 			// Each carrier in this group is built by the PDCCH carrier factory, not by this
 			// class's own Create.
-			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier, RepCapCc>("Cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier.Create, core);
+			ComponentCarrier = new RepCapGroup<ITalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier, RepCapCc>("cc", this, TalriNoLTEDownlinkConfigurationIQMeasurementsSignalDescriptionPDCCHComponentCarrier.Create, core);
 			
 		}
 		
