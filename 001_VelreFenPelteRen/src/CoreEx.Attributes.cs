@@ -489,7 +489,7 @@ namespace VelreFen.PelteRen
 			A(1151119, "DISP_THEME_CATALOG", DataType.String, Access.ReadOnly, "DISP:THEM:CAT", read: pelteren_ReadOnlyCollection_ReadCallback);
 			A(1151122, "DISPLAY_MULTIPLE_ZOOM_STATE", DataType.Boolean, Access.ReadWrite, "DISPlay:ZOOM:MULT{ZoomWindow}:STAT");
 			A(1151127, "LAYOUT_WINDOW_LIST", DataType.String, Access.ReadOnly, "LAY:CAT", read: pelteren_ReadOnlyCollection_ReadCallback);
-			A(1151130, "LAYOUT_QUERY_WINDOW_TYPE", DataType.Int32, Access.ReadOnly, "CALC{Window}:PSP:WIND", pelteren_rngLayoutQueryWindowType);
+			A(1151130, "LAYOUT_QUERY_WINDOW_TYPE", DataType.Int32, Access.ReadOnly, "LAY:WIND{Window}:TYPE", pelteren_rngLayoutQueryWindowType);
 			A(1151131, "LAYOUT_QUERY_WINDOW_NAME", DataType.String, Access.ReadOnly, "LAY:WIND{Window}:IDEN");
 			A(1151137, "INIT_SEQUENCER", DataType.None, Access.WriteOnly, "INIT:SEQ:IMM", null, Flags.RS_VAL_WAIT_FOR_OPC_AFTER_WRITES);
 			A(1151138, "ABORT_SEQUENCER", DataType.None, Access.WriteOnly, "INIT:SEQ:ABOR");
