@@ -1269,29 +1269,6 @@ namespace VelreFen.PelleRix
 	}
 
 	/// <summary>
-	/// Represents the power measurement selection.
-	/// </summary>
-	public enum PowerSelect
-	{
-		/// <summary>
-		/// Channel power
-		/// </summary>
-		ChannelPower = 0,
-		/// <summary>
-		/// Adjacent channel leakage ratio
-		/// </summary>
-		ACLR = 1,
-		/// <summary>
-		/// Occupied bandwidth
-		/// </summary>
-		OccupiedBandwidth = 2,
-		/// <summary>
-		/// TDMA power
-		/// </summary>
-		TDMAPower = 3,
-	}
-
-	/// <summary>
 	/// Represents the power meter mode forward power display.
 	/// </summary>
 	public enum PowerMeterForwardPowerDisplay
