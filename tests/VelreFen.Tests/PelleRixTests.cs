@@ -191,7 +191,8 @@ namespace VelreFen.Tests
             Assert.Equal(11, trace.QueryMemoryData(VelreFen.PelleRix.Trace.Trace2).Length);
             Sent(s, ":TRAC:DATA:MEM? TRACE2");
             trace.Type = TraceMode.MaxHold;
-            Sent(s, "DISP:TRAC2:MODE MAXHOLD");
+            Sent(s, "DISP:TRAC2:MODE MAXH");
+            Assert.Equal(TraceMode.MaxHold, trace.Type);
             trace.Math.Subtract(MathExpression.CurrentMemory);
             Sent(s, "CALC:MATH2:STAT ON");
             Sent(s, "CALC:MATH2 (IMPlied - memory)");

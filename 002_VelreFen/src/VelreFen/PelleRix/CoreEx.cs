@@ -168,8 +168,8 @@ namespace VelreFen.PelleRix
 		}
 
 		/// <summary>
-		/// Command words come from the code where it shows them (the SCPI strings and the trailing comments of
-		/// the enum members); the other enums send their member names in upper case.
+		/// Command words come from the code where it shows them (its SCPI strings, and the trailing comments or
+		/// the docs of the enum members); the other enums send their member names in upper case.
 		/// </summary>
 		protected override void CreateRangeTables()
 		{
@@ -209,8 +209,8 @@ namespace VelreFen.PelleRix
 			pellerix_rngLimitYUnit = Table<LimitYUnit>();
 			pellerix_rngMagnitudeScale = Table<MagnitudeScale>();
 			pellerix_rngMarkerDemodType = Table<MarkerDemodType>();
-			pellerix_rngMarkerFrequencyDisplayMode = Table<MarkerFrequencyDisplayMode>();
-			pellerix_rngMarkerMode = Table<MarkerMode>();
+			pellerix_rngMarkerFrequencyDisplayMode = Table<MarkerFrequencyDisplayMode>("ABS", "CHANnel");
+			pellerix_rngMarkerMode = Table<MarkerMode>("NOR", "dBP", "LPH", "SCP", "IMP", "ADM");
 			pellerix_rngMathExpression = Table<MathExpression>("(memory - IMPlied)", "(IMPlied - memory)");
 			pellerix_rngMeasurementDomain = Table<MeasurementDomain>();
 			pellerix_rngPadType = Table<PadType>();
@@ -228,10 +228,10 @@ namespace VelreFen.PelleRix
 			pellerix_rngSystSOEventLimitMode = Table<SystSOEventLimitMode>();
 			pellerix_rngSystSOEventSource = Table<SystSOEventSource>();
 			pellerix_rngSystSOEventStorageDevice = Table<SystSOEventStorageDevice>();
-			pellerix_rngSystemAccessory = Table<SystemAccessory>();
+			pellerix_rngSystemAccessory = Table<SystemAccessory>("NONE", "UNKNOWN", "TS-EMF", "HZ-17", "HZ-14", "HZ-15", "HZ-18", "HZ-44", "ZNZ-Z103");
 			pellerix_rngSystemPowerSource = Table<SystemPowerSource>();
 			pellerix_rngTrace = Table<Trace>();
-			pellerix_rngTraceMode = Table<TraceMode>();
+			pellerix_rngTraceMode = Table<TraceMode>("WRIT", "VIEW", "AVER", "MAXH", "MINH");
 			pellerix_rngTraceStyle = Table<TraceStyle>();
 			pellerix_rngTriggerSource = Table<TriggerSource>();
 			pellerix_rngUnitLength = Table<UnitLength>();
