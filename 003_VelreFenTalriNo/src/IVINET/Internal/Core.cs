@@ -49,7 +49,7 @@ namespace IVINET.Internal
                 {
                     // Store options are appended after the caller's options. The parser gives
                     // later duplicate keys priority, so the store setting wins over the caller's.
-                    optionString = optionString.Trim().Trim(',').Trim() + "," + optionsFromConfStore;
+                    optionString = (optionString ?? string.Empty).Trim().Trim(',').Trim() + "," + optionsFromConfStore;
                 }
                 foreach (IIviVirtualName vName in (IIviVirtualNameCollection)driverSession.VirtualNames)
                 {
