@@ -404,6 +404,8 @@ namespace VelreFen.Tests
             spec.Marker.ActiveMarker = "M2";
             spec.Marker.Enabled = true;
             Sent(s, "CALC1:MARK2:STAT ON");
+            spec.Marker.MakeDelta(true);
+            Sent(s, "CALC1:DELT2:STAT ON");
         });
     }
 }
