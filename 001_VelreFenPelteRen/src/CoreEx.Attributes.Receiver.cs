@@ -194,7 +194,7 @@ namespace VelreFen.PelteRen
 			A(1151318, "AMP_SCALING_TYPE", DataType.Int32, Access.ReadWrite, "DISP:WIND{Window}:TRAC:Y:SPAC", pelteren_rngAmplitudeScalingType);
 			A(1151319, "FREQ_SCAN_AXIS_SCALE", DataType.Int32, Access.ReadWrite, "DISP:WIND{Window}:TRAC:X:SPAC", pelteren_rngFrequencyScanAxisScale);
 			A(1151550, "RECEIVER_MEASUREMENT_SEQUENCES", DataType.Int32, Access.ReadWrite, "CONF:SEQ", pelteren_rngReceiverMeasurementSequences);
-			A(1151553, "FREQUENCY_CENTER_STEPSIZE_FACTOR", DataType.Int32, Access.ReadWrite, "TEST:FREQ:CENT:STEP:LINK:FACT");
+			A(1151553, "FREQUENCY_CENTER_STEPSIZE_FACTOR", DataType.Int32, Access.ReadWrite, "TEST:FREQ:CENT:STEP:LINK:FACT", pelteren_rngLinkFactor);
 			A(1151554, "FREQUENCY_CENTER_STEPSIZE_TYPE", DataType.Int32, Access.ReadWrite, "TEST:FREQ:CENT:STEP:LINK", pelteren_rngStepsizeLinkType);
 			A(1151555, "FREQUENCY_SCAN_RANGE_PREAMPLIFIER_GAIN", DataType.Int32, Access.ReadWrite, "SCAN{Range}:INP:GAIN");
 			A(1151556, "MARKER_USE_LAST_SCAN_ENABLED", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:SCOU");

@@ -595,11 +595,11 @@ namespace VelreFen.PelteRen
 			A(1151400, "IQ_APC_FACTOR_B", DataType.Real64, Access.ReadWrite, "TRAC:IQ:APC:B");
 			A(1151401, "IQ_APC_RESULT", DataType.Real64, Access.ReadOnly, "TRAC:IQ:APC:RES");
 			A(1151402, "SEM_SUBBLOCK_CENTER_FREQUENCY", DataType.Real64, Access.ReadWrite, "ESP{ESPSubblock}:SCEN");
-			A(1151403, "SEM_SUBBLOCK_COUNT", DataType.Int32, Access.ReadWrite, "ESP:SBC");
+			A(1151403, "SEM_SUBBLOCK_COUNT", DataType.Int32, Access.ReadWrite, "ESP:SBC", pelteren_rngSEMSubblock);
 			A(1151404, "SEM_SUBBLOCK_POWER_REF_TYPE", DataType.Int32, Access.ReadWrite, "ESP{ESPSubblock}:RTYP", pelteren_rngSEMPowerRefType);
 			A(1151405, "SEM_SUBBLOCK_BANDWIDTH", DataType.Real64, Access.ReadWrite, "ESP{ESPSubblock}:BWID");
 			A(1151406, "SEM_SUBBLOCK_RRC_FILTER_STATE", DataType.Boolean, Access.ReadWrite, "ESP{ESPSubblock}:FILT");
-			A(1151407, "SEM_SUBBLOCK_RRC_FILTER_ALPHA_VALUE", DataType.Real64, Access.ReadWrite, "ESP{ESPSubblock}:FILT:ALPH");
+			A(1151407, "SEM_SUBBLOCK_RRC_FILTER_ALPHA_VALUE", DataType.Real64, Access.ReadWrite, "ESP{ESPSubblock}:FILT:ALPH", pelteren_rngSEMRRCValue);
 			A(1151408, "SEM_SUBBLOCK_REF_RANGE_POSITION", DataType.Int32, Access.ReadOnly, "ESP{ESPSubblock}:RRAN");
 			A(1151409, "SEM_SUBBLOCK_FAST_SEM", DataType.Boolean, Access.ReadWrite, "ESP{ESPSubblock}:HSP");
 			A(1151410, "SEM_SUBBLOCK_RANGE_COUNT", DataType.Int32, Access.ReadOnly, "ESP{ESPSubblock}:RANG:COUN");

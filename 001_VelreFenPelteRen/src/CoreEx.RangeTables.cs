@@ -51,7 +51,7 @@ namespace VelreFen.PelteRen
 
 		/// <summary>
 		/// Every range-table field named after an enum (or listed in rangeTableEnums) becomes that enum's discrete
-		/// table. The ranged tables stay unset: the code gives no limits for them.
+		/// table. Of the ranged tables only those whose limits the properties' doc comments give are set.
 		/// </summary>
 		protected override void CreateRangeTables()
 		{
@@ -65,6 +65,16 @@ namespace VelreFen.PelteRen
 				}
 				if (type != null && type.IsEnum) field.SetValue(this, R(type));
 			}
+			pelteren_rngSEMSubblock = Ranged(1, 16);
+			pelteren_rngSEMRRCValue = Ranged(0, 1);
+			pelteren_rngLinkFactor = Ranged(0, 300);
+		}
+
+		private static RangeTable Ranged(double min, double max)
+		{
+			var table = new RangeTable(RangeTableType.Ranged);
+			table.Add(min, max);
+			return table;
 		}
 
 		/// <summary>The discrete table of an enum, built once.</summary>

@@ -339,5 +339,29 @@ namespace VelreFen.Tests
             Assert.Equal(3e9, SentNumber("FREQ:STOP"));
             Assert.Equal(3e9, _driver.Frequency.Stop);
         }
+
+        [Fact]
+        public void RangeCheck_RejectsSubblockCountOutsideDocumentedLimits()
+        {
+            var subblock = Sa.Measurement.SEM.Subblock["ESB1"];
+            Assert.Throws<Ivi.Driver.OutOfRangeException>(() => subblock.SubblockCount = 17);
+            subblock.SubblockCount = 16;
+            Assert.Equal("16", Sent("ESP:SBC"));
+        }
+
+        [Fact]
+        public void ReceiverTraceData_ReadsTheListTrace()
+        {
+            Sa.SweepCoupling.SweepPoints = 5;
+            double[] list = Rx.Measurement.LowLevel.FetchReceiverTraceData(TraceResultType.List);
+            Assert.Contains(_standIn.Log, c => c.Trim() == ":TRAC? LIST");
+        }
+
+        [Fact]
+        public void ClassCompliantTraces_CountsTheTraces()
+        {
+            Assert.Equal(6, _driver.Traces.Count);
+            Assert.Equal(Ivi.SpecAn.AcquisitionStatus.Complete, _driver.Traces.AcquisitionStatus());
+        }
     }
 }
