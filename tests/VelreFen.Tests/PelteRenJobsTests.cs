@@ -353,7 +353,7 @@ namespace VelreFen.Tests
         public void ReceiverTraceData_ReadsTheListTrace()
         {
             Sa.SweepCoupling.SweepPoints = 5;
-            double[] list = Rx.Measurement.LowLevel.FetchReceiverTraceData(TraceResultType.List);
+            Rx.Measurement.LowLevel.FetchReceiverTraceData(TraceResultType.List);
             Assert.Contains(_standIn.Log, c => c.Trim() == ":TRAC? LIST");
         }
 
