@@ -1,0 +1,316 @@
+// One test per TalriNo job T04-T30: each opens the driver against the instrument stand-in, sets a
+// setting or runs a method, checks the command text the stand-in received and reads a setting back.
+using System;
+using System.Linq;
+using VelreFen.TalriNo;
+using Xunit;
+using Driver = VelreFen.TalriNo.TalriNo;
+
+namespace VelreFen.Tests
+{
+    public class TalriNoJobsATests
+    {
+        // "K0" makes the driver count every option as installed.
+        private static void Run(Action<Driver> job, params string[] commands)
+        {
+            using (var standIn = new StandIn(StandIn.TalriNoIdn, "K0"))
+            using (var driver = new Driver(standIn.Resource, true, true, ""))
+            {
+                int mark = standIn.Mark;
+                job(driver);
+                string[] sent = standIn.Since(mark);
+                foreach (string command in commands)
+                {
+                    Assert.Contains(sent, c => c.StartsWith(command, StringComparison.OrdinalIgnoreCase));
+                }
+            }
+        }
+
+        [Fact]
+        public void T04_Acquisition()
+        {
+            Run(d =>
+            {
+                d.Acquisition.NumberOfSweeps = 7;
+                Assert.Equal(7, d.Acquisition.NumberOfSweeps);
+            }, "SWE:COUN 7", "SWE:COUN?");
+        }
+
+        [Fact]
+        public void T05_BasicOperation()
+        {
+            Run(d =>
+            {
+                d.BasicOperation.SpectrumAnalysisMode();
+                Assert.Equal("SAN", d.BasicOperation.InstrumentMode);
+            }, "INST SAN", "INST?");
+        }
+
+        [Fact]
+        public void T06_Frequency()
+        {
+            Run(d =>
+            {
+                d.Frequency.CenterFrequency = 1.5e9;
+                d.Frequency.Span = 2e6;
+                Assert.Equal(1.5e9, d.Frequency.CenterFrequency);
+                Assert.Equal(2e6, d.Frequency.Span);
+            }, "FREQ:CENT ", "FREQ:SPAN ", "FREQ:CENT?");
+        }
+
+        [Fact]
+        public void T07_SweepCoupling()
+        {
+            Run(d =>
+            {
+                d.SweepCoupling.ResolutionBandwidth = 3e5;
+                d.SweepCoupling.SweepPoints = 625;
+                Assert.Equal(3e5, d.SweepCoupling.ResolutionBandwidth);
+                Assert.Equal(625, d.SweepCoupling.SweepPoints);
+            }, "BAND ", "SWE:POIN 625", "BAND?");
+        }
+
+        [Fact]
+        public void T08_System()
+        {
+            Run(d =>
+            {
+                d.System.LockLocalKey = true;
+                Assert.True(d.System.LockLocalKey);
+                Assert.Contains("No error", d.System.SystemError);
+            }, "SYST:KLOC ", "SYST:KLOC?", "SYST:ERR?");
+        }
+
+        [Fact]
+        public void T09_ReferenceOscillator()
+        {
+            Run(d =>
+            {
+                d.ReferenceOscillator.Source = SourceIntExt.External;
+                Assert.Equal(SourceIntExt.External, d.ReferenceOscillator.Source);
+            }, "ROSC:SOUR EXT", "ROSC:SOUR?");
+        }
+
+        [Fact]
+        public void T10_Network()
+        {
+            Run(d =>
+            {
+                d.Network.RemoteModeEnabled = true;
+                Assert.True(d.Network.RemoteModeEnabled);
+            }, "SYST:COMM:INT:REM ", "SYST:COMM:INT:REM?");
+        }
+
+        [Fact]
+        public void T11_Trigger()
+        {
+            Run(d =>
+            {
+                d.Trigger.Source = TriggerSource.External;
+                d.Trigger.Delay = 0.002;
+                Assert.Equal(TriggerSource.External, d.Trigger.Source);
+                Assert.Equal(0.002, d.Trigger.Delay);
+            }, "TRIG:SOUR EXT", "TRIG:HOLD ", "TRIG:SOUR?");
+        }
+
+        [Fact]
+        public void T12_ExternalMixer()
+        {
+            Run(d =>
+            {
+                d.ExternalMixer.SignalIDMode = OffOnAuto.Auto;
+                Assert.Equal(OffOnAuto.Auto, d.ExternalMixer.SignalIDMode);
+            }, "MIX:SIGN AUTO", "MIX:SIGN?");
+        }
+
+        [Fact]
+        public void T13_ExternalFrontend()
+        {
+            Run(d =>
+            {
+                d.ExternalFrontend.Enabled = true;
+                Assert.True(d.ExternalFrontend.Enabled);
+            }, "EFR ", "EFR?");
+        }
+
+        [Fact]
+        public void T14_Amplitude()
+        {
+            Run(d =>
+            {
+                d.Amplitude.Attenuation = 20;
+                d.Amplitude.ReferenceLevel = -10;
+                Assert.Equal(20, d.Amplitude.Attenuation);
+                Assert.Equal(-10, d.Amplitude.ReferenceLevel);
+            }, "INP:ATT 20", "DISP:WIND:TRAC:Y:RLEV -10", "INP:ATT?");
+        }
+
+        [Fact]
+        public void T15_Display()
+        {
+            Run(d =>
+            {
+                d.Display.ReferenceValue = 12.5;
+                Assert.Equal(12.5, d.Display.ReferenceValue);
+            }, "DISP:TRAC:Y:RVAL 12.5", "DISP:TRAC:Y:RVAL?");
+        }
+
+        [Fact]
+        public void T16_HardCopy()
+        {
+            Run(d =>
+            {
+                d.HardCopy.Abort();
+                d.HardCopy.FileName = "shot.png";
+                Assert.Equal("shot.png", d.HardCopy.FileName);
+            }, "HCOP:ABOR", "MMEM:NAME 'shot.png'", "MMEM:NAME?");
+        }
+
+        [Fact]
+        public void T17_TestReports()
+        {
+            Run(d =>
+            {
+                d.TestReports.Title = "Report A";
+                Assert.Equal("Report A", d.TestReports.Title);
+            }, "HCOP:TREP:TITL 'Report A'", "HCOP:TREP:TITL?");
+        }
+
+        [Fact]
+        public void T18_ApplicationStarter()
+        {
+            Run(d =>
+            {
+                d.ApplicationStarter.WorkingDirectory = "C:\\Apps";
+                Assert.Equal("C:\\Apps", d.ApplicationStarter.WorkingDirectory);
+            }, "SYST:PLUG:APPS:DIR 'C:\\Apps'", "SYST:PLUG:APPS:DIR?");
+        }
+
+        [Fact]
+        public void T19_File()
+        {
+            Run(d =>
+            {
+                d.FileSpecAn.SaveNext();
+                d.FileSpecAn.Comment = "setup 1";
+                Assert.Equal("setup 1", d.FileSpecAn.Comment);
+            }, "MMEM:STOR:STAT:NEXT", "MMEM:COMM 'setup 1'", "MMEM:COMM?");
+        }
+
+        [Fact]
+        public void T20_Service()
+        {
+            Run(d =>
+            {
+                d.Service.PulseCalibrationFrequency = 128e6;
+                Assert.Equal(128e6, d.Service.PulseCalibrationFrequency);
+            }, "DIAG:SERV:INP:PULS:CFR ", "DIAG:SERV:INP:PULS:CFR?");
+        }
+
+        [Fact]
+        public void T21_Measurement()
+        {
+            Run(d =>
+            {
+                d.Measurement.Abort();
+                d.Measurement.NdBDown.LevelSpacing = 6;
+                Assert.Equal(6, d.Measurement.NdBDown.LevelSpacing);
+            }, "ABOR", "CALC:MARK:FUNC:NDBD 6", "CALC:MARK:FUNC:NDBD?");
+        }
+
+        [Fact]
+        public void T22_MultiStandardRadioAnalysis()
+        {
+            Run(d =>
+            {
+                d.MultiStandardRadioAnalysis.MSRAMode();
+                d.MultiStandardRadioAnalysis.CaptureOffset = 3;
+                Assert.Equal(3, d.MultiStandardRadioAnalysis.CaptureOffset);
+            }, "INST:MODE MSR", "MSRA:CAPT:OFFS 3", "MSRA:CAPT:OFFS?");
+        }
+
+        [Fact]
+        public void T23_ExternalGeneratorControl()
+        {
+            Run(d =>
+            {
+                d.ExternalGeneratorControl.LevelOffset = -3;
+                Assert.Equal(-3, d.ExternalGeneratorControl.LevelOffset);
+            }, "SOUR:POW:OFFS -3", "SOUR:POW:OFFS?");
+        }
+
+        [Fact]
+        public void T24_AnalogBasebandInput()
+        {
+            Run(d =>
+            {
+                d.AnalogBasebandInput.Input = BasebandInput.Analog;
+                Assert.Equal(BasebandInput.Analog, d.AnalogBasebandInput.Input);
+            }, "INP:SEL ", "INP:SEL?");
+        }
+
+        [Fact]
+        public void T25_DigitalBasebandInput()
+        {
+            Run(d =>
+            {
+                d.DigitalBasebandInput.Range = 0.5;
+                Assert.Equal(0.5, d.DigitalBasebandInput.Range);
+            }, "INP:DIQ:RANG 0.5", "INP:DIQ:RANG?");
+        }
+
+        [Fact]
+        public void T26_SpectrogramAndRealtimeSpectrumAnalyzer()
+        {
+            Run(d =>
+            {
+                d.SpectrogramAndRealtimeSpectrumAnalyzer.RealtimeSpectumAnalyzerMode();
+                d.SpectrogramAndRealtimeSpectrumAnalyzer.RealtimeMeasurement = RealtimeMeasurement.MultiDomain;
+                Assert.Equal(RealtimeMeasurement.MultiDomain, d.SpectrogramAndRealtimeSpectrumAnalyzer.RealtimeMeasurement);
+            }, "INST:SEL RTIM", "CONF:REAL:MEAS ", "CONF:REAL:MEAS?");
+        }
+
+        [Fact]
+        public void T27_MultiCarrierGroupDelay()
+        {
+            Run(d =>
+            {
+                d.MultiCarrierGroupDelay.Activate();
+                d.MultiCarrierGroupDelay.Configuration.MultiCarrierConfig.Count = 11;
+                Assert.Equal(11, d.MultiCarrierGroupDelay.Configuration.MultiCarrierConfig.Count);
+            }, "INST MCGD", "CARR:COUN 11", "CARR:COUN?");
+        }
+
+        [Fact]
+        public void T28_Amplifier()
+        {
+            Run(d =>
+            {
+                d.Amplifier.Mode();
+                d.Amplifier.Configuration.ReferenceSignal.ForceARBMode = true;
+                Assert.True(d.Amplifier.Configuration.ReferenceSignal.ForceARBMode);
+            }, "INST:SEL AMPL", "CONF:REFS:CGW:AMOD ", "CONF:REFS:CGW:AMOD?");
+        }
+
+        [Fact]
+        public void T29_EMIMeasurementApplication()
+        {
+            Run(d =>
+            {
+                d.EMIMeasurementApplication.DwellTime = 0.01;
+                Assert.Equal(0.01, d.EMIMeasurementApplication.DwellTime);
+            }, "CALC:MARK:FUNC:FME:DWEL 0.01", "CALC:MARK:FUNC:FME:DWEL?");
+        }
+
+        [Fact]
+        public void T30_PulseMeasurement()
+        {
+            Run(d =>
+            {
+                d.PulseMeasurement.Mode();
+                d.PulseMeasurement.Configuration.SignalDescription.DroopEnabled = false;
+                Assert.False(d.PulseMeasurement.Configuration.SignalDescription.DroopEnabled);
+            }, "INST PULSE", "SENS:TRAC:MEAS:DEF:PULS:ADR ", "SENS:TRAC:MEAS:DEF:PULS:ADR?");
+        }
+    }
+}
