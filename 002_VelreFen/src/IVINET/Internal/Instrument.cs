@@ -85,7 +85,6 @@ namespace IVINET.Internal
                 string[] parts = _idnString.Split(',').Select(x => x.Trim()).ToArray();
                 Manufacturer = parts[0];
                 FullInstrumentModelName = parts.Length > 1 ? parts[1] : "";
-                SerialNumber = parts.Length > 2 ? parts[2] : "";
                 FirmwareRevision = parts.Length > 3 ? parts[3] : "";
                 _model = FullInstrumentModelName;
                 foreach (string alias in _settings.ModelAliases)
@@ -104,8 +103,6 @@ namespace IVINET.Internal
         public string Manufacturer { get; private set; } = "";
 
         public string FullInstrumentModelName { get; private set; } = "";
-
-        public string SerialNumber { get; private set; } = "";
 
         public string FirmwareRevision { get; private set; } = "";
 
