@@ -1,8 +1,26 @@
 namespace VelreFen.TalriNo
 {
+	public interface ITalriNoTransientAnalysisResultConfigurationParameter : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		ITalriNoTransientAnalysisResultConfigurationParameterTrend Trend { get; }
+		ITalriNoTransientAnalysisResultConfigurationParameterDistribution Distribution { get; }
+	}
+
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 	public partial class TalriNoTransientAnalysisResultConfigurationParameter : ITalriNoTransientAnalysisResultConfigurationParameter
 	{
+		public string RepCapName { get; set; }
+		public string RepCapKey { get; set; }
+		public string Name => RepCapKey;
+		public IVINET.Internal.IRepCapValue Parent { get; set; }
+		internal IVINET.Internal.Core Core { get; set; }
+
+		internal TalriNoTransientAnalysisResultConfigurationParameter(IVINET.Internal.IRepCapValue parent, IVINET.Internal.Core core)
+		{
+			Core = core;
+			Parent = parent;
+		}
+
 		private ITalriNoTransientAnalysisResultConfigurationParameterTrend _talriNoTransientAnalysisResultConfigurationParameterTrend;
 		private ITalriNoTransientAnalysisResultConfigurationParameterDistribution _talriNoTransientAnalysisResultConfigurationParameterDistribution;
 		
