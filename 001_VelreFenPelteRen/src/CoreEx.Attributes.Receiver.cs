@@ -337,7 +337,7 @@ namespace VelreFen.PelteRen
 			A(1150245, "SPEM_MASK_UPPER_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MASK:UPP:STAT");
 			A(1150246, "SPEM_MASK_SPAN", DataType.Real64, Access.ReadWrite, "CALC{Window}:MASK:SPAN");
 			A(1150247, "SPEM_INIT", DataType.None, Access.WriteOnly, "INIT", null, Flags.RS_VAL_WAIT_FOR_OPC_AFTER_WRITES);
-			A(1150248, "SPEM_CONTINUE_MEASUREMENT", DataType.None, Access.WriteOnly, "INIT:CONM");
+			A(1150248, "SPEM_CONTINUE_MEASUREMENT", DataType.None, Access.WriteOnly, "CONT");
 			A(1151183, "SPEM_MARKER_SEARCH_XY_MINIMUM", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:SPEC:XY:MIN");
 			A(1151184, "SPEM_MARKER_SEARCH_XY_MAXIMUM", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:SPEC:XY:MAX");
 			A(1151185, "SPEM_MARKER_SEARCH_Y_MINIMUM", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:SPEC:Y:MIN");
