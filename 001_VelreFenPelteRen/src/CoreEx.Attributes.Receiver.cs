@@ -63,7 +63,7 @@ namespace VelreFen.PelteRen
 			A(1150118, "MARKER_SEARCH_MIN_RIGHT", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:MIN:RIGH");
 			A(1150119, "MARKER_SEARCH_MIN_LEFT", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:MIN:LEFT");
 			A(1150120, "MARKER_POSITION", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:X");
-			A(1150121, "MARKER_AOFF", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:AOFF");
+			A(1150121, "MARKER_AOFF", DataType.None, Access.WriteOnly, "CALC{Window}:MARK:AOFF");
 			A(1150122, "MARKER_AMPLITUDE", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:Y");
 			A(1150139, "BARGRAPH_MAXHOLD_STATE", DataType.Boolean, Access.ReadWrite, "DISP:BARG:PHOL");
 			A(1150140, "BARGRAPH_MAXHOLD_RESET", DataType.None, Access.WriteOnly, "DISP:BARG:PHOL:RES");

@@ -107,7 +107,7 @@ namespace VelreFen.PelteRen
 			A(1150385, "SAN_MARKER_ENABLED", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}");
 			A(1150386, "SAN_MARKER_POSITION", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:X");
 			A(1150387, "ASSIGN_MARKER_TRACE", DataType.Int32, Access.ReadWrite, "CALC{Window}:MARK{Marker}:TRAC");
-			A(1150389, "SAN_MARKER_AOFF", DataType.None, Access.WriteOnly, "CALC{Window}:MARK{Marker}:AOFF");
+			A(1150389, "SAN_MARKER_AOFF", DataType.None, Access.WriteOnly, "CALC{Window}:MARK:AOFF");
 			A(1150390, "MARKER_LOEX", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:LOEX");
 			A(1150391, "SIGNAL_TRACK_ENABLED", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:FUNC:STR");
 			A(1150392, "SIGNAL_TRACK_BWID", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:FUNC:STR:BWID");
