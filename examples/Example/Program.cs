@@ -19,6 +19,9 @@ namespace Example
                     return 0;
                 case "pellerix":
                     return PelleRix(args[1]);
+                case "talrino":
+                    TalriNoExample(args[1]);
+                    return 0;
                 default:
                     Console.Error.WriteLine("driver '" + args[0] + "' is not yet available in this build");
                     return 1;
@@ -71,5 +74,29 @@ namespace Example
                 driver.Close();
             }
         }
-    }
+
+        /// <summary>TalriNo: open with ID query and reset, set and read a few settings, read a trace, close.</summary>
+        private static void TalriNoExample(string resource)
+        {
+            var driver = new VelreFen.TalriNo.TalriNo(resource, true, true, "QueryInstrStatus=true");
+            try
+            {
+                Console.WriteLine(driver.Identity.InstrumentManufacturer + " " + driver.Identity.InstrumentModel
+                    + " firmware " + driver.Identity.InstrumentFirmwareRevision);
+                driver.Frequency.CenterFrequency = 1e9;
+                driver.Frequency.Span = 10e6;
+                driver.Amplitude.ReferenceLevel = -10;
+                driver.SweepCoupling.ResolutionBandwidth = 100e3;
+                driver.SweepCoupling.SweepPoints = 11;
+                Console.WriteLine("center " + driver.Frequency.CenterFrequency + " Hz, span " + driver.Frequency.Span + " Hz, reference level "
+                    + driver.Amplitude.ReferenceLevel + " dBm, RBW " + driver.SweepCoupling.ResolutionBandwidth + " Hz");
+                double[] trace = driver.Trace["TR1"].FetchY(1, VelreFen.TalriNo.TraceResultType.Trace1);
+                Console.WriteLine("trace 1: " + trace.Length + " points: " + string.Join(", ", trace));
+            }
+            finally
+            {
+                driver.Close();
+            }
+        }
+}
 }
