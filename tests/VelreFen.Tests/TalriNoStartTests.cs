@@ -18,8 +18,9 @@ namespace VelreFen.Tests
                 var driver = new TalriNoDriver(standIn.Resource, true, true, "QueryInstrStatus=true");
                 Assert.True(standIn.Received("*IDN?"));
                 Assert.True(standIn.Received("*RST"));
+                int set = standIn.Mark;
                 driver.Frequency.CenterFrequency = 2e9;
-                Assert.True(standIn.Received("FREQ:CENT 2000000000"));
+                Assert.Equal(new[] { "FREQ:CENT 2000000000", "*STB?" }, standIn.Since(set));
                 driver.Close();
 
                 string store = standIn.UseConfigStore("TalriNoSession", "Simulate=false");
