@@ -40,11 +40,13 @@ namespace VelreFen.TalriNo
                 if (!type.IsGenericType || type.GetGenericTypeDefinition() != typeof(IVINET.Internal.RangeTableDiscrete<>)) continue;
                 var enumType = type.GetGenericArguments()[0];
                 var entries = (IDictionary)Activator.CreateInstance(typeof(Dictionary<,>).MakeGenericType(enumType, typeof(string)));
-                foreach (var name in Enum.GetNames(enumType))
+                var names = Enum.GetNames(enumType);
+                var members = Enum.GetValues(enumType);
+                // Last to first, so that of two names for one value the first one stays.
+                for (int i = names.Length - 1; i >= 0; i--)
                 {
-                    var member = Enum.Parse(enumType, name);
-                    var word = name.TrimStart('_');
-                    if (!entries.Contains(member)) entries.Add(member, words.TryGetValue(word, out var scpi) ? scpi : word.ToUpperInvariant());
+                    var word = names[i].TrimStart('_');
+                    entries[members.GetValue(i)] = words.TryGetValue(word, out var scpi) ? scpi : word.ToUpperInvariant();
                 }
                 field.SetValue(this, Activator.CreateInstance(type, entries));
             }
