@@ -929,8 +929,9 @@ namespace VelreFen.TalriNo
             if (state == FloatingLicenseState.Occupy)
             {
                 // The range is tested first so the range table assertion runs only when the value
-                // is out of bounds.
-                if (days < Core.Ex.TalriNo_rngDayCount.Min || days > Core.Ex.TalriNo_rngDayCount.Max)
+                // is out of bounds. Like the attribute engine, no check is made while the driver
+                // sets no day-count range table.
+                if (Core.Ex.TalriNo_rngDayCount != null && (days < Core.Ex.TalriNo_rngDayCount.Min || days > Core.Ex.TalriNo_rngDayCount.Max))
                 {
                    IVINET.Internal.RangeTableErrors.AssertRangedRtValueInRange(days,IVINET.Internal.AttrDataType.Int32,Core.Ex.TalriNo_rngDayCount.Min,Core.Ex.TalriNo_rngDayCount.Max);
                 }

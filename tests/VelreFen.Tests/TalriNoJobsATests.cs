@@ -312,5 +312,40 @@ namespace VelreFen.Tests
                 Assert.False(d.PulseMeasurement.Configuration.SignalDescription.DroopEnabled);
             }, "INST PULSE", "SENS:TRAC:MEAS:DEF:PULS:ADR ", "SENS:TRAC:MEAS:DEF:PULS:ADR?");
         }
+        [Fact]
+        public void T08_FloatingLicenseSendsDaysOnlyWhenOccupying()
+        {
+            Run(d =>
+            {
+                d.System.FloatingOptionEnabled("K10", FloatingLicenseState.Release, 30);
+                d.System.FloatingOptionEnabled("K10", FloatingLicenseState.Occupy, 30);
+            }, "SYST:OPT:LIC \"K10\",RELEASE", "SYST:OPT:LIC \"K10\",OCCUPY,30");
+        }
+
+        [Fact]
+        public void T05_ScheduleDaysAllDropsTheOptionalDays()
+        {
+            Run(d =>
+            {
+                d.BasicOperation.Calibration.ScheduleDays(Day.All, DayOptional.Monday);
+                d.BasicOperation.Calibration.ScheduleDays(Day.Monday, DayOptional.NAN, DayOptional.Friday);
+            }, "CAL:DUE:DAYS ALL", "CAL:DUE:DAYS MONDAY,FRIDAY");
+        }
+
+        [Fact]
+        public void T28_ManualFilterDefinitionSendsInterleavedPairs()
+        {
+            Run(d => d.Amplifier.Configuration.EstimatingandCompensatingSignalErrors.ManualFilterDefinition(new[] { 1, 2 }, new[] { 3, 4 }),
+                "CONF:EQU:FPAR 1,3,2,4");
+        }
+        [Fact]
+        public void T26_ReadTraceSelectsTheTraceByType()
+        {
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 5;
+                Assert.Equal(new double[] { 0, 1, 2, 3, 4 }, d.SpectrogramAndRealtimeSpectrumAnalyzer.Measurement.ReadTrace(RealtimeTraceType.MaxHold));
+            }, ":TRAC? HMAX");
+        }
     }
 }
