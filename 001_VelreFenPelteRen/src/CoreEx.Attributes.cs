@@ -285,7 +285,7 @@ namespace VelreFen.PelteRen
 			A(1150715, "MARKER_NDB_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK:FUNC:NDBD:STAT");
 			A(1150716, "MARKER_NDB_VAL", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK:FUNC:NDBD");
 			A(1150717, "MARKER_NDB_RESULT", DataType.Real64, Access.ReadOnly, "CALC{Window}:MARK:FUNC:NDBD:RES");
-			A(1150718, "MARKER_NDB_Q_FACTOR", DataType.Real64, Access.ReadOnly, "CALC{Window}:MARK{Marker}:FUNC:NDBD:QFAC");
+			A(1150718, "MARKER_NDB_Q_FACTOR", DataType.Real64, Access.ReadOnly, "CALC{Window}:MARK:FUNC:NDBD:QFAC");
 			A(1150720, "LIST_POW_STATE_OFF", DataType.None, Access.WriteOnly, "LIST:POW:STAT OFF");
 			A(1150721, "MEAS_TDOM_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK:FUNC:SUMM:STAT");
 			A(1150722, "MEAS_TDOM_PEAK", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK:FUNC:SUMM:PPE");
