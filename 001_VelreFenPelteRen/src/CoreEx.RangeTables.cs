@@ -58,7 +58,7 @@ namespace VelreFen.PelteRen
 			foreach (FieldInfo field in typeof(CoreEx).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
 			{
 				Type type;
-				if (field.FieldType != typeof(RangeTable)) continue;
+				if (field.FieldType != typeof(RangeTable) || !field.Name.StartsWith("pelteren_rng")) continue;
 				if (!rangeTableEnums.TryGetValue(field.Name, out type))
 				{
 					type = typeof(CoreEx).Assembly.GetType("VelreFen.PelteRen." + field.Name.Substring("pelteren_rng".Length));
