@@ -17,6 +17,8 @@ namespace VelreFen.PelteRen
             AddAttribute(new Attr(1150194, "System Preset", DataType.None, Access.WriteOnly, "SYST:PRES"));
             AddAttribute(new Attr(1151609, "System Preset Mode", DataType.Int32, Access.ReadWrite, "SYST:PRES:COMP",
                 RangeTable.FromEnum(typeof(SystemPresetMode), SystemPresetMode.Receiver, "REC", SystemPresetMode.Spectrum, "SAN")));
+            AddAttribute(new Attr(1151717, "Calibration Auto Averaging", DataType.Int32, Access.ReadWrite, "CAL:AUTO:AVER",
+                pelteren_rngCalibrationAutoAveraging));
             AddAttribute(new Attr(1150249, "Preset Status Registers", DataType.None, Access.WriteOnly, "STAT:PRES"));
             AddAttribute(new Attr(1151742, "Query OPC", DataType.Int32, Access.ReadOnly, "*OPC"));
             AddAttribute(new Attr(1151744, "Process All Previous Commands", DataType.None, Access.WriteOnly, "*WAI"));

@@ -274,7 +274,7 @@ namespace InstrumentStandIn
                 {
                     reply = "1";
                 }
-                else if (key.StartsWith("SYST:ERR", StringComparison.Ordinal))
+                else if (key == "SYST:ERR" || key == "SYST:ERR:NEXT" || key == "SYST:ERR:ALL")
                 {
                     reply = "0,\"No error\"";
                 }

@@ -109,6 +109,9 @@ namespace VelreFen.Tests
                 utility.SetStatusRegister(StatusRegister.Operation, StatusRegisterQuestionable.Power, 0, 1, 2, 3);
                 Assert.True(standIn.Received(":STAT:OPER:ENAB 1") && standIn.Received("PTR 2") && standIn.Received("NTR 3"));
 
+                utility.CalibrationAutoAveraging = CalibrationAutoAveraging.Manual;
+                Assert.Equal(CalibrationAutoAveraging.Manual, utility.CalibrationAutoAveraging);
+
                 utility.OPCTimeout = 15000;
                 Assert.Equal(15000, utility.OPCTimeout);
                 utility.VisaTimeout = 4000;
