@@ -1,0 +1,328 @@
+// One test per TalriNo job T31-T60: each opens the driver against the instrument stand-in, runs the
+// application's mode or a method, sets a setting or reads a result, and checks the command text the
+// stand-in received and the parsed reply.
+using System;
+using System.Linq;
+using Ivi.SpecAn;
+using VelreFen.TalriNo;
+using Xunit;
+using Driver = VelreFen.TalriNo.TalriNo;
+
+namespace VelreFen.Tests
+{
+    public class TalriNoJobsBTests
+    {
+        // "K0" makes the driver count every option as installed.
+        private static void Run(Action<Driver> job, params string[] commands)
+        {
+            using (var standIn = new StandIn(StandIn.TalriNoIdn, "K0"))
+            using (var driver = new Driver(standIn.Resource, true, true, ""))
+            {
+                int mark = standIn.Mark;
+                job(driver);
+                string[] sent = standIn.Since(mark);
+                foreach (string command in commands)
+                {
+                    Assert.True(sent.Any(c => c.StartsWith(command, StringComparison.OrdinalIgnoreCase)), command + " not in: " + string.Join(" | ", sent));
+                }
+            }
+        }
+
+        [Fact]
+        public void T31_FM()
+        {
+            Run(d =>
+            {
+                d.FM.Mode();
+                d.FM.Configuration.FMMeasTime = 0.02;
+                Assert.Equal(0.02, d.FM.Configuration.FMMeasTime);
+            }, "INST ADEM", "ADEM:MTIM 0.02", "ADEM:MTIM?");
+        }
+
+        [Fact]
+        public void T32_FMStereo()
+        {
+            Run(d =>
+            {
+                d.FMStereo.Mode();
+                d.FMStereo.Configuration.TriggerLevelLeft = 12.5;
+                Assert.Equal(12.5, d.FMStereo.Configuration.TriggerLevelLeft);
+            }, "INST:SEL SFM", "TRIG:SEQ:LEV:SFM:LEFT 12.5");
+        }
+
+        [Fact]
+        public void T33_BluetoothAnalyzer()
+        {
+            Run(d =>
+            {
+                d.BluetoothAnalyzer.Mode();
+                d.BluetoothAnalyzer.Configuration.Standard = BTOStandard.EDR;
+                Assert.Equal(BTOStandard.EDR, d.BluetoothAnalyzer.Configuration.Standard);
+                d.BluetoothAnalyzer.Configuration.OutputPowerClass = 2;
+                Assert.Equal(2, d.BluetoothAnalyzer.Configuration.OutputPowerClass);
+            }, "INST:SEL BTO", "CONF:BTO EDR", "CONF:BTO?", "CONF:BTO:PCL 2");
+        }
+
+        [Fact]
+        public void T34_PowerMeter()
+        {
+            Run(d =>
+            {
+                d.PowerMeter.Configuration["PM1"].Zero();
+                d.PowerMeter.Configuration["PM1"].Frequency = 1e9;
+                Assert.Equal(1e9, d.PowerMeter.Configuration["PM1"].Frequency);
+            }, "CAL:PMET1:ZERO:AUTO ONCE", "PMET1:FREQ 1000000000", "PMET1:FREQ?");
+        }
+
+        [Fact]
+        public void T35_GSM()
+        {
+            Run(d =>
+            {
+                d.GSM.GSMMode();
+                d.GSM.Configuration.SignalCharacteristicsBandARFC = 42;
+                Assert.Equal(42, d.GSM.Configuration.SignalCharacteristicsBandARFC);
+            }, "INST:SEL MGSM", "CONF:ARFC 42", "CONF:ARFC?");
+        }
+
+        [Fact]
+        public void T36_cdma2000()
+        {
+            Run(d =>
+            {
+                d.cdma2000.Cdma2000BTSMode();
+                d.cdma2000.Analysis.Markers["M2"].PICH();
+                d.UtilityFunctions.WriteToInstrument("CALC:MARK2:FUNC:CDP:RES 0.97\n");
+                Assert.Equal(0.97, d.cdma2000.Analysis.Markers["M2"].MarkerResult(C2KResultType.RHO));
+            }, "INST:SEL BC2K", "CALC:MARK2:FUNC:PICH", "CALC:MARK2:FUNC:CDP:RES? RHO");
+        }
+
+        [Fact]
+        public void T37_WCDMAFDD()
+        {
+            Run(d =>
+            {
+                d.WCDMAFDD.Mode();
+                d.WCDMAFDD.Measurement = BSMeasurement.OccupiedBandwidth;
+                Assert.Equal(BSMeasurement.OccupiedBandwidth, d.WCDMAFDD.Measurement);
+                d.WCDMAFDD.CodeDomainAnalyzer.Signal.Antenna["Ant2"].BSCPICHCode = 5;
+                Assert.Equal(5, d.WCDMAFDD.CodeDomainAnalyzer.Signal.Antenna["Ant2"].BSCPICHCode);
+                d.WCDMAFDD.CodeDomainAnalyzer.ChannelDetection.Table.BaseStation.BSChannelTableData(
+                    new[] { 7 }, new[] { 1 }, new[] { 0 }, new[] { 0 }, new[] { 4 }, new[] { 2 }, new[] { true }, new[] { -3.5 });
+            }, "INST BWCD", "CONF:WCDP:MEAS OCCUPIEDBANDWIDTH", "CONF:WCDP:MEAS?", "CDP:UCP:ANT2:CODE 5",
+               "CONF:WCDP:CTAB:DATA 7,1,0,0,4,2,ON,-3.5");
+        }
+
+        [Fact]
+        public void T38_TDSCDMA()
+        {
+            Run(d =>
+            {
+                d.TDSCDMA.BSMode();
+                d.TDSCDMA.Measurement = TDSMeasurement.ACLR;
+                Assert.Equal(TDSMeasurement.ACLR, d.TDSCDMA.Measurement);
+            }, "INST BTDS");
+        }
+
+        [Fact]
+        public void T39_LTEDownlink()
+        {
+            Run(d => d.LTEDownlink.Mode(), "INST:SEL LTE");
+        }
+
+        [Fact]
+        public void T40_LTEUplink()
+        {
+            Run(d =>
+            {
+                d.LTEUplink.Analysis.Measurement = LTEMeasurement.Sem;
+                Assert.Equal(LTEMeasurement.Sem, d.LTEUplink.Analysis.Measurement);
+                d.LTEUplink.Configuration.ComponentCarriers = 2;
+                Assert.Equal(2, d.LTEUplink.Configuration.ComponentCarriers);
+            }, "CONF:MEAS ", "CONF:MEAS?", "CONF:NOCC 2");
+        }
+
+        [Fact]
+        public void T41_NBIoTDownlink()
+        {
+            Run(d => d.NBIoTDownlink.Mode(), "INST NIOT");
+        }
+
+        [Fact]
+        public void T42_Noise()
+        {
+            Run(d => d.Noise.NoiseMode(), "INST:SEL NOIS");
+        }
+
+        [Fact]
+        public void T43_PhaseNoise()
+        {
+            Run(d =>
+            {
+                d.PhaseNoise.PhaseNoiseMode();
+                d.PhaseNoise.Configuration.PhaseSignalLevel = -12.5;
+                Assert.Equal(-12.5, d.PhaseNoise.Configuration.PhaseSignalLevel);
+            }, "INST:SEL PNO", "CONF:POW:EXP:RF -12.5", "CONF:POW:EXP:RF?");
+        }
+
+        [Fact]
+        public void T44_VectorSignalAnalysis()
+        {
+            Run(d =>
+            {
+                d.VectorSignalAnalysis.VSAMode();
+                d.UtilityFunctions.WriteToInstrument("CALC2:MARK:FUNC:DDEM:STAT:PERR 1.25\n");
+                var window = d.VectorSignalAnalysis.Analysis.Windows["Win2"];
+                Assert.Equal(1.25, window.PhaseErrorPeak.Current);
+                Assert.Equal(1.25, window.PhaseErrorPeak.Average);
+            }, "INST DDEM", "CALC2:MARK:FUNC:DDEM:STAT:PERR? PEAK", "CALC2:MARK:FUNC:DDEM:STAT:PERR? PAVG");
+        }
+
+        [Fact]
+        public void T45_OFDMVectorSignalAnalysis()
+        {
+            Run(d =>
+            {
+                d.OFDMVectorSignalAnalysis.Mode();
+                d.OFDMVectorSignalAnalysis.Configuration.UseConfigurationFile = true;
+                Assert.True(d.OFDMVectorSignalAnalysis.Configuration.UseConfigurationFile);
+            }, "INST:SELect OFDM", "CONF:SYST:CFIL ON");
+        }
+
+        [Fact]
+        public void T46_WLAN()
+        {
+            Run(d =>
+            {
+                d.WLAN.WLANMode();
+                d.WLAN.AdjustReferenceLevelDuration = 0.005;
+                Assert.Equal(0.005, d.WLAN.AdjustReferenceLevelDuration);
+            }, "INST:SEL WLAN", "ADJ:CONF:LEV:DUR 0.005");
+        }
+
+        [Fact]
+        public void T47_WIGIG()
+        {
+            Run(d =>
+            {
+                d.WIGIG.Analysis.RecalculateIQMeasurementResults();
+                d.WIGIG.Analysis.Results.ConfigureWIGIGResultTable(1, ConfigureWIGIGResultTable.EVMAll, true);
+            }, "CALC:BURS", "DISP:WIND1:TABL:ITEM EVM,");
+        }
+
+        [Fact]
+        public void T48_TransientAnalysis()
+        {
+            Run(d => d.TransientAnalysis.Mode(), "INST TA");
+        }
+
+        [Fact]
+        public void T49_DOCSIS()
+        {
+            Run(d => d.DOCSIS.Mode(), "INST DOCS");
+        }
+
+        [Fact]
+        public void T50_Avionics()
+        {
+            Run(d => d.Avionics.Mode(), "INST:SEL AVI");
+        }
+
+        [Fact]
+        public void T51_NR5G()
+        {
+            Run(d =>
+            {
+                d.NR5G.Mode();
+                d.NR5G.ORANTestcase = "TC1";
+                Assert.Equal("TC1", d.NR5G.ORANTestcase);
+            }, "INST NR5G", "CONFigure:NR5G:ORAN:TCAS 'TC1'");
+        }
+
+        [Fact]
+        public void T52_VelriTorReverseLink()
+        {
+            Run(d => d.VelriTorReverseLink.Mode(), "INST OWEB");
+        }
+
+        [Fact]
+        public void T53_V5GTF()
+        {
+            Run(d => d.V5GTF.V5GTFMode(), "INST V5GT");
+        }
+
+        [Fact]
+        public void T54_HRPUWBMeasurement()
+        {
+            Run(d => d.HRPUWBMeasurement.Mode(), "INST UWB");
+        }
+
+        [Fact]
+        public void T55_Marker()
+        {
+            Run(d =>
+            {
+                d.Marker["M2"].Enabled = true;
+                d.Marker["M2"].Position = 1.5e9;
+                Assert.Equal(1.5e9, d.Marker["M2"].Position);
+                Assert.Equal(0.0, d.Marker["M2"].Amplitude);
+            }, "CALC1:MARK2 ON", "CALC1:MARK2:X 1500000000", "CALC1:MARK2:Y?");
+        }
+
+        [Fact]
+        public void T56_Trace()
+        {
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 11;
+                double[] y = d.Trace["TR1"].FetchY(1, TraceResultType.Trace1);
+                Assert.Equal(11, y.Length);
+            }, "SWE:POIN 11");
+        }
+
+        [Fact]
+        public void T57_Limit()
+        {
+            Run(d =>
+            {
+                d.Limit["L2"].Enabled = true;
+                Assert.True(d.Limit["L2"].Enabled);
+                d.Limit["L2"].Comment = "mask";
+                Assert.Equal("mask", d.Limit["L2"].Comment);
+            }, "CALC:LIM2:STAT ON", "CALC:LIM2:STAT?", "CALC:LIM2:COMM 'mask'");
+        }
+
+        [Fact]
+        public void T58_Line()
+        {
+            Run(d =>
+            {
+                d.Line["Line2"].Display.Enabled = true;
+                d.Line["Line2"].Display.Position = -20;
+                Assert.Equal(-20, d.Line["Line2"].Display.Position);
+            }, "CALC:DLIN2:STAT ON", "CALC:DLIN2 -20");
+        }
+
+        [Fact]
+        public void T59_Probes()
+        {
+            Run(d =>
+            {
+                d.UtilityFunctions.WriteToInstrument("PROB2:ID:PART 1234.5678\n");
+                Assert.Equal("1234.5678", d.Probes["Probe2"].PartNumber);
+            }, "PROB2:ID:PART?");
+        }
+
+        [Fact]
+        public void T60_IviClassCompliant()
+        {
+            Run(d =>
+            {
+                IIviSpecAn specAn = d;
+                specAn.Frequency.ConfigureStartStop(1e6, 3e6);
+                Assert.Equal(1e6, specAn.Frequency.Start);
+                specAn.Marker.Enabled = true;
+            }, "FREQ:STAR 1000000", "FREQ:STOP 3000000");
+        }
+    }
+}
