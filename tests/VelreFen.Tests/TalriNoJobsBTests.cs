@@ -127,7 +127,13 @@ namespace VelreFen.Tests
         [Fact]
         public void T39_LTEDownlink()
         {
-            Run(d => d.LTEDownlink.Mode(), "INST:SEL LTE");
+            Run(d =>
+            {
+                d.LTEDownlink.Mode();
+                var pcfich = d.LTEDownlink.Configuration.IQMeasurements.SignalDescription.PCFICH;
+                pcfich.RelativePowerFSV = -3;
+                Assert.Equal(-3, pcfich.RelativePowerFSV);
+            }, "INST:SEL LTE");
         }
 
         [Fact]
@@ -145,13 +151,22 @@ namespace VelreFen.Tests
         [Fact]
         public void T41_NBIoTDownlink()
         {
-            Run(d => d.NBIoTDownlink.Mode(), "INST NIOT");
+            Run(d =>
+            {
+                d.NBIoTDownlink.Mode();
+                d.NBIoTDownlink.Configuration.General.Preset();
+            }, "INST NIOT", "CONF:PRES");
         }
 
         [Fact]
         public void T42_Noise()
         {
-            Run(d => d.Noise.NoiseMode(), "INST:SEL NOIS");
+            Run(d =>
+            {
+                d.Noise.NoiseMode();
+                d.Noise.Configuration.MeasurementFrequency.FrequencyStep = 1e6;
+                Assert.Equal(1e6, d.Noise.Configuration.MeasurementFrequency.FrequencyStep);
+            }, "INST:SEL NOIS", "SENS:FREQ:STEP 1000000", "SENS:FREQ:STEP?");
         }
 
         [Fact]
@@ -213,19 +228,34 @@ namespace VelreFen.Tests
         [Fact]
         public void T48_TransientAnalysis()
         {
-            Run(d => d.TransientAnalysis.Mode(), "INST TA");
+            Run(d =>
+            {
+                d.TransientAnalysis.Mode();
+                d.TransientAnalysis.Configuration.Hop.FrequencyLength = 0.5;
+                Assert.Equal(0.5, d.TransientAnalysis.Configuration.Hop.FrequencyLength);
+            }, "INST TA", "CALC:HOPD:FREQ:LENG 0.5", "CALC:HOPD:FREQ:LENG?");
         }
 
         [Fact]
         public void T49_DOCSIS()
         {
-            Run(d => d.DOCSIS.Mode(), "INST DOCS");
+            Run(d =>
+            {
+                d.DOCSIS.Mode();
+                d.DOCSIS.Configuration.SignalCapture.FilterOutAdjacentChannels = true;
+                Assert.True(d.DOCSIS.Configuration.SignalCapture.FilterOutAdjacentChannels);
+            }, "INST DOCS", "INP:FILT:ACH ON", "INP:FILT:ACH?");
         }
 
         [Fact]
         public void T50_Avionics()
         {
-            Run(d => d.Avionics.Mode(), "INST:SEL AVI");
+            Run(d =>
+            {
+                d.Avionics.Mode();
+                d.Avionics.Configuration.MeasurementType = AvionicsMeasurementType.ILS;
+                Assert.Equal(AvionicsMeasurementType.ILS, d.Avionics.Configuration.MeasurementType);
+            }, "INST:SEL AVI", "CALC:AVI:STAN ILS", "CALC:AVI:STAN?");
         }
 
         [Fact]
@@ -242,19 +272,34 @@ namespace VelreFen.Tests
         [Fact]
         public void T52_VelriTorReverseLink()
         {
-            Run(d => d.VelriTorReverseLink.Mode(), "INST OWEB");
+            Run(d =>
+            {
+                d.VelriTorReverseLink.Mode();
+                d.VelriTorReverseLink.Configuration.IQMeasurements.NumberOfComponentCarriers = 3;
+                Assert.Equal(3, d.VelriTorReverseLink.Configuration.IQMeasurements.NumberOfComponentCarriers);
+            }, "INST OWEB", "CONF:NOCC 3", "CONF:NOCC?");
         }
 
         [Fact]
         public void T53_V5GTF()
         {
-            Run(d => d.V5GTF.V5GTFMode(), "INST V5GT");
+            Run(d =>
+            {
+                d.V5GTF.V5GTFMode();
+                d.V5GTF.Configuration.NumberOfComponentCarriers = 2;
+                Assert.Equal(2, d.V5GTF.Configuration.NumberOfComponentCarriers);
+            }, "INST V5GT", "CONF:NOCC 2", "CONF:NOCC?");
         }
 
         [Fact]
         public void T54_HRPUWBMeasurement()
         {
-            Run(d => d.HRPUWBMeasurement.Mode(), "INST UWB");
+            Run(d =>
+            {
+                d.HRPUWBMeasurement.Mode();
+                d.HRPUWBMeasurement.Configuration.BurstSync.Threshold = -20;
+                Assert.Equal(-20, d.HRPUWBMeasurement.Configuration.BurstSync.Threshold);
+            }, "INST UWB", "SENS:DET:THR -20", "SENS:DET:THR?");
         }
 
         [Fact]
@@ -274,10 +319,12 @@ namespace VelreFen.Tests
         {
             Run(d =>
             {
-                d.SweepCoupling.SweepPoints = 11;
-                double[] y = d.Trace["TR1"].FetchY(1, TraceResultType.Trace1);
-                Assert.Equal(11, y.Length);
-            }, "SWE:POIN 11");
+                d.SweepCoupling.SweepPoints = 10;
+                Assert.Equal(10, d.Trace["TR1"].FetchY(1, TraceResultType.Trace1).Length);
+                d.Trace["TR1"].IQ.Read(new Ivi.Driver.PrecisionTimeSpan(1m), out double[] re, out double[] im);
+                Assert.Equal(5, re.Length);
+                Assert.Equal(5, im.Length);
+            }, "SWE:POIN 10", ":TRAC1? TRACE1", ":TRAC:IQ:DATA:FORM IQP", ":TRAC:IQ:DATA?");
         }
 
         [Fact]
