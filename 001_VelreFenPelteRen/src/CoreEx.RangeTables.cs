@@ -45,6 +45,7 @@ namespace VelreFen.PelteRen
 			{ typeof(SpectrogramLayoutWindowType), new object[] { SpectrogramLayoutWindowType.RealTimeSpectrum, "SPEC", SpectrogramLayoutWindowType.Spectrogram, "SGR", SpectrogramLayoutWindowType.PersistenceSpectrum, "PSP", SpectrogramLayoutWindowType.MarkerTable, "MTAB" } },
 			{ typeof(TestReportItem), new object[] { TestReportItem.Diagram, "DIAG", TestReportItem.Spectrogram, "SGR" } },
 			{ typeof(TimeStampFrame), new object[] { TimeStampFrame.Current, "CURR" } },
+			{ typeof(TraceDetectorSelection), new object[] { TraceDetectorSelection.MinPeak, "NEG", TraceDetectorSelection.MaxPeak, "POS", TraceDetectorSelection.Average, "AVER", TraceDetectorSelection.QuasiPeak, "QPE", TraceDetectorSelection.CISPRAverage, "CAV", TraceDetectorSelection.CISPRRMS, "CRMS", TraceDetectorSelection.ACVideoPulse, "ACV", TraceDetectorSelection.ACVideoSine, "ACS" } },
 		};
 
 		private readonly Dictionary<Type, RangeTable> enumRangeTables = new Dictionary<Type, RangeTable>();
@@ -68,6 +69,7 @@ namespace VelreFen.PelteRen
 			pelteren_rngSEMSubblock = Ranged(1, 16);
 			pelteren_rngSEMRRCValue = Ranged(0, 1);
 			pelteren_rngLinkFactor = Ranged(0, 300);
+			pelteren_rngTFacUnit.type = pelteren_rngTransducerSetUnit.type = RangeKind.Command; // the quoted-int units are sent as their tokens
 		}
 
 		private static RangeTable Ranged(double min, double max)

@@ -99,12 +99,13 @@ namespace VelreFen.PelteRen
                 // Splits the reply on commas and parses each field as an integer with the current
                 // culture; a field that is not numeric throws FormatException.
                 Int32[] temp = Array.ConvertAll(data.Split(new char[]{','}), Int32.Parse);
-                // The values are read in groups of four, and any trailing values that do not make
-                // a full group are dropped.
+                // The values are read in groups of four, one group per frame, and any trailing
+                // values that do not make a full group are dropped.
+                part1 = new Int32[temp.Length / 4]; part2 = new Int32[temp.Length / 4]; part3 = new Int32[temp.Length / 4]; part4 = new Int32[temp.Length / 4];
                 for (int i = 0; i < temp.Length/4; i++)
                 {
                     // Group i is spread across the four arrays: for the reply "1,2,3,4,5,6,7,8",
-                    // part1 is {1,5,0} and part4 is {4,8,0}.
+                    // part1 is {1,5} and part4 is {4,8}.
                     part1[i] = temp[i*4];
                     part2[i] = temp[i*4+1];
                     part3[i] = temp[i*4+2];

@@ -1,0 +1,102 @@
+// Rules and error paths behind the PelteRen jobs P30-P40 (shared/JOBS.md) that the one-per-job tests do not take:
+// quoted callbacks, detector tokens, reply parsing, repeated-capability keys. Where a reply is needed, the test
+// first sends the setting the stand-in then echoes.
+using System;
+using System.Linq;
+using VelreFen.PelteRen;
+using Xunit;
+
+namespace VelreFen.Tests
+{
+    public class PelteRenReceiverTests : IDisposable
+    {
+        private readonly StandIn _standIn = new StandIn(StandIn.PelteRenIdn);
+        private readonly PelteRen.PelteRen _driver;
+
+        public PelteRenReceiverTests()
+        {
+            _driver = new PelteRen.PelteRen(_standIn.Resource, true, true, "");
+        }
+
+        public void Dispose()
+        {
+            _driver.Close();
+            _standIn.Dispose();
+        }
+
+        private IPelteRenTestReceiverMeasurement Rx => _driver.TestReceiverMeasurement["Win0"];
+
+        private void Reply(string setting) => _driver.UtilityFunctions.WriteToInstrument(setting + "\n");
+
+        [Fact]
+        public void QuotedCallbacks_SendUnitTokensAndText()
+        {
+            var transducer = _driver.CommonConfiguration.Transducer;
+            transducer.FactorUnit = TFacUnit.dBuV;
+            transducer.SetUnit = TransducerSetUnit.dBpT;
+            Assert.True(_standIn.Received("CORR:TRAN:UNIT 'DBUV'"));
+            Assert.True(_standIn.Received("CORR:TSET:UNIT 'DBPT'"));
+            Reply("CORR:TRAN:UNIT 'DBPW'");
+            Assert.Equal(TFacUnit.dBpW, transducer.FactorUnit);
+
+            _driver.CommonConfiguration.TestReport.Header["HL3"].Text = "EMI run 2";
+            Assert.True(_standIn.Received("HCOP:TREP:ITEM:HEAD:LINE3:TEXT 'EMI run 2'"));
+            Assert.Equal("EMI run 2", _driver.CommonConfiguration.TestReport.Header["HL3"].Text);
+        }
+
+        [Fact]
+        public void ReceiverDetector_UsesTheDetectorTokens()
+        {
+            Rx.Configuration.Trace["TR2"].Detector = TraceDetectorSelection.QuasiPeak;
+            Assert.True(_standIn.Received("DET2 QPE"));
+            Reply("DET2 CAV");
+            Assert.Equal(TraceDetectorSelection.CISPRAverage, Rx.Configuration.Trace["TR2"].Detector);
+        }
+
+        [Fact]
+        public void ReceiverPeakLists_ParseSixFieldsPerPeak()
+        {
+            Reply("CALC:PSE:PLIS:COUN 2");
+            Reply("CALC:PSE:PLIS:ALL TRACE1,QPE,1.5E6,-20.5,3.2,a,TRACE3,AV,2E6,-30,1,b");
+            PeakData[] peaks = Rx.Measurement.PeakSearch.PeakList.QueryPeakListData();
+            Assert.Equal(new[] { 1, 3 }, peaks.Select(p => p.traceNumber));
+            Assert.Equal(new[] { 1.5e6, 2e6 }, peaks.Select(p => p.frequency));
+            Assert.Equal("b", peaks[1].comment);
+
+            Reply("CALC:FME:PLIS4 TRACE2,CAV,3E7,-41,-2.5,x");
+            PeakData peak = Rx.Measurement.Final.Peak["Peak4"].QueryPeakData();
+            Assert.Equal(2, peak.traceNumber);
+            Assert.Equal(-2.5, peak.deltaLimit);
+        }
+
+        [Fact]
+        public void ReceiverSpectrogramTimeStamp_ReturnsEveryFrame()
+        {
+            Reply("CALC:SGR:TST:DATA 1,2,3,4,5,6,7,8,9,10,11,12,13,14,15,16");
+            int[] date, time, ms, count;
+            Rx.Measurement.GetSpectrogramTimeStamp(TimeStampFrame.All, out date, out time, out ms, out count);
+            Assert.True(_standIn.Received("CALC:SGR:TST:DATA? ALL"));
+            Assert.Equal(new[] { 1, 5, 9, 13 }, date);
+            Assert.Equal(new[] { 4, 8, 12, 16 }, count);
+        }
+
+        [Fact]
+        public void RealtimeMaskShape_GoesToTheAnalyzerWindow()
+        {
+            _driver.RealtimeSpectrumAnalyzer["Win2"].Configuration.Trigger.FrequencyMask.ConfigureShape(MaskMode.Relative, new[] { -40.5, -30 }, new[] { 1.0, 2 });
+            Assert.Equal(new[] { "CALC2:MASK:MODE RELATIVE", "CALC2:MASK:LOW -40.5,-30", "CALC2:MASK:UPP 1,2" },
+                _standIn.Log.Where(c => c.StartsWith("CALC2:MASK", StringComparison.Ordinal)));
+        }
+
+        [Fact]
+        public void ErrorPaths_UnknownTokenAndScanRangeKey()
+        {
+            Reply("CALC:PSE:PLIS1:TRAC BOGUS");
+            Assert.Throws<Ivi.Driver.UnexpectedResponseException>(() => Rx.Measurement.PeakSearch.PeakList.Peak["Peak1"].PeakTrace);
+
+            int mark = _standIn.Mark;
+            Assert.Throws<Ivi.Driver.SelectorNameException>(() => Rx.Configuration.FrequencyScan.Range["Range31"].Start = 1e6);
+            Assert.Empty(_standIn.Since(mark));
+        }
+    }
+}
