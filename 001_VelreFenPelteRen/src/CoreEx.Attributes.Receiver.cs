@@ -383,12 +383,12 @@ namespace VelreFen.PelteRen
 			A(1150637, "HCOPY_DEVICE_DESTINATION", DataType.Int32, Access.ReadWrite, "HCOP:DEV", pelteren_rngHcopyDevice);
 			A(1150639, "HCOPY_DEVICE_LANG_OUT_FORM", DataType.Int32, Access.ReadWrite, "HCOP:DEV:LANG", pelteren_rngHcopyDeviceLang);
 			A(1150640, "HCOPY_PRINT_SCREEN", DataType.None, Access.WriteOnly, "HCOP:IMM");
-			A(1150644, "HCOPY_DEVICE_ORIENTATION", DataType.Int32, Access.ReadWrite, "HCOP:PAGE:ORI", pelteren_rngHcopyDeviceOrient);
+			A(1150644, "HCOPY_DEVICE_ORIENTATION", DataType.Int32, Access.ReadWrite, "HCOP:PAGE:ORI{Destination}", pelteren_rngHcopyDeviceOrient);
 			A(1150645, "HCOPY_FILE_NAME", DataType.String, Access.ReadWrite, "HCOP:FNAM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
-			A(1150646, "HCOPY_PRINTER", DataType.String, Access.ReadWrite, "HCOP:DEST", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
+			A(1150646, "HCOPY_PRINTER", DataType.String, Access.ReadWrite, "HCOP:DEST{Destination}", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1150647, "HCOPY_PRINTER_NEXT", DataType.String, Access.ReadOnly, "SYST:COMM:PRIN:ENUM");
 			A(1150648, "HCOPY_PRINTER_FIRST", DataType.String, Access.ReadOnly, "SYST:COMM:PRIN:ENUM:FIRS");
-			A(1150649, "HCOPY_TIME_DATE", DataType.Boolean, Access.ReadWrite, "HCOP:TDST");
+			A(1150649, "HCOPY_TIME_DATE", DataType.Boolean, Access.ReadWrite, "HCOP:TDST:STAT{Destination}");
 			A(1150653, "FILE_SAVE_NEXT", DataType.None, Access.WriteOnly, "MMEM:STOR:STAT:NEXT");
 			A(1150655, "FILE_DATA_CLEAR_ALL", DataType.None, Access.WriteOnly, "MMEM:CLE:ALL");
 			A(1150656, "FILE_EDIT_COMM", DataType.String, Access.ReadWrite, "MMEM:COMM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);

@@ -89,6 +89,18 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void HardCopyDestinations_KeepTheirOwnSettings()
+        {
+            var destinations = _driver.CommonConfiguration.HardCopy.Destination;
+            destinations["Dest2"].DeviceOrientation = HcopyDeviceOrient.Landscape;
+            destinations["Dest2"].TimeDate = true;
+            destinations["Dest1"].DeviceOrientation = HcopyDeviceOrient.Portrait;
+            Assert.True(_standIn.Received("HCOP:PAGE:ORI2 LANDSCAPE"));
+            Assert.True(_standIn.Received("HCOP:TDST:STAT2 ON"));
+            Assert.Equal(HcopyDeviceOrient.Landscape, destinations["Dest2"].DeviceOrientation);
+        }
+
+        [Fact]
         public void ErrorPaths_UnknownTokenAndScanRangeKey()
         {
             Reply("CALC:PSE:PLIS1:TRAC BOGUS");
