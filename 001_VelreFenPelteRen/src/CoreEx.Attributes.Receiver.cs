@@ -95,7 +95,7 @@ namespace VelreFen.PelteRen
 			A(1150174, "CLEAR_PEAK_SEARCH_LIST", DataType.None, Access.WriteOnly, "CALC:PSE:CLE");
 			A(1150175, "PEAK_LIST_DISPLAY", DataType.Int32, Access.ReadWrite, "CALC:PSE:PLIS:DISP", pelteren_rngPeakListDisplay);
 			A(1150176, "PEAK_LIST_FILE_NAME", DataType.String, Access.WriteOnly, "MMEM:STOR:PEAK", write: pelteren_quotedString_WriteCallback);
-			A(1150177, "FINAL_MEASUREMENT_DETECTOR", DataType.Int32, Access.ReadWrite, "CALC{Window}:MARK:FUNC:FME:DET", pelteren_rngTraceDetectorSelection);
+			A(1150177, "FINAL_MEASUREMENT_DETECTOR", DataType.Int32, Access.ReadWrite, "CALC{Window}:MARK{Trace}:FUNC:FME:DET", pelteren_rngTraceDetectorSelection);
 			A(1150178, "FINAL_MEASUREMENT_AUTO", DataType.Boolean, Access.ReadWrite, "CALC:PSE:AUTO");
 			A(1150179, "FINAL_MEASUREMENT_TIME", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK:FUNC:FME:DWEL");
 			A(1150180, "FINAL_MEASUREMENT_FILE_NAME", DataType.String, Access.WriteOnly, "MMEM:STOR:FIN", write: pelteren_quotedString_WriteCallback);

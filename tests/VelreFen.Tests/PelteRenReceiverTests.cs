@@ -51,6 +51,8 @@ namespace VelreFen.Tests
             Assert.True(_standIn.Received("DET2 QPE"));
             Reply("DET2 CAV");
             Assert.Equal(TraceDetectorSelection.CISPRAverage, Rx.Configuration.Trace["TR2"].Detector);
+            Rx.Measurement.Final.Trace["TR3"].Detector = TraceDetectorSelection.Average;
+            Assert.True(_standIn.Received("CALC:MARK3:FUNC:FME:DET AVER"));
         }
 
         [Fact]
