@@ -325,8 +325,8 @@ namespace VelreFen.PelteRen
 			A(1150232, "SPEM_MARKER_SEARCH_MIN_AUTO", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:MIN:AUTO");
 			A(1150233, "SPEM_MARKER_LOCAL_OSCILLATOR_SUPPRESSION", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:LOEX");
 			A(1150234, "SPEM_MARKER_PEAK_EXCURSION", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:PEXC");
-			A(1150235, "SPEM_MARKER_THRESHOLD_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}");
-			A(1150236, "SPEM_MARKER_THRESHOLD", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:FUNC:STR:THR");
+			A(1150235, "SPEM_MARKER_THRESHOLD_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:THR:STAT");
+			A(1150236, "SPEM_MARKER_THRESHOLD", DataType.Real64, Access.ReadWrite, "CALC{Window}:THR");
 			A(1150237, "SPEM_MARKER_TABLE", DataType.Int32, Access.ReadWrite, "DISP:MTAB", pelteren_rngSpectrogramMarkerTable);
 			A(1150239, "SPEM_TRIGGER_SOURCE", DataType.Int32, Access.ReadWrite, "TRIG:SOUR", pelteren_rngSpectrogramTriggerSource);
 			A(1150240, "SPEM_TRIGGER_DELAY", DataType.Real64, Access.ReadWrite, "TRIG:HOLD");

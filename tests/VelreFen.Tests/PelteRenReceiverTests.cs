@@ -83,11 +83,17 @@ namespace VelreFen.Tests
         }
 
         [Fact]
-        public void RealtimeMaskShape_GoesToTheAnalyzerWindow()
+        public void RealtimeWindow_TakesMaskShapeAndSearchThreshold()
         {
-            _driver.RealtimeSpectrumAnalyzer["Win2"].Configuration.Trigger.FrequencyMask.ConfigureShape(MaskMode.Relative, new[] { -40.5, -30 }, new[] { 1.0, 2 });
+            var realtime = _driver.RealtimeSpectrumAnalyzer["Win2"].Configuration;
+            realtime.Trigger.FrequencyMask.ConfigureShape(MaskMode.Relative, new[] { -40.5, -30 }, new[] { 1.0, 2 });
             Assert.Equal(new[] { "CALC2:MASK:MODE RELATIVE", "CALC2:MASK:LOW -40.5,-30", "CALC2:MASK:UPP 1,2" },
                 _standIn.Log.Where(c => c.StartsWith("CALC2:MASK", StringComparison.Ordinal)));
+
+            realtime.Marker["M1"].ThresholdEnabled = true;
+            realtime.Marker["M1"].Threshold = -60;
+            Assert.True(_standIn.Received("CALC2:THR:STAT ON"));
+            Assert.True(_standIn.Received("CALC2:THR -60"));
         }
 
         [Fact]
