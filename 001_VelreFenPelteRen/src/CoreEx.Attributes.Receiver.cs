@@ -484,7 +484,7 @@ namespace VelreFen.PelteRen
 			A(1151704, "RF_SWITCH_SELECT", DataType.String, Access.ReadWrite, "CORR:SWIT:SEL", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151708, "RF_SWITCH_DELAY", DataType.Real64, Access.ReadWrite, "CORR:SWIT:DEL");
 			A(1151709, "TRAN_INPUT_STATE", DataType.Boolean, Access.ReadWrite, "CORR:TRAN{RF}");
-			A(1151710, "TRAN_INPUT_ACT_NAME", DataType.String, Access.ReadOnly, "CORR:TRAN{RF}:SEL");
+			A(1151710, "TRAN_INPUT_ACT_NAME", DataType.String, Access.ReadOnly, "CORR:TRAN{RF}:SEL", read: pelteren_quotedString_ReadCallback);
 			A(1151711, "TSET_INPUT_STATE", DataType.Boolean, Access.ReadWrite, "CORR:TSET{RF}");
 			A(1151712, "TSET_INPUT_ACTIVE", DataType.String, Access.ReadOnly, "CORR:TSET{RF}:ACT");
 			A(1151713, "SERVICE_CAL_AUTO_POWER_REDUCTION", DataType.Boolean, Access.ReadWrite, "CALC:APR");

@@ -38,6 +38,8 @@ namespace VelreFen.Tests
             Assert.True(_standIn.Received("CORR:TSET:UNIT 'DBPT'"));
             Reply("CORR:TRAN:UNIT 'DBPW'");
             Assert.Equal(TFacUnit.dBpW, transducer.FactorUnit);
+            Reply("CORR:TRAN2:SEL 'ENV216'");
+            Assert.Equal("ENV216", transducer.RFInput["RF2"].ActiveName);
 
             _driver.CommonConfiguration.TestReport.Header["HL3"].Text = "EMI run 2";
             Assert.True(_standIn.Received("HCOP:TREP:ITEM:HEAD:LINE3:TEXT 'EMI run 2'"));
