@@ -47,10 +47,12 @@ namespace VelreFen.Tests
         }
 
         [Fact]
-        public void ReceiverDetector_UsesTheDetectorTokens()
+        public void ReceiverEnums_UseTheTokensTheCodeShows()
         {
             Rx.Configuration.Trace["TR2"].Detector = TraceDetectorSelection.QuasiPeak;
             Assert.True(_standIn.Received("DET2 QPE"));
+            Rx.Configuration.InputImpedance = InputImpedance.SeventyFive;
+            Assert.Equal(75, _driver.SpectrumAnalyzer["Win0"].Amplitude.InputImpedance);
             Reply("DET2 CAV");
             Assert.Equal(TraceDetectorSelection.CISPRAverage, Rx.Configuration.Trace["TR2"].Detector);
             Rx.Measurement.Final.Trace["TR3"].Detector = TraceDetectorSelection.Average;
