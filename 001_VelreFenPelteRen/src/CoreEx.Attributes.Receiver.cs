@@ -95,7 +95,7 @@ namespace VelreFen.PelteRen
 			A(1150174, "CLEAR_PEAK_SEARCH_LIST", DataType.None, Access.WriteOnly, "CALC:PSE:CLE");
 			A(1150175, "PEAK_LIST_DISPLAY", DataType.Int32, Access.ReadWrite, "CALC:PSE:PLIS:DISP", pelteren_rngPeakListDisplay);
 			A(1150176, "PEAK_LIST_FILE_NAME", DataType.String, Access.WriteOnly, "MMEM:STOR:PEAK", write: pelteren_quotedString_WriteCallback);
-			A(1150177, "FINAL_MEASUREMENT_DETECTOR", DataType.Int32, Access.ReadWrite, "CALC{Window}:MARK:FUNC:FME:DET", pelteren_rngTraceDetectorSelection);
+			A(1150177, "FINAL_MEASUREMENT_DETECTOR", DataType.Int32, Access.ReadWrite, "CALC{Window}:MARK{Trace}:FUNC:FME:DET", pelteren_rngTraceDetectorSelection);
 			A(1150178, "FINAL_MEASUREMENT_AUTO", DataType.Boolean, Access.ReadWrite, "CALC:PSE:AUTO");
 			A(1150179, "FINAL_MEASUREMENT_TIME", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK:FUNC:FME:DWEL");
 			A(1150180, "FINAL_MEASUREMENT_FILE_NAME", DataType.String, Access.WriteOnly, "MMEM:STOR:FIN", write: pelteren_quotedString_WriteCallback);
@@ -325,8 +325,8 @@ namespace VelreFen.PelteRen
 			A(1150232, "SPEM_MARKER_SEARCH_MIN_AUTO", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:MIN:AUTO");
 			A(1150233, "SPEM_MARKER_LOCAL_OSCILLATOR_SUPPRESSION", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}:LOEX");
 			A(1150234, "SPEM_MARKER_PEAK_EXCURSION", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:PEXC");
-			A(1150235, "SPEM_MARKER_THRESHOLD_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:MARK{Marker}");
-			A(1150236, "SPEM_MARKER_THRESHOLD", DataType.Real64, Access.ReadWrite, "CALC{Window}:MARK{Marker}:FUNC:STR:THR");
+			A(1150235, "SPEM_MARKER_THRESHOLD_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:THR:STAT");
+			A(1150236, "SPEM_MARKER_THRESHOLD", DataType.Real64, Access.ReadWrite, "CALC{Window}:THR");
 			A(1150237, "SPEM_MARKER_TABLE", DataType.Int32, Access.ReadWrite, "DISP:MTAB", pelteren_rngSpectrogramMarkerTable);
 			A(1150239, "SPEM_TRIGGER_SOURCE", DataType.Int32, Access.ReadWrite, "TRIG:SOUR", pelteren_rngSpectrogramTriggerSource);
 			A(1150240, "SPEM_TRIGGER_DELAY", DataType.Real64, Access.ReadWrite, "TRIG:HOLD");
@@ -383,12 +383,12 @@ namespace VelreFen.PelteRen
 			A(1150637, "HCOPY_DEVICE_DESTINATION", DataType.Int32, Access.ReadWrite, "HCOP:DEV", pelteren_rngHcopyDevice);
 			A(1150639, "HCOPY_DEVICE_LANG_OUT_FORM", DataType.Int32, Access.ReadWrite, "HCOP:DEV:LANG", pelteren_rngHcopyDeviceLang);
 			A(1150640, "HCOPY_PRINT_SCREEN", DataType.None, Access.WriteOnly, "HCOP:IMM");
-			A(1150644, "HCOPY_DEVICE_ORIENTATION", DataType.Int32, Access.ReadWrite, "HCOP:PAGE:ORI", pelteren_rngHcopyDeviceOrient);
+			A(1150644, "HCOPY_DEVICE_ORIENTATION", DataType.Int32, Access.ReadWrite, "HCOP:PAGE:ORI{Destination}", pelteren_rngHcopyDeviceOrient);
 			A(1150645, "HCOPY_FILE_NAME", DataType.String, Access.ReadWrite, "HCOP:FNAM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
-			A(1150646, "HCOPY_PRINTER", DataType.String, Access.ReadWrite, "HCOP:DEST", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
+			A(1150646, "HCOPY_PRINTER", DataType.String, Access.ReadWrite, "HCOP:DEST{Destination}", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1150647, "HCOPY_PRINTER_NEXT", DataType.String, Access.ReadOnly, "SYST:COMM:PRIN:ENUM");
 			A(1150648, "HCOPY_PRINTER_FIRST", DataType.String, Access.ReadOnly, "SYST:COMM:PRIN:ENUM:FIRS");
-			A(1150649, "HCOPY_TIME_DATE", DataType.Boolean, Access.ReadWrite, "HCOP:TDST");
+			A(1150649, "HCOPY_TIME_DATE", DataType.Boolean, Access.ReadWrite, "HCOP:TDST:STAT{Destination}");
 			A(1150653, "FILE_SAVE_NEXT", DataType.None, Access.WriteOnly, "MMEM:STOR:STAT:NEXT");
 			A(1150655, "FILE_DATA_CLEAR_ALL", DataType.None, Access.WriteOnly, "MMEM:CLE:ALL");
 			A(1150656, "FILE_EDIT_COMM", DataType.String, Access.ReadWrite, "MMEM:COMM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
@@ -484,7 +484,7 @@ namespace VelreFen.PelteRen
 			A(1151704, "RF_SWITCH_SELECT", DataType.String, Access.ReadWrite, "CORR:SWIT:SEL", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151708, "RF_SWITCH_DELAY", DataType.Real64, Access.ReadWrite, "CORR:SWIT:DEL");
 			A(1151709, "TRAN_INPUT_STATE", DataType.Boolean, Access.ReadWrite, "CORR:TRAN{RF}");
-			A(1151710, "TRAN_INPUT_ACT_NAME", DataType.String, Access.ReadOnly, "CORR:TRAN{RF}:SEL");
+			A(1151710, "TRAN_INPUT_ACT_NAME", DataType.String, Access.ReadOnly, "CORR:TRAN{RF}:SEL", read: pelteren_quotedString_ReadCallback);
 			A(1151711, "TSET_INPUT_STATE", DataType.Boolean, Access.ReadWrite, "CORR:TSET{RF}");
 			A(1151712, "TSET_INPUT_ACTIVE", DataType.String, Access.ReadOnly, "CORR:TSET{RF}:ACT");
 			A(1151713, "SERVICE_CAL_AUTO_POWER_REDUCTION", DataType.Boolean, Access.ReadWrite, "CALC:APR");

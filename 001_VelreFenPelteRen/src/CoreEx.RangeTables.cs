@@ -37,6 +37,7 @@ namespace VelreFen.PelteRen
 			{ typeof(CMAPItem), new object[] { CMAPItem.FinalMeasurement, "FME" } },
 			{ typeof(DisplayPredefinedColor), new object[] { DisplayPredefinedColor.Black, "BLAC", DisplayPredefinedColor.Brown, "BROW", DisplayPredefinedColor.Green, "GRE", DisplayPredefinedColor.Magenta, "MAG", DisplayPredefinedColor.Yellow, "YELL", DisplayPredefinedColor.White, "WHIT", DisplayPredefinedColor.DarkGray, "DGR", DisplayPredefinedColor.LightGray, "LGRA", DisplayPredefinedColor.LightBlue, "LBL", DisplayPredefinedColor.LightGreen, "LGRE", DisplayPredefinedColor.LightCyan, "LCY", DisplayPredefinedColor.LightRed, "LRED", DisplayPredefinedColor.LightMagenta, "LMAG" } },
 			{ typeof(Frame), new object[] { Frame.Current, "CURR" } },
+			{ typeof(InputImpedance), new object[] { InputImpedance.Fifty, "50", InputImpedance.SeventyFive, "75" } },
 			{ typeof(LayoutDirection), new object[] { LayoutDirection.Right, "RIGH", LayoutDirection.Above, "ABOV", LayoutDirection.Below, "BEL" } },
 			{ typeof(LayoutWindowType), new object[] { LayoutWindowType.Diagram, "DIAG", LayoutWindowType.MarkerTable, "MTAB", LayoutWindowType.Spectrogram, "SGR" } },
 			{ typeof(ReceiverLayoutWindowType), new object[] { ReceiverLayoutWindowType.Bargraph, "BGR", ReceiverLayoutWindowType.Diagram, "DIAG", ReceiverLayoutWindowType.FastAccessPanel, "FACC", ReceiverLayoutWindowType.FinalMeasurement, "FME", ReceiverLayoutWindowType.IFAnalysisDiagram, "IFAN", ReceiverLayoutWindowType.IFAnalysisSpectrogram, "IFSG", ReceiverLayoutWindowType.MarkerTable, "MTAB", ReceiverLayoutWindowType.MarkerPeakList, "PLIS", ReceiverLayoutWindowType.Preselector, "PRES", ReceiverLayoutWindowType.ScanDiagram, "SCAN", ReceiverLayoutWindowType.ScanSpectrogram, "SCSG" } },
@@ -45,6 +46,7 @@ namespace VelreFen.PelteRen
 			{ typeof(SpectrogramLayoutWindowType), new object[] { SpectrogramLayoutWindowType.RealTimeSpectrum, "SPEC", SpectrogramLayoutWindowType.Spectrogram, "SGR", SpectrogramLayoutWindowType.PersistenceSpectrum, "PSP", SpectrogramLayoutWindowType.MarkerTable, "MTAB" } },
 			{ typeof(TestReportItem), new object[] { TestReportItem.Diagram, "DIAG", TestReportItem.Spectrogram, "SGR" } },
 			{ typeof(TimeStampFrame), new object[] { TimeStampFrame.Current, "CURR" } },
+			{ typeof(TraceDetectorSelection), new object[] { TraceDetectorSelection.MinPeak, "NEG", TraceDetectorSelection.MaxPeak, "POS", TraceDetectorSelection.Average, "AVER", TraceDetectorSelection.QuasiPeak, "QPE", TraceDetectorSelection.CISPRAverage, "CAV", TraceDetectorSelection.CISPRRMS, "CRMS", TraceDetectorSelection.ACVideoPulse, "ACV", TraceDetectorSelection.ACVideoSine, "ACS" } },
 		};
 
 		private readonly Dictionary<Type, RangeTable> enumRangeTables = new Dictionary<Type, RangeTable>();
@@ -68,6 +70,7 @@ namespace VelreFen.PelteRen
 			pelteren_rngSEMSubblock = Ranged(1, 16);
 			pelteren_rngSEMRRCValue = Ranged(0, 1);
 			pelteren_rngLinkFactor = Ranged(0, 300);
+			pelteren_rngTFacUnit.type = pelteren_rngTransducerSetUnit.type = RangeKind.Command; // the quoted-int units are sent as their tokens
 		}
 
 		private static RangeTable Ranged(double min, double max)
