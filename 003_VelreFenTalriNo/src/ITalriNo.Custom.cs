@@ -4,7 +4,6 @@ namespace VelreFen.TalriNo
     
     using Ivi.Driver;
     using Ivi.SpecAn;
-    using InterfaceType=Ivi.SpecAn.IviSpecAnInterfaceType;  
     
     using System.Text.RegularExpressions;
     

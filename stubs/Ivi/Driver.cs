@@ -150,19 +150,12 @@ namespace Ivi.Driver
         void PutElements(T[] data);
     }
 
-    /// <summary>Values over a frequency axis.</summary>
-    public class Spectrum<T> : ISpectrum<T>
+    /// <summary>Values of a trace, the part Spectrum and Waveform share.</summary>
+    public class TraceValues<T>
     {
         private T[] _data;
 
-        public Spectrum(double startFrequency, double stopFrequency) : this(startFrequency, stopFrequency, 0) { }
-
-        public Spectrum(double startFrequency, double stopFrequency, int capacity)
-        {
-            StartFrequency = startFrequency;
-            StopFrequency = stopFrequency;
-            _data = new T[capacity];
-        }
+        protected TraceValues(int capacity) { _data = new T[capacity]; }
 
         public int Capacity { get => _data.Length; set => Array.Resize(ref _data, value); }
 
@@ -170,76 +163,35 @@ namespace Ivi.Driver
 
         public int ValidPointCount { get; set; }
 
-        public double StartFrequency { get; private set; }
-
-        public double StopFrequency { get; private set; }
-
-        public void Configure(double startFrequency, double stopFrequency, int validPointCount)
+        protected void SetCount(int validPointCount)
         {
-            StartFrequency = startFrequency;
-            StopFrequency = stopFrequency;
             if (validPointCount > Capacity) Capacity = validPointCount;
             ValidPointCount = validPointCount;
         }
 
         public void PutElements(T[] data)
         {
-            if (data.Length > Capacity) Capacity = data.Length;
+            SetCount(data.Length);
             Array.Copy(data, _data, data.Length);
-            ValidPointCount = data.Length;
-        }
-
-        public T[] GetAllElements()
-        {
-            T[] result = new T[ValidPointCount];
-            Array.Copy(_data, FirstValidPoint, result, 0, ValidPointCount);
-            return result;
         }
     }
 
-    /// <summary>Values over a time axis.</summary>
-    public class Waveform<T> : IWaveform<T>
+    /// <summary>Values over a frequency axis (no caller reads the axis back).</summary>
+    public class Spectrum<T> : TraceValues<T>, ISpectrum<T>
     {
-        private T[] _data;
+        public Spectrum(double startFrequency, double stopFrequency) : base(0) { }
 
-        public Waveform(PrecisionTimeSpan startTime, PrecisionTimeSpan interval, int capacity)
-        {
-            StartTime = startTime;
-            Interval = interval;
-            _data = new T[capacity];
-        }
+        public Spectrum(double startFrequency, double stopFrequency, int capacity) : base(capacity) { }
 
-        public int Capacity { get => _data.Length; set => Array.Resize(ref _data, value); }
+        public void Configure(double startFrequency, double stopFrequency, int validPointCount) => SetCount(validPointCount);
+    }
 
-        public int FirstValidPoint => 0;
+    /// <summary>Values over a time axis (no caller reads the axis back).</summary>
+    public class Waveform<T> : TraceValues<T>, IWaveform<T>
+    {
+        public Waveform(PrecisionTimeSpan startTime, PrecisionTimeSpan interval, int capacity) : base(capacity) { }
 
-        public int ValidPointCount { get; set; }
-
-        public PrecisionTimeSpan StartTime { get; private set; }
-
-        public PrecisionTimeSpan Interval { get; private set; }
-
-        public void Configure(PrecisionTimeSpan startTime, PrecisionTimeSpan interval, int validPointCount)
-        {
-            StartTime = startTime;
-            Interval = interval;
-            if (validPointCount > Capacity) Capacity = validPointCount;
-            ValidPointCount = validPointCount;
-        }
-
-        public void PutElements(T[] data)
-        {
-            if (data.Length > Capacity) Capacity = data.Length;
-            Array.Copy(data, _data, data.Length);
-            ValidPointCount = data.Length;
-        }
-
-        public T[] GetAllElements()
-        {
-            T[] result = new T[ValidPointCount];
-            Array.Copy(_data, FirstValidPoint, result, 0, ValidPointCount);
-            return result;
-        }
+        public void Configure(PrecisionTimeSpan startTime, PrecisionTimeSpan interval, int validPointCount) => SetCount(validPointCount);
     }
 
     public class IOException : Exception { public IOException(string message) : base(message) { } }

@@ -204,8 +204,6 @@ namespace Ivi.SpecAn
 
     public enum AcquisitionStatus { Complete, InProgress, Unknown }
 
-    public enum IviSpecAnInterfaceType { }
-
     public struct MarkerInfo
     {
         public MarkerInfo(double position, double amplitude) { Position = position; Amplitude = amplitude; }
