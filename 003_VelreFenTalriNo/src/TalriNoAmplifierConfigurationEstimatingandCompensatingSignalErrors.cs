@@ -132,7 +132,7 @@ namespace VelreFen.TalriNo
             {
                 throw new InvalidOperationException("Lengths of iCoefficients array and qCoefficients array are not equal.");
             }
-            // Interleaves the pairs as I,Q; for example I {1,2} and Q {3,4} give "1,3,2,4". Empty
+            // Interleaves the pairs as I,Q; for example I {1,2} and Q {3,4} give {1,3,2,4}. Empty
             // arrays give an empty list.
             int[] complex64Param = iCoefficients.Zip(qCoefficients, (i, q) => new[] { i, q }).SelectMany(x => x).ToArray();
             // 1501 is an Int32 collection attribute, so the array goes through the collection
