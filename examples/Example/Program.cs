@@ -18,12 +18,13 @@ namespace Example
                     PelteRenExample(args[1]);
                     return 0;
                 case "pellerix":
-                    return PelleRix(args[1]);
+                    PelleRixExample(args[1]);
+                    return 0;
                 case "talrino":
                     TalriNoExample(args[1]);
                     return 0;
                 default:
-                    Console.Error.WriteLine("driver '" + args[0] + "' is not yet available in this build");
+                    Console.Error.WriteLine("unknown driver '" + args[0] + "'");
                     return 1;
             }
         }
@@ -54,7 +55,7 @@ namespace Example
         }
 
         /// <summary>PelleRix: open with ID query and reset, set and read a few settings, read a trace, close.</summary>
-        private static int PelleRix(string resource)
+        private static void PelleRixExample(string resource)
         {
             var driver = new VelreFen.PelleRix.PelleRix(resource, true, true, "QueryInstrumentStatus=true");
             try
@@ -67,7 +68,6 @@ namespace Example
                 Console.WriteLine("center " + driver.Frequency.Center + " Hz, span " + driver.Frequency.Span + " Hz, reference level " + driver.Amplitude.ReferenceLevel + " dBm");
                 double[] trace = driver.Trace[VelreFen.PelleRix.RepCapTrace.TR1].FetchY(VelreFen.PelleRix.TraceResultType.Trace1);
                 Console.WriteLine("trace 1: " + trace.Length + " points");
-                return 0;
             }
             finally
             {
@@ -78,7 +78,7 @@ namespace Example
         /// <summary>TalriNo: open with ID query and reset, set and read a few settings, read a trace, close.</summary>
         private static void TalriNoExample(string resource)
         {
-            var driver = new VelreFen.TalriNo.TalriNo(resource, true, true, "QueryInstrStatus=true");
+            var driver = new VelreFen.TalriNo.TalriNo(resource, true, true, "QueryInstrumentStatus=true");
             try
             {
                 Console.WriteLine(driver.Identity.InstrumentManufacturer + " " + driver.Identity.InstrumentModel
