@@ -34,8 +34,6 @@ namespace IVINET.Internal
         public bool QueryInstrumentStatus;
         public bool Cache;
         public bool AlwaysWaitToContinue;
-        public bool RecordCoercions;
-        public bool InterchangeCheck;
     }
 
     /// <summary>
@@ -212,8 +210,8 @@ namespace IVINET.Internal
                     case "QUERYINSTRSTATUS":
                     case "QUERYINSTRUMENTSTATUS": Properties.QueryInstrumentStatus = ToBoolean(value); break;
                     case "CACHE": Properties.Cache = ToBoolean(value); break;
-                    case "RECORDCOERCIONS": Properties.RecordCoercions = ToBoolean(value); break;
-                    case "INTERCHANGECHECK": Properties.InterchangeCheck = ToBoolean(value); break;
+                    case "RECORDCOERCIONS":
+                    case "INTERCHANGECHECK": break; // accepted; nothing records coercions or checks interchangeability
                     default: notHandled.Add(token.Trim()); break;
                 }
             }
