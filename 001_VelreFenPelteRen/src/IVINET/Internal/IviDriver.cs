@@ -42,25 +42,19 @@ namespace IVINET.Internal
         public string Vendor => _core.Properties.Vendor;
     }
 
-    /// <summary>The driver-operation object of the session (IIviDriverOperation has no members here).</summary>
+    /// <summary>The driver-operation object of the session (IIviDriverOperation has no members here, so it keeps nothing of the core).</summary>
     internal class IviDriverOperation : IIviDriverOperation
     {
-        private readonly Core _core;
-
         public IviDriverOperation(Core core)
         {
-            _core = core;
         }
     }
 
-    /// <summary>The utility object of the session (IIviDriverUtility has no members here).</summary>
+    /// <summary>The utility object of the session (IIviDriverUtility has no members here, so it keeps nothing of the core).</summary>
     internal class IviDriverUtility : IIviDriverUtility
     {
-        private readonly Core _core;
-
         public IviDriverUtility(Core core)
         {
-            _core = core;
         }
     }
 }
