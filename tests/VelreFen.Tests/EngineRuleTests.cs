@@ -1,7 +1,9 @@
 // Rules, branches and error paths of the two attribute engines that every job rests on, through the drivers as a
 // caller uses them, against the instrument stand-in: the init options, option and model checks, reply parsing and
-// value formatting, discrete tokens, repeated-capability keys, status checks and OPC synchronisation.
+// value formatting, discrete tokens, repeated-capability keys and virtual names, status checks, OPC synchronisation and
+// the simulation cache.
 using System;
+using System.IO;
 using Ivi.Driver;
 using VelreFen.PelteRen;
 using Xunit;
@@ -244,6 +246,40 @@ namespace VelreFen.Tests
                 Assert.Equal(0.0, d.Frequency.Center);
                 d.Close();
                 Assert.Empty(s.Since(mark));
+            }
+        }
+    }
+
+    /// <summary>The newer engine's configuration-store session: its options and virtual names.</summary>
+    [Collection("IviConfigurationStore")]
+    public class NewEngineSessionRuleTests
+    {
+        [Fact]
+        public void StoreSession_OptionsWinAndVirtualNamesResolveToPhysicalKeys()
+        {
+            using (var s = new StandIn(StandIn.TalriNoIdn, "K0"))
+            {
+                string path = Path.Combine(Path.GetTempPath(), "IviConfigurationStore-" + Guid.NewGuid().ToString("N") + ".xml");
+                File.WriteAllText(path, "<IviConfigurationStore><DriverSession Name=\"Rules\" DriverSetup=\"QueryInstrumentStatus=false\" IOResourceDescriptor=\"" +
+                    s.Resource + "\"><VirtualName Name=\"Peak\" MapTo=\"M2\" /><VirtualName Name=\"Gone\" MapTo=\"M99\" /></DriverSession></IviConfigurationStore>");
+                var store = new Ivi.ConfigServer.Interop.IviConfigStoreClass();
+                store.ProcessDefaultLocation = path;
+                try
+                {
+                    var d = new TalriNoDriver("Rules", false, false, "QueryInstrumentStatus=true");
+                    Assert.Equal(0.0, d.Marker["Peak"].Position);
+                    int mark = s.Mark;
+                    d.Marker["Peak"].Position = 1e6;
+                    Assert.Throws<SelectorNameException>(() => d.Marker["Gone"].Position = 2e6);
+                    Assert.Equal(1e6, d.Marker["M2"].Position);
+                    Assert.Equal(new[] { "CALC1:MARK2:X 1000000", "CALC1:MARK2:X?" }, s.Since(mark));
+                    d.Close();
+                }
+                finally
+                {
+                    store.ProcessDefaultLocation = "";
+                    File.Delete(path);
+                }
             }
         }
     }
