@@ -64,6 +64,26 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T33_BluetoothAnalyzer_ModulationSummarySplitsByStandard()
+        {
+            // The trace values of the stand-in are the point indexes: BR gives six packet fields,
+            // EDR eight, and the rest are the modulation records of ten values each.
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 16;
+                d.BluetoothAnalyzer.Configuration.Standard = BTOStandard.BR;
+                var br = d.BluetoothAnalyzer.Analysis.Results.FetchModulationCharacteristicsSummary(1);
+                Assert.Equal(5, br.PacketInfo.UpperLimit);
+                Assert.Equal(6, br.ModulationCharacteristics[0].CurrentValue);
+                d.SweepCoupling.SweepPoints = 18;
+                d.BluetoothAnalyzer.Configuration.Standard = BTOStandard.EDR;
+                var edr = d.BluetoothAnalyzer.Analysis.Results.FetchModulationCharacteristicsSummary(1);
+                Assert.Equal(7, edr.PacketInfo.UpperLimit);
+                Assert.Equal(8, edr.ModulationCharacteristics[0].CurrentValue);
+            }, ":TRAC1? TRACE1");
+        }
+
+        [Fact]
         public void T34_PowerMeter()
         {
             Run(d =>
