@@ -214,6 +214,19 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T44_VectorSignalAnalysis_SymbolsFollowTheWindowFormat()
+        {
+            // The stand-in's trace values are the point indexes, so "10" reads 16 in hexadecimal.
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 11;
+                var analysis = d.VectorSignalAnalysis.Analysis;
+                analysis.Windows["Win2"].Display.ResultFormat = VSAResultFormat.Hexadecimal;
+                Assert.Equal(16, analysis.Trace.FetchSymbols(2)[10]);
+            }, "CALC2:FORM ", ":TRAC2? STR", "CALC2:FORM?");
+        }
+
+        [Fact]
         public void T45_OFDMVectorSignalAnalysis()
         {
             Run(d =>
