@@ -401,8 +401,15 @@ namespace VelreFen.Tests
                 IIviSpecAn specAn = d;
                 specAn.Frequency.ConfigureStartStop(1e6, 3e6);
                 Assert.Equal(1e6, specAn.Frequency.Start);
+                specAn.Acquisition.Configure(false, 3, Ivi.SpecAn.DetectorType.Sample, Ivi.SpecAn.VerticalScale.Logarithmic);
+                Assert.Equal(3, specAn.Acquisition.NumberOfSweeps);
                 specAn.Marker.Enabled = true;
-            }, "FREQ:STAR 1000000", "FREQ:STOP 3000000");
+                specAn.Marker.Position = 2e6;
+                Assert.Equal(2e6, specAn.Marker.Query().Position);
+                d.SweepCoupling.SweepPoints = 5;
+                d.Frequency.Span = 2e6;
+                Assert.Equal(5, specAn.Traces["TR1"].FetchY(specAn.Traces.CreateSpectrum(5)).ValidPointCount);
+            }, "FREQ:STAR 1000000", "FREQ:STOP 3000000", "SWE:COUN 3", "CALC1:MARK1:X 2000000");
         }
     }
 }
