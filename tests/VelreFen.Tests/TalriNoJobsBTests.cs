@@ -129,8 +129,10 @@ namespace VelreFen.Tests
                 Assert.Equal(5, d.WCDMAFDD.CodeDomainAnalyzer.Signal.Antenna["Ant2"].BSCPICHCode);
                 d.WCDMAFDD.CodeDomainAnalyzer.ChannelDetection.Table.BaseStation.BSChannelTableData(
                     new[] { 7 }, new[] { 1 }, new[] { 0 }, new[] { 0 }, new[] { 4 }, new[] { 2 }, new[] { true }, new[] { -3.5 });
+                d.UtilityFunctions.WriteToInstrument("CALC2:MARK:FUNC:WCDP:BTS:RES 0.25\n");
+                Assert.Equal(0.25, d.WCDMAFDD.Results["C2"].GetBSResults(BSResults.FreqErr));
             }, "INST BWCD", "CONF:WCDP:MEAS OCCUPIEDBANDWIDTH", "CONF:WCDP:MEAS?", "CDP:UCP:ANT2:CODE 5",
-               "CONF:WCDP:CTAB:DATA 7,1,0,0,4,2,ON,-3.5");
+               "CONF:WCDP:CTAB:DATA 7,1,0,0,4,2,ON,-3.5", "CALC2:MARK:FUNC:WCDP:BTS:RES? FERR");
         }
 
         [Fact]
