@@ -114,7 +114,9 @@ namespace VelreFen.Tests
                 d.cdma2000.Analysis.Markers["M2"].PICH();
                 d.UtilityFunctions.WriteToInstrument("CALC:MARK2:FUNC:CDP:RES 0.97\n");
                 Assert.Equal(0.97, d.cdma2000.Analysis.Markers["M2"].MarkerResult(C2KResultType.RHO));
-            }, "INST:SEL BC2K", "CALC:MARK2:FUNC:PICH", "CALC:MARK2:FUNC:CDP:RES? RHO");
+                d.SweepCoupling.SweepPoints = 4;
+                Assert.Equal(new[] { 0.0, 1, 2, 3 }, d.cdma2000.Analysis.Results.ReadChannelTableResults());
+            }, "INST:SEL BC2K", "CALC:MARK2:FUNC:PICH", "CALC:MARK2:FUNC:CDP:RES? RHO", ":TRAC:DATA? CTAB");
         }
 
         [Fact]
