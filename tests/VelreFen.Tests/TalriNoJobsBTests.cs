@@ -64,6 +64,26 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T33_BluetoothAnalyzer_ModulationSummarySplitsByStandard()
+        {
+            // The trace values of the stand-in are the point indexes: BR gives six packet fields,
+            // EDR eight, and the rest are the modulation records of ten values each.
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 16;
+                d.BluetoothAnalyzer.Configuration.Standard = BTOStandard.BR;
+                var br = d.BluetoothAnalyzer.Analysis.Results.FetchModulationCharacteristicsSummary(1);
+                Assert.Equal(5, br.PacketInfo.UpperLimit);
+                Assert.Equal(6, br.ModulationCharacteristics[0].CurrentValue);
+                d.SweepCoupling.SweepPoints = 18;
+                d.BluetoothAnalyzer.Configuration.Standard = BTOStandard.EDR;
+                var edr = d.BluetoothAnalyzer.Analysis.Results.FetchModulationCharacteristicsSummary(1);
+                Assert.Equal(7, edr.PacketInfo.UpperLimit);
+                Assert.Equal(8, edr.ModulationCharacteristics[0].CurrentValue);
+            }, ":TRAC1? TRACE1");
+        }
+
+        [Fact]
         public void T34_PowerMeter()
         {
             Run(d =>
@@ -94,7 +114,9 @@ namespace VelreFen.Tests
                 d.cdma2000.Analysis.Markers["M2"].PICH();
                 d.UtilityFunctions.WriteToInstrument("CALC:MARK2:FUNC:CDP:RES 0.97\n");
                 Assert.Equal(0.97, d.cdma2000.Analysis.Markers["M2"].MarkerResult(C2KResultType.RHO));
-            }, "INST:SEL BC2K", "CALC:MARK2:FUNC:PICH", "CALC:MARK2:FUNC:CDP:RES? RHO");
+                d.SweepCoupling.SweepPoints = 4;
+                Assert.Equal(new[] { 0.0, 1, 2, 3 }, d.cdma2000.Analysis.Results.ReadChannelTableResults());
+            }, "INST:SEL BC2K", "CALC:MARK2:FUNC:PICH", "CALC:MARK2:FUNC:CDP:RES? RHO", ":TRAC:DATA? CTAB");
         }
 
         [Fact]
@@ -109,8 +131,10 @@ namespace VelreFen.Tests
                 Assert.Equal(5, d.WCDMAFDD.CodeDomainAnalyzer.Signal.Antenna["Ant2"].BSCPICHCode);
                 d.WCDMAFDD.CodeDomainAnalyzer.ChannelDetection.Table.BaseStation.BSChannelTableData(
                     new[] { 7 }, new[] { 1 }, new[] { 0 }, new[] { 0 }, new[] { 4 }, new[] { 2 }, new[] { true }, new[] { -3.5 });
+                d.UtilityFunctions.WriteToInstrument("CALC2:MARK:FUNC:WCDP:BTS:RES 0.25\n");
+                Assert.Equal(0.25, d.WCDMAFDD.Results["C2"].GetBSResults(BSResults.FreqErr));
             }, "INST BWCD", "CONF:WCDP:MEAS OCCUPIEDBANDWIDTH", "CONF:WCDP:MEAS?", "CDP:UCP:ANT2:CODE 5",
-               "CONF:WCDP:CTAB:DATA 7,1,0,0,4,2,ON,-3.5");
+               "CONF:WCDP:CTAB:DATA 7,1,0,0,4,2,ON,-3.5", "CALC2:MARK:FUNC:WCDP:BTS:RES? FERR");
         }
 
         [Fact]
@@ -191,6 +215,19 @@ namespace VelreFen.Tests
                 Assert.Equal(1.25, window.PhaseErrorPeak.Current);
                 Assert.Equal(1.25, window.PhaseErrorPeak.Average);
             }, "INST DDEM", "CALC2:MARK:FUNC:DDEM:STAT:PERR? PEAK", "CALC2:MARK:FUNC:DDEM:STAT:PERR? PAVG");
+        }
+
+        [Fact]
+        public void T44_VectorSignalAnalysis_SymbolsFollowTheWindowFormat()
+        {
+            // The stand-in's trace values are the point indexes, so "10" reads 16 in hexadecimal.
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 11;
+                var analysis = d.VectorSignalAnalysis.Analysis;
+                analysis.Windows["Win2"].Display.ResultFormat = VSAResultFormat.Hexadecimal;
+                Assert.Equal(16, analysis.Trace.FetchSymbols(2)[10]);
+            }, "CALC2:FORM ", ":TRAC2? STR", "CALC2:FORM?");
         }
 
         [Fact]
@@ -368,8 +405,15 @@ namespace VelreFen.Tests
                 IIviSpecAn specAn = d;
                 specAn.Frequency.ConfigureStartStop(1e6, 3e6);
                 Assert.Equal(1e6, specAn.Frequency.Start);
+                specAn.Acquisition.Configure(false, 3, Ivi.SpecAn.DetectorType.Sample, Ivi.SpecAn.VerticalScale.Logarithmic);
+                Assert.Equal(3, specAn.Acquisition.NumberOfSweeps);
                 specAn.Marker.Enabled = true;
-            }, "FREQ:STAR 1000000", "FREQ:STOP 3000000");
+                specAn.Marker.Position = 2e6;
+                Assert.Equal(2e6, specAn.Marker.Query().Position);
+                d.SweepCoupling.SweepPoints = 5;
+                d.Frequency.Span = 2e6;
+                Assert.Equal(5, specAn.Traces["TR1"].FetchY(specAn.Traces.CreateSpectrum(5)).ValidPointCount);
+            }, "FREQ:STAR 1000000", "FREQ:STOP 3000000", "SWE:COUN 3", "CALC1:MARK1:X 2000000");
         }
     }
 }
