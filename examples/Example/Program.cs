@@ -78,7 +78,7 @@ namespace Example
         /// <summary>TalriNo: open with ID query and reset, set and read a few settings, read a trace, close.</summary>
         private static void TalriNoExample(string resource)
         {
-            var driver = new VelreFen.TalriNo.TalriNo(resource, true, true, "QueryInstrStatus=true");
+            var driver = new VelreFen.TalriNo.TalriNo(resource, true, true, "QueryInstrumentStatus=true");
             try
             {
                 Console.WriteLine(driver.Identity.InstrumentManufacturer + " " + driver.Identity.InstrumentModel

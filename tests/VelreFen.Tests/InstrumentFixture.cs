@@ -36,7 +36,8 @@ namespace VelreFen.Tests
         public bool Received(string command) => _server.Log.Any(c => string.Equals(c.Trim(), command, StringComparison.OrdinalIgnoreCase));
 
         /// <summary>Writes a configuration store with one session named <paramref name="name"/> for this stand-in
-        /// and makes it the process default store; returns its path.</summary>
+        /// and makes it the process default store; returns its path. The location is process-wide, so test classes
+        /// that call this share the xunit collection "IviConfigurationStore".</summary>
         public string UseConfigStore(string name, string driverSetup = "")
         {
             string path = Path.Combine(Path.GetTempPath(), "IviConfigurationStore-" + Guid.NewGuid().ToString("N") + ".xml");

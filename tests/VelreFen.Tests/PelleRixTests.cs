@@ -14,6 +14,7 @@ namespace VelreFen.Tests
     using TriggerSource = VelreFen.PelleRix.TriggerSource;
     using AmplitudeUnits = VelreFen.PelleRix.AmplitudeUnits;
 
+    [Collection("IviConfigurationStore")]
     public class PelleRixTests
     {
         /// <summary>A reply the PelleRix ID check accepts (its own simulation reply).</summary>

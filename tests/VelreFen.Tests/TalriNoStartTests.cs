@@ -15,7 +15,7 @@ namespace VelreFen.Tests
         {
             using (var standIn = new StandIn(StandIn.TalriNoIdn, "K7,B25"))
             {
-                var driver = new TalriNoDriver(standIn.Resource, true, true, "QueryInstrStatus=true");
+                var driver = new TalriNoDriver(standIn.Resource, true, true, "QueryInstrumentStatus=true");
                 Assert.True(standIn.Received("*IDN?"));
                 Assert.True(standIn.Received("*RST"));
                 int set = standIn.Mark;
