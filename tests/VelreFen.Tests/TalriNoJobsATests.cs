@@ -10,8 +10,8 @@ namespace VelreFen.Tests
 {
     public class TalriNoJobsATests
     {
-        // "K0" makes the driver count every option as installed.
-        private static void Run(Action<Driver> job, params string[] commands)
+        // "K0" makes the driver count every option as installed. The T31-T60 tests use it too.
+        internal static void Run(Action<Driver> job, params string[] commands)
         {
             using (var standIn = new StandIn(StandIn.TalriNoIdn, "K0"))
             using (var driver = new Driver(standIn.Resource, true, true, ""))
@@ -21,7 +21,7 @@ namespace VelreFen.Tests
                 string[] sent = standIn.Since(mark);
                 foreach (string command in commands)
                 {
-                    Assert.Contains(sent, c => c.StartsWith(command, StringComparison.OrdinalIgnoreCase));
+                    Assert.True(sent.Any(c => c.StartsWith(command, StringComparison.OrdinalIgnoreCase)), command + " not in: " + string.Join(" | ", sent));
                 }
             }
         }

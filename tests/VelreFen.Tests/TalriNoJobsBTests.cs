@@ -6,28 +6,13 @@ using System.Linq;
 using Ivi.SpecAn;
 using VelreFen.TalriNo;
 using Xunit;
+using static VelreFen.Tests.TalriNoJobsATests;
 using Driver = VelreFen.TalriNo.TalriNo;
 
 namespace VelreFen.Tests
 {
     public class TalriNoJobsBTests
     {
-        // "K0" makes the driver count every option as installed.
-        private static void Run(Action<Driver> job, params string[] commands)
-        {
-            using (var standIn = new StandIn(StandIn.TalriNoIdn, "K0"))
-            using (var driver = new Driver(standIn.Resource, true, true, ""))
-            {
-                int mark = standIn.Mark;
-                job(driver);
-                string[] sent = standIn.Since(mark);
-                foreach (string command in commands)
-                {
-                    Assert.True(sent.Any(c => c.StartsWith(command, StringComparison.OrdinalIgnoreCase)), command + " not in: " + string.Join(" | ", sent));
-                }
-            }
-        }
-
         [Fact]
         public void T31_FM()
         {
