@@ -1,6 +1,7 @@
 // Stand-in for the instrument (the spectrum analyzer the drivers talk to): a plain SCPI server on 127.0.0.1.
 // It keeps the settings it is sent and answers their queries with the stored text (or 0), answers the common
-// queries, sends trace data of the sweep-points length, keeps mass-memory blocks and logs what it receives.
+// queries, sends trace data of the sweep-points length, keeps data blocks (mass-memory files, and blocks sent as
+// settings) and logs what it receives.
 // No measurement answers: trace values are the point index.
 using System;
 using System.Buffers.Binary;
@@ -255,6 +256,10 @@ namespace InstrumentStandIn
                     {
                         _settings.Clear();
                     }
+                    else if (block != null)
+                    {
+                        _settings[key] = Encoding.Latin1.GetString(Block(block));
+                    }
                     else if (argument.Length > 0 && !key.StartsWith("*", StringComparison.Ordinal))
                     {
                         _settings[key == "FORM:DATA" ? "FORM" : key] = argument;
@@ -326,12 +331,12 @@ namespace InstrumentStandIn
             return result;
         }
 
-        // TRAC?, TRAC2:DATA?, TRAC:IQ:DATA?, TRAC:IQ:DATA:MEM? ... but not settings such as TRAC:IQ:DATA:FORM?
+        // TRAC?, TRAC2:DATA?, TRAC:DATA:X?, TRAC:IQ:DATA?, TRAC:IQ:DATA:MEM? ... but not settings such as TRAC:IQ:DATA:FORM?
         private static bool IsTrace(string key)
         {
             string[] nodes = key.Split(':');
             string last = nodes[nodes.Length - 1];
-            return nodes[0].StartsWith("TRAC", StringComparison.Ordinal) && (nodes.Length == 1 || last == "DATA" || last == "MEM");
+            return nodes[0].StartsWith("TRAC", StringComparison.Ordinal) && (nodes.Length == 1 || last == "DATA" || last == "MEM" || key.EndsWith(":DATA:X", StringComparison.Ordinal));
         }
 
         // Brings a header to one form, so that a setting and its query meet: no leading ':', short upper-case

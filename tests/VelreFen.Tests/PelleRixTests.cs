@@ -318,14 +318,16 @@ namespace VelreFen.Tests
             Sent(s, "MMEM:STOR:STAT 1,'setup1'");
             Sent(s, "MMEM:LOAD:STAT 1,'setup1'");
             Sent(s, "MMEM:STOR:CSV:STAT 1,'trace1'");
-            string local = Path.GetTempFileName();
+            string local = Path.GetTempFileName(), saved = Path.GetTempFileName();
             try
             {
                 File.WriteAllBytes(local, new byte[] { 65, 66 });
                 d.FileFph.LoadDatasetFromFile(local);
                 Assert.Contains(s.Log, c => c.StartsWith("SYST:SET", StringComparison.Ordinal) && c.EndsWith("#12AB", StringComparison.Ordinal));
+                d.FileFph.SaveDatasetToFile(saved);
+                Assert.Equal(new byte[] { 65, 66 }, File.ReadAllBytes(saved));
             }
-            finally { File.Delete(local); }
+            finally { File.Delete(local); File.Delete(saved); }
         });
 
         [Fact]

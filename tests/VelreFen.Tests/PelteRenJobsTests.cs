@@ -98,6 +98,8 @@ namespace VelreFen.Tests
             double[] y = Sa.Trace["TR1"].FetchY(TraceResultType.Trace1);
             Assert.Contains(_standIn.Log, c => c.Trim() == ":TRAC? TRACE1");
             Assert.Equal(11, y.Length);
+            Assert.Equal(11, Sa.Trace["TR1"].FetchX().Length);
+            Assert.Contains(_standIn.Log, c => c.Trim() == ":TRAC:DATA:X? TRACE1");
         }
 
         [Fact]
