@@ -25,6 +25,8 @@ namespace InstrumentStandIn
         private readonly List<string> _log = new List<string>();
         private readonly List<TcpClient> _clients = new List<TcpClient>();
         private TcpListener _listener;
+        // Bit 0 of the event status register: every operation completes at once, so *OPC sets it.
+        private bool _operationComplete;
 
         public ScpiServer(int port, string idn, string options = "0")
         {
@@ -256,6 +258,10 @@ namespace InstrumentStandIn
                     {
                         _settings.Clear();
                     }
+                    else if (key == "*OPC" || key == "*CLS")
+                    {
+                        _operationComplete = key == "*OPC";
+                    }
                     else if (block != null)
                     {
                         _settings[key] = Encoding.Latin1.GetString(Block(block));
@@ -278,6 +284,11 @@ namespace InstrumentStandIn
                 else if (key == "*OPC")
                 {
                     reply = "1";
+                }
+                else if (key == "*ESR")
+                {
+                    reply = _operationComplete ? "1" : "0";
+                    _operationComplete = false;
                 }
                 else if (key == "SYST:ERR" || key == "SYST:ERR:NEXT" || key == "SYST:ERR:ALL")
                 {

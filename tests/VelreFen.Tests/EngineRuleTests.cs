@@ -108,7 +108,7 @@ namespace VelreFen.Tests
                 int mark = s.Mark;
                 sa.Measurement.Initiate();
                 Assert.Equal(0.0, sa.Frequency.CenterFrequency);
-                Assert.Equal(new[] { "*CLS", "INIT", "*OPC", "FREQ:CENT?" }, s.Since(mark));
+                Assert.Equal(new[] { "*CLS", "INIT", "*OPC", "*ESR?", "FREQ:CENT?" }, s.Since(mark));
                 d.Close();
             }
         }

@@ -2,8 +2,12 @@
 // instrument stand-in: the command text that reaches the stand-in and the reply parsed back.
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using VelreFen.PelteRen;
 using Xunit;
 
@@ -81,6 +85,32 @@ namespace VelreFen.Tests
             Assert.True(_standIn.Received("ABOR"));
             Assert.True(_standIn.Received("INIT"));
             Assert.Equal(AcquisitionStatus.Complete, Sa.Measurement.AcquisitionStatus());
+        }
+
+        [Fact]
+        public void OpcWait_ThrowsTimeoutWhenTheInstrumentNeverCompletes()
+        {
+            // An instrument that answers every query with 0, *ESR? included, so no operation ever completes.
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task.Run(() =>
+            {
+                using TcpClient client = listener.AcceptTcpClient();
+                var reader = new StreamReader(client.GetStream());
+                var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\n" };
+                for (string line; (line = reader.ReadLine()) != null;)
+                {
+                    string[] replies = line.Split(';').Where(c => c.Contains('?')).Select(c => c.Trim() == "*IDN?" ? StandIn.PelteRenIdn : "0").ToArray();
+                    if (replies.Length > 0)
+                        writer.WriteLine(string.Join(";", replies));
+                }
+            });
+            var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
+            driver.UtilityFunctions.OPCTimeout = 50;
+            var error = Assert.Throws<Ivi.Driver.MaxTimeExceededException>(() => driver.SpectrumAnalyzer["Win0"].Measurement.Initiate());
+            Assert.Equal("Timeout of operation completed has been exceeded", error.Message);
+            driver.Close();
+            listener.Stop();
         }
 
         [Fact]

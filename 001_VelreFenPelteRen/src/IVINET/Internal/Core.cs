@@ -69,7 +69,7 @@ namespace IVINET.Internal
 
         public bool OptionChecking { get; set; }
 
-        /// <summary>Called by CallOPCCallback after a command carrying *OPC was sent; none by default.</summary>
+        /// <summary>Called by CallOPCCallback after a command carrying *OPC was sent, instead of its own wait; none by default.</summary>
         public OPCDelegate OPCCallback { get; set; }
 
         /// <summary>
@@ -409,7 +409,7 @@ namespace IVINET.Internal
             Write(command + "\n");
             if (opc)
             {
-                CallOPCCallback();
+                CallOPCCallback(false);
             }
         }
 
@@ -571,11 +571,26 @@ namespace IVINET.Internal
             NISession.Write("*CLS\n");
         }
 
-        protected void CallOPCCallback()
+        /// <summary>
+        /// Waits after a command carrying *OPC: runs the caller's OPCCallback where one is set; else, when no
+        /// query reply is pending, polls *ESR? until the instrument reports operation complete (bit 0), for at
+        /// most OpcTimeout ms. A pending query reply only arrives once the query is done, so its read is the wait.
+        /// </summary>
+        protected void CallOPCCallback(bool replyPending = true)
         {
             if (OPCCallback != null)
             {
                 OPCCallback();
+                return;
+            }
+            var watch = System.Diagnostics.Stopwatch.StartNew();
+            while (!replyPending && (int.Parse(GetFirstLine(Query("*ESR?\n")), NumberStyles.Integer, CultureInfo.InvariantCulture) & 1) == 0)
+            {
+                if (watch.ElapsedMilliseconds > OpcTimeout)
+                {
+                    throw new MaxTimeExceededException(Errors.VI_ERROR_TMO_MSG);
+                }
+                System.Threading.Thread.Sleep(1);
             }
         }
 
