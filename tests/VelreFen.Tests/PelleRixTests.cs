@@ -407,6 +407,11 @@ namespace VelreFen.Tests
             Sent(s, "CALC1:MARK2:STAT ON");
             spec.Marker.MakeDelta(true);
             Sent(s, "CALC1:DELT2:STAT ON");
+            spec.Marker.MakeDelta(false);
+            spec.Marker.ConfigureEnabled(true, "TR2");
+            spec.Marker.Position = 1e9;
+            Sent(s, "CALC2:MARK2:STAT ON");
+            Sent(s, "CALC2:MARK2:X 1000000000");
         });
     }
 }

@@ -43,10 +43,10 @@ namespace VelreFen.PelleRix
             }
             set
             {
+                // The marker handle is resolved again whenever the marker name changes, and the name
+                // is kept only once it resolves; the delta handle is resolved on each use.
+                rsMarker = (PelleRixTraceMarker)pelleRix.Trace[_strActiveTrace].Marker[value];
                 _strActiveMarker = value;
-                // The marker handle is resolved again whenever the marker name changes; the delta
-                // handle is resolved on each use.
-                rsMarker = (PelleRixTraceMarker)pelleRix.Trace[_strActiveTrace].Marker[_strActiveMarker];
             }
         }
 
@@ -65,8 +65,8 @@ namespace VelreFen.PelleRix
 
         public void ConfigureEnabled(bool enabled, string markerTraceName)
         {
-            Enabled = enabled;
             this.Trace = markerTraceName;
+            Enabled = enabled;
         }
 
         /// <summary>
@@ -111,13 +111,11 @@ namespace VelreFen.PelleRix
             }
         }
 
-        IIviSpecAnMarkerFrequencyCounter _iviSpecAnMarkerFrequencyCounter;
         public IIviSpecAnMarkerFrequencyCounter FrequencyCounter
         {
             get {
-                if (_iviSpecAnMarkerFrequencyCounter == null)
-                    _iviSpecAnMarkerFrequencyCounter = new IviSpecAnMarkerFrequencyCounter(rsMarker);
-                return _iviSpecAnMarkerFrequencyCounter;
+                // Built for the current marker, which ActiveMarker and Trace may have changed.
+                return new IviSpecAnMarkerFrequencyCounter(rsMarker);
             }
         }
 
@@ -309,8 +307,8 @@ namespace VelreFen.PelleRix
             }
             set
             {
-                // Changing the trace does not re-resolve the marker handles; they stay bound to
-                // the trace used when ActiveMarker was last set.
+                // The marker handle is resolved again on the new trace, like ActiveMarker does.
+                rsMarker = (PelleRixTraceMarker)pelleRix.Trace[value].Marker[_strActiveMarker];
                 _strActiveTrace = value;
             }
         }
