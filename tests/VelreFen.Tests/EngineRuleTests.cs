@@ -208,7 +208,7 @@ namespace VelreFen.Tests
                 Assert.Empty(s.Since(mark));
                 d.Close();
             }
-            using (var s = new StandIn(StandIn.TalriNoIdn, "K0"))
+            using (var s = new StandIn(StandIn.TalriNoIdn))
             {
                 var d = new TalriNoDriver(s.Resource, false, false, "");
                 int mark = s.Mark;
@@ -257,7 +257,7 @@ namespace VelreFen.Tests
         [Fact]
         public void StoreSession_OptionsWinAndVirtualNamesResolveToPhysicalKeys()
         {
-            using (var s = new StandIn(StandIn.TalriNoIdn, "K0"))
+            using (var s = new StandIn(StandIn.TalriNoIdn))
             {
                 string path = Path.Combine(Path.GetTempPath(), "IviConfigurationStore-" + Guid.NewGuid().ToString("N") + ".xml");
                 File.WriteAllText(path, "<IviConfigurationStore><DriverSession Name=\"Rules\" DriverSetup=\"QueryInstrumentStatus=false\" IOResourceDescriptor=\"" +

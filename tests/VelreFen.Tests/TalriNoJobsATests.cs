@@ -10,10 +10,11 @@ namespace VelreFen.Tests
 {
     public class TalriNoJobsATests
     {
-        // "K0" makes the driver count every option as installed. The T31-T60 tests use it too.
+        // The stand-in reports the options that the option checks of the T04-T60 jobs ask for.
         internal static void Run(Action<Driver> job, params string[] commands)
         {
-            using (var standIn = new StandIn(StandIn.TalriNoIdn, "K0"))
+            using (var standIn = new StandIn(StandIn.TalriNoIdn,
+                "B10,B17,B21,K6,K7,K7S,K8,K10,K15,K17,K18,K30,K54,K60,K70,K72,K76,K82,K91,K95,K96,K100,K101,K106,K118,K144,K149,K192,K201,K553"))
             using (var driver = new Driver(standIn.Resource, true, true, ""))
             {
                 int mark = standIn.Mark;

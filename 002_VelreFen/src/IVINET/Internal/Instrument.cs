@@ -123,6 +123,8 @@ namespace IVINET.Internal
 
         public InstrumentOptions InstrOptions { get; }
 
+        public bool Simulating => _simulating;
+
         /// <summary>
         /// True when the model is one of the '|'-separated names. A name matches the model's start
         /// when no letter follows it there: "FSW" matches "FSW-26", "FSV" matches "FSV3007" but not

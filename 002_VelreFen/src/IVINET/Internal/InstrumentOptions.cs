@@ -6,8 +6,8 @@ using Ivi.Driver;
 namespace IVINET.Internal
 {
     /// <summary>
-    /// The options the instrument reports on *OPT?, and the option checks. An option list holding
-    /// "K0" (the simulated instrument's list) counts as having every option.
+    /// The options the instrument reports on *OPT?, and the option checks. While simulating, an
+    /// option list holding "K0" (the simulated instrument's list) counts as having every option.
     /// Complex option strings list alternatives separated by '|': "MODEL(OPT|OPT)" needs the model
     /// and one of the options ("MODEL()" the model only, "(OPT|OPT)" one of the options on any
     /// model), a plain "OPT" needs the option, e.g. "FSW(K40)|FSWP()".
@@ -62,7 +62,7 @@ namespace IVINET.Internal
 
         public bool SimpleIsAvailable(string option)
         {
-            return _options.Contains("K0") || _options.Contains(option.Trim().ToUpperInvariant());
+            return (_instrument.Simulating && _options.Contains("K0")) || _options.Contains(option.Trim().ToUpperInvariant());
         }
 
         /// <summary>
