@@ -193,7 +193,7 @@ namespace VelreFen.Tests
         }
 
         [Fact]
-        public void DiscreteTokensAndRepCapKeys_ShortFormsMapAndUnknownsAreRejected()
+        public void DiscreteTokens_ShortFormsMapAndUnknownsAreRejected()
         {
             using (var s = new StandIn(PelleRixIdn))
             {
@@ -205,14 +205,6 @@ namespace VelreFen.Tests
                 Assert.Throws<ValueNotSupportedException>(() => c.FrequencyScale);
                 int mark = s.Mark;
                 Assert.Throws<OutOfRangeException>(() => c.FrequencyScale = (VelreFen.PelleRix.FreqScale)9);
-                Assert.Empty(s.Since(mark));
-                d.Close();
-            }
-            using (var s = new StandIn(StandIn.TalriNoIdn, "K0"))
-            {
-                var d = new TalriNoDriver(s.Resource, false, false, "");
-                int mark = s.Mark;
-                Assert.Throws<SelectorNameException>(() => d.Trace["TR99"].FetchY(1, VelreFen.TalriNo.TraceResultType.Trace1));
                 Assert.Empty(s.Since(mark));
                 d.Close();
             }

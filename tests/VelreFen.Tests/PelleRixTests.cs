@@ -53,7 +53,7 @@ namespace VelreFen.Tests
                 byName.Close();
 
                 int mark = s.Mark;
-                var sim = new PelleRix("TCPIP::192.0.2.1::5025::SOCKET", true, true, "Simulate=true");
+                var sim = new PelleRix(s.Resource, true, true, "Simulate=true");
                 sim.Frequency.Center = 3e9;
                 Assert.Equal(3e9, sim.Frequency.Center);
                 Assert.Empty(s.Since(mark));

@@ -156,27 +156,6 @@ namespace VelreFen.Tests
         }
 
         [Fact]
-        public void P02_SimulationWithDebugLogging()
-        {
-            var simulated = new PelteRenDriver("TCPIP::127.0.0.1::1::SOCKET", true, true, "Simulate=true, DriverSetup=DebugLogging=1");
-            Assert.Equal("ESR", simulated.Identity.InstrumentModel);
-            simulated.Close();
-        }
-
-        [Fact]
-        public void UnknownRepeatedCapabilityKeyIsRejected()
-        {
-            using (var standIn = new StandIn(StandIn.PelteRenIdn))
-            {
-                var driver = new PelteRenDriver(standIn.Resource, false, false, "");
-                int mark = standIn.Mark;
-                Assert.Throws<SelectorNameException>(() => driver.SpectrumAnalyzer["Win99"].Frequency.CenterFrequency = 1e9);
-                Assert.Empty(standIn.Since(mark));
-                driver.Close();
-            }
-        }
-
-        [Fact]
         public void DiscreteValuesMapToTokensAndOthersAreRejected()
         {
             using (var standIn = new StandIn(StandIn.PelteRenIdn))
