@@ -94,8 +94,10 @@ namespace VelreFen.Tests
             {
                 var driver = new PelteRenDriver(standIn.Resource, false, false, "");
                 var utility = driver.UtilityFunctions;
+                int mark = standIn.Mark;
                 utility.WriteToInstrument("SENS:FREQ:CENT 1000000\n");
                 Assert.Equal("1000000", utility.QueryString("SENS:FREQ:CENT?\n"));
+                Assert.Equal(new[] { "SENS:FREQ:CENT 1000000", "SENS:FREQ:CENT?" }, standIn.Since(mark).Take(2));
                 Assert.Equal(1000000.0, utility.QueryDouble("SENS:FREQ:CENT?\n"));
 
                 string source = Path.GetTempFileName(), copy = Path.GetTempFileName();
@@ -106,20 +108,23 @@ namespace VelreFen.Tests
                 File.Delete(source);
                 File.Delete(copy);
 
-                utility.SetStatusRegister(StatusRegister.Operation, StatusRegisterQuestionable.Power, 0, 1, 2, 3);
-                Assert.True(standIn.Received(":STAT:OPER:ENAB 1") && standIn.Received("PTR 2") && standIn.Received("NTR 3"));
+                utility.SetStatusRegister(StatusRegister.Questionable, StatusRegisterQuestionable.Power, 0, 1, 2, 3);
+                Assert.True(standIn.Received(":STAT:QUES:POW:ENAB 1") && standIn.Received("PTR 2") && standIn.Received("NTR 3"));
+                Assert.Equal(1, utility.GetStatusRegister(StatusRegister.Questionable, StatusRegisterQuestionable.Power, 0, StatusRegisterPart.Enable));
+                Assert.True(standIn.Received(":STAT:QUES:POW:ENAB?"));
 
                 utility.CalibrationAutoAveraging = CalibrationAutoAveraging.Manual;
+                Assert.True(standIn.Received("CAL:AUTO:AVER MANUAL"));
                 Assert.Equal(CalibrationAutoAveraging.Manual, utility.CalibrationAutoAveraging);
 
-                utility.OPCTimeout = 15000;
-                Assert.Equal(15000, utility.OPCTimeout);
-                utility.VisaTimeout = 4000;
-                Assert.Equal(4000, utility.VisaTimeout);
-                utility.OptionChecking = true;
-                Assert.True(utility.OptionChecking);
+                // The stand-in answers no command without '?', so the query waits out the VISA timeout just set.
+                utility.VisaTimeout = 300;
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                Assert.Throws<Ivi.Driver.IOException>(() => utility.QueryString("*WAI\n"));
+                Assert.InRange(watch.ElapsedMilliseconds, 250, 5000);
+                mark = standIn.Mark;
                 utility.ClearStatus();
-                Assert.True(standIn.Received("*CLS"));
+                Assert.Contains("*CLS", standIn.Since(mark));
                 Assert.Equal("Bellefen&Prisator,ESR-7,1316.3003K07/101234,3.40", utility.IDNQueryResponse);
                 driver.Close();
             }

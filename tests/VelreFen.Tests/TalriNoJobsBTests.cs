@@ -130,7 +130,7 @@ namespace VelreFen.Tests
                 d.TDSCDMA.BSMode();
                 d.TDSCDMA.Measurement = TDSMeasurement.ACLR;
                 Assert.Equal(TDSMeasurement.ACLR, d.TDSCDMA.Measurement);
-            }, "INST BTDS");
+            }, "INST BTDS", "CONF:CDP:MEAS ACLR", "CONF:CDP:MEAS?");
         }
 
         [Fact]
@@ -142,7 +142,7 @@ namespace VelreFen.Tests
                 var pcfich = d.LTEDownlink.Configuration.IQMeasurements.SignalDescription.PCFICH;
                 pcfich.RelativePowerFSV = -3;
                 Assert.Equal(-3, pcfich.RelativePowerFSV);
-            }, "INST:SEL LTE");
+            }, "INST:SEL LTE", "CONF:DL:PCF:POW -3", "CONF:DL:PCF:POW?");
         }
 
         [Fact]
@@ -332,7 +332,8 @@ namespace VelreFen.Tests
                 d.Marker["M2"].Enabled = true;
                 d.Marker["M2"].Position = 1.5e9;
                 Assert.Equal(1.5e9, d.Marker["M2"].Position);
-                Assert.Equal(0.0, d.Marker["M2"].Amplitude);
+                d.UtilityFunctions.WriteToInstrument("CALC1:MARK2:Y -42.5\n");
+                Assert.Equal(-42.5, d.Marker["M2"].Amplitude);
             }, "CALC1:MARK2 ON", "CALC1:MARK2:X 1500000000", "CALC1:MARK2:Y?");
         }
 
