@@ -48,7 +48,7 @@ namespace InstrumentStandIn
         {
             int port = args.Length > 0 ? int.Parse(args[0], CultureInfo.InvariantCulture) : 5025;
             string idn = args.Length > 1 ? args[1] : "Instrument Stand-In,SCPI Server,0,1.0";
-            ScpiServer server = new ScpiServer(port, idn);
+            ScpiServer server = new ScpiServer(port, idn, args.Length > 2 ? args[2] : "0");
             server.Start();
             Console.WriteLine("Listening on 127.0.0.1:" + server.Port);
             Thread.Sleep(Timeout.Infinite);
