@@ -38,9 +38,26 @@ namespace Ivi.Driver
         string Vendor { get; }
     }
 
-    public interface IIviDriverOperation { }
+    public interface IIviDriverOperation
+    {
+        bool Cache { get; set; }
+        string DriverSetup { get; }
+        string IOResourceDescriptor { get; }
+        string LogicalName { get; }
+        bool QueryInstrumentStatus { get; set; }
+        bool RangeCheck { get; set; }
+        bool Simulate { get; }
+        void InvalidateAllAttributes();
+    }
 
-    public interface IIviDriverUtility { }
+    public interface IIviDriverUtility
+    {
+        void Disable();
+        ErrorQueryResult ErrorQuery();
+        void Reset();
+        void ResetWithDefaults();
+        SelfTestResult SelfTest();
+    }
 
     public interface IIviDriverLock { }
 

@@ -283,7 +283,7 @@ namespace IVINET.Internal
         }
 
         /// <summary>Forgets every cached value, e.g. after a reset.</summary>
-        protected void ResetAttributeCache()
+        public void ResetAttributeCache()
         {
             foreach (Attr attr in _attributes.Values)
             {

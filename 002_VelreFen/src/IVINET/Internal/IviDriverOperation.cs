@@ -15,6 +15,25 @@ namespace IVINET.Internal
             _core = core;
         }
 
+        public bool Cache { get => _core.Properties.Cache; set => _core.Properties.Cache = value; }
+
+        public string DriverSetup => _core.Properties.DriverSetup;
+
+        public string IOResourceDescriptor => _core.Properties.IOResourceDescriptor;
+
+        public string LogicalName => _core.Properties.LogicalName;
+
+        public bool QueryInstrumentStatus { get => _core.QueryInstrumentStatus; set => _core.QueryInstrumentStatus = value; }
+
+        public bool RangeCheck { get => _core.RangeCheck; set => _core.RangeCheck = value; }
+
+        public bool Simulate => _core.Simulating;
+
+        public void InvalidateAllAttributes()
+        {
+            _core.SetAttributesToDefault();
+        }
+
         public void OnCoercion(object value, object coercedValue)
         {
             if (_core.Properties != null && _core.Properties.RecordCoercions && !Equals(value, coercedValue))
@@ -34,6 +53,32 @@ namespace IVINET.Internal
         public IviDriverUtility(Core core)
         {
             _core = core;
+        }
+
+        public void Disable()
+        {
+            _core.Disable();
+        }
+
+        public ErrorQueryResult ErrorQuery()
+        {
+            return _core.IO.QueryErrorLast();
+        }
+
+        public void Reset()
+        {
+            _core.Reset();
+        }
+
+        /// <summary>The driver keeps no user defaults, so this is the plain reset.</summary>
+        public void ResetWithDefaults()
+        {
+            _core.Reset();
+        }
+
+        public SelfTestResult SelfTest()
+        {
+            return _core.IO.SelfTest();
         }
     }
 }
