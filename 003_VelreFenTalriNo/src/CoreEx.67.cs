@@ -76,9 +76,9 @@ namespace VelreFen.TalriNo
                 DefaultInstrSetup();
             // Remaining part of initialization
             Properties.DriverSetup = optionString;
-            // The resource name doubles as the logical name here.
+            // The logical name is the session name the driver was opened with (empty for a resource string).
             Properties.IOResourceDescriptor = resourceName;
-            Properties.LogicalName = resourceName;
+            Properties.LogicalName = IviSessionName ?? string.Empty;
             Properties.InstrumentManufacturer = Instrument.Manufacturer;
             Properties.InstrumentFirmwareRevision = Instrument.FirmwareRevision;
 		}

@@ -72,7 +72,7 @@ namespace VelreFen.PelleRix
 				DefaultInstrSetup();
 			Properties.DriverSetup = optionString;
 			Properties.IOResourceDescriptor = resourceName;
-			Properties.LogicalName = resourceName;
+			Properties.LogicalName = IviSessionName ?? string.Empty;
 			Properties.InstrumentManufacturer = Instrument.Manufacturer;
 			Properties.InstrumentFirmwareRevision = Instrument.FirmwareRevision;
 		}
