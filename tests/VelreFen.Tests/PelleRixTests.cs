@@ -76,6 +76,13 @@ namespace VelreFen.Tests
             Assert.Contains("*RST", s.Since(mark));
             Assert.Equal(0, d.UtilityFunctions.SelfTest().Code);
             Assert.Contains("*TST?", s.Since(mark));
+            Assert.Equal(0, d.Utility.ErrorQuery().Code);
+            Assert.Contains("SYST:ERR?", s.Since(mark));
+            d.DriverOperation.QueryInstrumentStatus = false;
+            mark = s.Mark;
+            d.Frequency.Center = 2e9;
+            Assert.Equal(2e9, d.Frequency.Center);
+            Assert.Equal(new[] { "FREQ:CENT 2000000000", "FREQ:CENT?" }, s.Since(mark));
         });
 
         [Fact]

@@ -73,12 +73,13 @@ namespace VelreFen.Tests
                 Assert.Equal("3.40", driver.Identity.InstrumentFirmwareRevision);
                 Assert.Equal("2.28.0.0", driver.Identity.Revision);
                 Assert.Contains("ESW", driver.Identity.GetSupportedInstrumentModels());
-                Assert.NotNull(driver.DriverOperation);
-                Assert.NotNull(driver.Utility);
+                driver.DriverOperation.RangeCheck = false;
+                driver.SpectrumAnalyzer["Win0"].Measurement.SEM.Subblock["ESB1"].SubblockCount = 17;
+                Assert.True(standIn.Received("ESP:SBC 17"));
 
                 int mark = standIn.Mark;
-                driver.UtilityFunctions.Reset();
-                Assert.Equal(0, driver.UtilityFunctions.SelfTest().Code);
+                driver.Utility.Reset();
+                Assert.Equal(0, driver.Utility.SelfTest().Code);
                 Assert.Empty(driver.UtilityFunctions.ErrorQueryAll());
                 Assert.Equal(new[] { "*RST", "*OPC?", "*IDN?", "*OPT?", "*CLS" }, standIn.Since(mark).Take(5));
                 Assert.Contains("*TST?", standIn.Since(mark));

@@ -61,8 +61,14 @@ namespace VelreFen.Tests
                 Assert.Equal("Bellefen&Prisator", driver.Identity.InstrumentManufacturer);
                 Assert.Equal("6.0.0", driver.Identity.Revision);
                 Assert.Contains("FSW", driver.Identity.GetSupportedInstrumentModels());
-                Assert.NotNull(driver.DriverOperation);
-                Assert.NotNull(driver.Utility);
+                int mark = standIn.Mark;
+                driver.Utility.Reset();
+                Assert.Contains("*RST", standIn.Since(mark));
+                driver.DriverOperation.QueryInstrumentStatus = false;
+                mark = standIn.Mark;
+                driver.Frequency.CenterFrequency = 2e9;
+                Assert.Equal(2e9, driver.Frequency.CenterFrequency);
+                Assert.Equal(new[] { "FREQ:CENT 2000000000", "FREQ:CENT?" }, standIn.Since(mark));
                 driver.Close();
             }
         }
