@@ -390,8 +390,8 @@ namespace VelreFen.PelteRen
 			A(1150853, "IQ_DATA_FORMAT", DataType.Int32, Access.ReadWrite, "TRAC:IQ:DATA:FORM", pelteren_rngTraceFormat);
 			A(1150854, "IQ_SAMPLE_RATE", DataType.Real64, Access.ReadWrite, "TRAC:IQ:SRAT");
 			A(1150856, "IQ_RECORD_LENGTH", DataType.Int32, Access.ReadWrite, "TRAC:IQ:RLEN");
-			A(1150858, "IQ_DATA_STATE", DataType.Boolean, Access.ReadWrite, "TRAC:IQ:EVAL");
-			A(1150861, "IQ_DATA_AVER_STATE", DataType.Boolean, Access.ReadWrite, "TRAC:IQ:EVAL");
+			A(1150858, "IQ_DATA_STATE", DataType.Boolean, Access.ReadWrite, "TRAC:IQ");
+			A(1150861, "IQ_DATA_AVER_STATE", DataType.Boolean, Access.ReadWrite, "TRAC:IQ:AVER");
 			A(1150862, "IQ_DATA_AVER_COUNT", DataType.Int32, Access.ReadWrite, "TRAC:IQ:AVER:COUN");
 			A(1150863, "IQ_DATA_GATE_STATE", DataType.Boolean, Access.ReadWrite, "TRAC:IQ:EGAT");
 			A(1150864, "IQ_DATA_GATE_TYPE", DataType.Int32, Access.ReadWrite, "TRAC:IQ:EGAT:TYPE", pelteren_rngIQDataGateType);
@@ -581,13 +581,13 @@ namespace VelreFen.PelteRen
 			A(1151385, "SE_LIST_RANG_INP_GAIN_LEVEL", DataType.Int32, Access.ReadWrite, "LIST:RANG{Range}:INP:GAIN");
 			A(1151387, "IQ_MAX_BANDWIDTH_EXTENSION", DataType.Boolean, Access.ReadWrite, "TRAC:IQ:WBAN");
 			A(1151388, "IQ_MAX_BANDWIDTH_VALUE", DataType.Real64, Access.ReadWrite, "TRAC:IQ:WBAN:MBW");
-			A(1151389, "IQ_MAX_BANDWIDTH_MAX", DataType.Int32, Access.ReadWrite, "IQ:BWID:MODE", pelteren_rngMinMax);
+			A(1151389, "IQ_MAX_BANDWIDTH_MAX", DataType.Int32, Access.ReadWrite, "TRAC:IQ:WBAN:MBW", pelteren_rngMinMax);
 			A(1151390, "IQ_BANDWIDTH_MODE", DataType.Int32, Access.ReadWrite, "IQ:BWID:MODE", pelteren_rngIQBandwidthMode);
 			A(1151391, "IQ_BANDWIDTH_RESOLUTION", DataType.Real64, Access.ReadWrite, "IQ:BWID:RES");
 			A(1151392, "IQ_SWAP_IQ", DataType.Boolean, Access.ReadWrite, "SENS:SWAP");
 			A(1151393, "IQ_FFT_ALGORITHM", DataType.Int32, Access.ReadWrite, "IQ:FFT:ALG", pelteren_rngIQFFTAlgorithm);
 			A(1151394, "IQ_FFT_LENGTH", DataType.Int32, Access.ReadWrite, "IQ:FFT:LENG");
-			A(1151395, "IQ_FFT_WIN_LENGTH", DataType.Int32, Access.ReadWrite, "IQ:FFT:LENG");
+			A(1151395, "IQ_FFT_WIN_LENGTH", DataType.Int32, Access.ReadWrite, "IQ:FFT:WIND:LENG");
 			A(1151396, "IQ_FFT_WIN_OVERLAP", DataType.Real64, Access.ReadWrite, "IQ:FFT:WIND:OVER");
 			A(1151397, "IQ_FFT_WINDOW_TYPE", DataType.Int32, Access.ReadWrite, "IQ:FFT:WIND:TYPE", pelteren_rngIQFFTWindowType);
 			A(1151398, "IQ_APC_STATE", DataType.Boolean, Access.ReadWrite, "TRAC:IQ:APC");

@@ -106,6 +106,8 @@ namespace VelreFen.Tests
             Sa.Measurement.IQ.SampleRate = 32e6;
             Assert.Equal(32e6, SentNumber("TRAC:IQ:SRAT"));
             Assert.Equal(32e6, Sa.Measurement.IQ.SampleRate);
+            Sa.Measurement.IQ.Acquisition = true;
+            Assert.Equal("ON", Sent("TRAC:IQ"));
         }
 
         [Fact]
