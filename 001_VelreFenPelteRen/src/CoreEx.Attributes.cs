@@ -483,7 +483,7 @@ namespace VelreFen.PelteRen
 			A(1151110, "AMPL_HIGHPASS_FILTER", DataType.Boolean, Access.ReadWrite, "INP:FILT:HPAS");
 			A(1151111, "AMPL_RF_INPUT", DataType.Int32, Access.ReadWrite, "INP:SEL", pelteren_rngRFInputEnabled);
 			A(1151114, "LIMIT_LINE_ACTIVE", DataType.String, Access.ReadOnly, "CALC{Window}:LIM{Limit}:ACT", read: pelteren_ReadOnlyCollection_ReadCallback);
-			A(1151116, "DISP_CHANNEL_BAR_STATE", DataType.Boolean, Access.ReadWrite, "DISP:SBAR");
+			A(1151116, "DISP_CHANNEL_BAR_STATE", DataType.Boolean, Access.ReadWrite, "DISP:ANN:CBAR");
 			A(1151117, "DISP_FORMAT", DataType.Int32, Access.ReadWrite, "DISP:FORM", pelteren_rngDISPFormat);
 			A(1151118, "DISP_TRACE_Y_AUTO", DataType.None, Access.WriteOnly, "DISP:TRAC:Y:AUTO ONCE");
 			A(1151119, "DISP_THEME_CATALOG", DataType.String, Access.ReadOnly, "DISP:THEM:CAT", read: pelteren_ReadOnlyCollection_ReadCallback);

@@ -131,6 +131,8 @@ namespace VelreFen.Tests
             Sa.Display.LogRange = 80;
             Assert.Equal(80, SentNumber("DISP:TRAC:Y"));
             Assert.Equal(80, Sa.Display.LogRange);
+            Sa.Display.ChannelBarEnabled = true;
+            Assert.Equal("ON", Sent("DISP:ANN:CBAR"));
         }
 
         [Fact]
