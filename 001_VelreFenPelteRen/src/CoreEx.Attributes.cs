@@ -498,7 +498,7 @@ namespace VelreFen.PelteRen
 			A(1151141, "SEQUENCER_MODE", DataType.Int32, Access.ReadWrite, "INIT:SEQ:MODE", pelteren_rngSequencerMode);
 			A(1151149, "MEAS_POW_STANDARD_CATALOG", DataType.String, Access.ReadOnly, "CALC:MARK:FUNC:POW:STAN:CAT", read: pelteren_ReadOnlyCollection_ReadCallback);
 			A(1151150, "POWER_ALT_CHANNEL_WEIGHTING_FILTER_STATE", DataType.Boolean, Access.ReadWrite, "SENS:POW:ACH:FILT:STAT:ALT{Channel}");
-			A(1151151, "POWER_ALT_CHANNEL_WEIGHTING_FILTER_ALPHA_VALUE", DataType.Real64, Access.ReadWrite, "SENS:POW:ACH:FILT:ALPH:ALL");
+			A(1151151, "POWER_ALT_CHANNEL_WEIGHTING_FILTER_ALPHA_VALUE", DataType.Real64, Access.ReadWrite, "SENS:POW:ACH:FILT:ALPH:ALT{Channel}");
 			A(1151152, "MEAS_POW_CHAN_SPACING", DataType.Real64, Access.ReadWrite, "SENS:POW:ACH:SPAC:CHAN{TXChannel}");
 			A(1151153, "POW_CHANNEL_BANDWIDTH", DataType.Real64, Access.ReadWrite, "SENS:POW:ACH:BAND:CHAN{TXChannel}");
 			A(1151154, "POWER_CHANNEL_WEIGHTING_FILTER", DataType.Boolean, Access.ReadWrite, "SENS:POW:ACH:FILT:STAT:CHAN{TXChannel}");
@@ -563,8 +563,8 @@ namespace VelreFen.PelteRen
 			A(1151366, "MSR_NUMBER_OF_SUBBLOCKS", DataType.Int32, Access.ReadWrite, "POW:ACH:SBC");
 			A(1151367, "MSR_GAP_CHANNEL_SPACING", DataType.Real64, Access.ReadWrite, "POW:ACH:SPAC:GAP{Gap}");
 			A(1151368, "MSR_GAP_CHANNEL_BANDWIDTHS", DataType.Real64, Access.ReadWrite, "POW:ACH:BAND:GAP{Gap}");
-			A(1151369, "MSR_GAP_WEIGHTING_FILTER_STATE", DataType.Boolean, Access.ReadWrite, "POW:ACH:FILT:STAT:SBL:CHAN");
-			A(1151370, "MSR_GAP_WEIGHTING_FILTER_ROLL_OFF_FACTOR", DataType.Real64, Access.ReadWrite, "POW:ACH:FILT:ALPH:SBL:CHAN");
+			A(1151369, "MSR_GAP_WEIGHTING_FILTER_STATE", DataType.Boolean, Access.ReadWrite, "POW:ACH:FILT:GAP{Gap}");
+			A(1151370, "MSR_GAP_WEIGHTING_FILTER_ROLL_OFF_FACTOR", DataType.Real64, Access.ReadWrite, "POW:ACH:FILT:ALPH:GAP{Gap}");
 			A(1151371, "MSR_GAP_LIMIT_RELATIVE_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:LIM:ACP:GAP{Gap}:REL:STAT");
 			A(1151372, "MSR_GAP_LIMIT_RELATIVE", DataType.Real64, Access.ReadWrite, "CALC{Window}:LIM:ACP:GAP{Gap}:REL", read: pelteren_GapLimit_ReadCallback, write: pelteren_GapLimit_WriteCallback);
 			A(1151373, "MSR_GAP_LIMIT_ABSOLUTE_STATE", DataType.Boolean, Access.ReadWrite, "CALC{Window}:LIM:ACP:GAP{Gap}:ABS:STAT");
@@ -604,7 +604,7 @@ namespace VelreFen.PelteRen
 			A(1151409, "SEM_SUBBLOCK_FAST_SEM", DataType.Boolean, Access.ReadWrite, "ESP{ESPSubblock}:HSP");
 			A(1151410, "SEM_SUBBLOCK_RANGE_COUNT", DataType.Int32, Access.ReadOnly, "ESP{ESPSubblock}:RANG:COUN");
 			A(1151411, "SEM_SUBBLOCK_MSR_BAND_CATEGORY", DataType.Int32, Access.ReadWrite, "ESP{ESPSubblock}:MSR:BCAT", pelteren_rngSpectrumEmissionMaskMSRBandCategory);
-			A(1151412, "SEM_SUBBLOCK_MSR_RF_BANDWIDTH", DataType.Real64, Access.ReadWrite, "POW:ACH:SBL:RFBW");
+			A(1151412, "SEM_SUBBLOCK_MSR_RF_BANDWIDTH", DataType.Real64, Access.ReadWrite, "ESP{ESPSubblock}:MSR:RFBW");
 			A(1151413, "SEM_SUBBLOCK_MSR_GSM_PRESENT", DataType.Boolean, Access.ReadWrite, "ESP{ESPSubblock}:MSR:GSM:CPR");
 			A(1151414, "SEM_SUBBLOCK_MSR_LTE_PRESENT", DataType.Boolean, Access.ReadWrite, "ESP{ESPSubblock}:MSR:LTE:CPR");
 			A(1151415, "SEM_SUBBLOCK_MSR_APPLY", DataType.None, Access.WriteOnly, "ESP{ESPSubblock}:MSR:APPL");

@@ -185,6 +185,8 @@ namespace VelreFen.Tests
             Sa.Measurement.Power.Select = MeasPowerSelect.ChannelPower;
             Assert.Equal("CHANNELPOWER", Sent("CALC:MARK:FUNC:POW:SEL"));
             Assert.Equal(MeasPowerSelect.ChannelPower, Sa.Measurement.Power.Select);
+            Sa.Measurement.Power.MSRACLR.Gap["Gap2"].WeightingFilterRollOffFactor = 0.22;
+            Assert.Equal(0.22, SentNumber("POW:ACH:FILT:ALPH:GAP2"));
         }
 
         [Fact]
@@ -193,6 +195,8 @@ namespace VelreFen.Tests
             Sa.Measurement.SEM.Mode = ESPMode.Manual;
             Assert.Equal("MANUAL", Sent("CALC:LIM:ESP:MODE"));
             Assert.Equal(ESPMode.Manual, Sa.Measurement.SEM.Mode);
+            Sa.Measurement.SEM.Subblock["ESB2"].MSR.RFBandwidth = 20e6;
+            Assert.Equal(20e6, SentNumber("ESP2:MSR:RFBW"));
         }
 
         [Fact]
