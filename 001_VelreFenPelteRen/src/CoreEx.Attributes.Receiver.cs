@@ -475,7 +475,7 @@ namespace VelreFen.PelteRen
 			A(1151655, "TRACKING_GENERATOR_POWER_STOP", DataType.Real64, Access.ReadWrite, "SOUR:POW:STOP");
 			A(1151692, "RF_SWITCH_NETWORK_ADDRESS", DataType.String, Access.ReadWrite, "CORR:SWIT:ADDR", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151693, "RF_SWITCH_COMMENT", DataType.String, Access.ReadWrite, "CORR:SWIT:COMM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
-			A(1151695, "RF_SWITCH_COMMAND", DataType.String, Access.ReadWrite, "CORR:SWIT:COMM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
+			A(1151695, "RF_SWITCH_COMMAND", DataType.String, Access.ReadWrite, "CORR:SWIT:CMD", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151696, "RF_SWITCH_COMMAND_EXECUTE", DataType.None, Access.WriteOnly, "CORR:SWIT:EXEC");
 			A(1151697, "RF_SWITCH_NAME", DataType.String, Access.ReadWrite, "CORR:SWIT:NAME", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151698, "RF_SWITCH_INPUT", DataType.Int32, Access.ReadWrite, "CORR:SWIT:INP", pelteren_rngRFSwitchInput);

@@ -337,6 +337,8 @@ namespace VelreFen.Tests
             Assert.Equal("ON", Sent("CONF:AUX:ENAB"));
             Assert.Equal("CALIBRATION", Sent("CALC:INP"));
             Assert.Equal(ServiceInput.Calibration, _driver.CommonConfiguration.Service.InputSource);
+            _driver.CommonConfiguration.Transducer.RFSwitch.Command = "POS2";
+            Assert.Equal("'POS2'", Sent("CORR:SWIT:CMD"));
         }
 
         [Fact]
