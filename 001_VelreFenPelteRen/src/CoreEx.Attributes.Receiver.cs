@@ -378,7 +378,7 @@ namespace VelreFen.PelteRen
 			A(1150371, "OUT_UPORT_VALUE", DataType.String, Access.ReadWrite, "CONF:AUX:CONT", read: pelteren_stringToBin_ReadCallback, write: pelteren_stringToBin_WriteCallback);
 			A(1150632, "HCOPY_ABORT", DataType.None, Access.WriteOnly, "HCOP:ABOR");
 			A(1150634, "HCOPY_COLOR", DataType.Boolean, Access.ReadWrite, "HCOP:COL");
-			A(1150635, "HCOPY_PRINT", DataType.None, Access.WriteOnly, "HCOP:IMM{Destination}:NEXT");
+			A(1150635, "HCOPY_PRINT", DataType.None, Access.WriteOnly, "*WAI;HCOP:IMM{Destination};*WAI");
 			A(1150636, "HCOPY_PRINT_NEXT", DataType.None, Access.WriteOnly, "HCOP:IMM{Destination}:NEXT");
 			A(1150637, "HCOPY_DEVICE_DESTINATION", DataType.Int32, Access.ReadWrite, "HCOP:DEV", pelteren_rngHcopyDevice);
 			A(1150639, "HCOPY_DEVICE_LANG_OUT_FORM", DataType.Int32, Access.ReadWrite, "HCOP:DEV:LANG", pelteren_rngHcopyDeviceLang);
@@ -437,7 +437,7 @@ namespace VelreFen.PelteRen
 			A(1151230, "INPUT_UPORT_VALUE", DataType.String, Access.ReadOnly, "CONF:AUX:STAT", read: pelteren_stringToBin_ReadCallback);
 			A(1151231, "SERVICE_INP_SOURCE", DataType.Int32, Access.ReadWrite, "CALC:INP", pelteren_rngServiceInput);
 			A(1151234, "SERVICE_CAL_FREQ_RF_SPECTRUM", DataType.Int32, Access.ReadWrite, "CALC:FR", pelteren_rngServiceCalibrationFrequencyRFSpectrum);
-			A(1151235, "SERVICE_CAL_FREQ_MW_DIST", DataType.Int32, Access.ReadWrite, "CALC:FR", pelteren_rngServiceCalibrationFrequencyMW);
+			A(1151235, "SERVICE_CAL_FREQ_MW_DIST", DataType.Int32, Access.ReadWrite, "DIAG:SERV:INP:MC:DIST", pelteren_rngServiceCalibrationFrequencyMW);
 			A(1151236, "SERVICE_CAL_FREQ_MW", DataType.Real64, Access.ReadWrite, "CALC:FREQ");
 			A(1151240, "TRAN_SEL_NAME", DataType.String, Access.ReadWrite, "CORR:TRAN:SEL", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151241, "TRAN_UNIT", DataType.Int32, Access.ReadWrite, "CORR:TRAN:UNIT", pelteren_rngTFacUnit, read: pelteren_quotedInt_ReadCallback, write: pelteren_quotedInt_WriteCallback);
@@ -489,7 +489,7 @@ namespace VelreFen.PelteRen
 			A(1151712, "TSET_INPUT_ACTIVE", DataType.String, Access.ReadOnly, "CORR:TSET{RF}:ACT");
 			A(1151713, "SERVICE_CAL_AUTO_POWER_REDUCTION", DataType.Boolean, Access.ReadWrite, "CALC:APR");
 			A(1151714, "SERVICE_CAL_KIT_ADDITIONAL_DIRECTORY", DataType.String, Access.ReadWrite, "CALC:USER:PATH", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
-			A(1151715, "SERVICE_CAL_FREQ_MICROWAVE", DataType.Real64, Access.ReadWrite, "CALC:FREQ");
+			A(1151715, "SERVICE_CAL_FREQ_MICROWAVE", DataType.Real64, Access.ReadWrite, "DIAG:SERV:INP:MC:CFR");
 			A(1151722, "RF_SWITCH_RANGE_COMMAND", DataType.String, Access.ReadWrite, "CORR:SWIT:RANG{TransducerRange}:COMM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1151723, "RF_SWITCH_RANGE_COMMAND_EXECUTE", DataType.None, Access.WriteOnly, "CORR:SWIT:RANG{TransducerRange}:EXEC");
 			A(1151754, "TEST_REPORT_TITLE_ENABLED", DataType.Boolean, Access.ReadWrite, "HCOP:TREP:ITEM:TITL:STAT");
