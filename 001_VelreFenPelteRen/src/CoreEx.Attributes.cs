@@ -184,7 +184,7 @@ namespace VelreFen.PelteRen
 			A(1150500, "EXTERNAL_GATE_TRACE_COMMENT", DataType.String, Access.ReadWrite, "SWE:EGAT:TRAC{Trace}:COMM", read: pelteren_quotedString_ReadCallback, write: pelteren_quotedString_WriteCallback);
 			A(1150501, "VIDEO_TRIGGER_LEVEL", DataType.Real64, Access.ReadWrite, "TRIG:LEV:VID");
 			A(1150502, "TRIGGER_IFP_LEVEL", DataType.Real64, Access.ReadWrite, "TRIG:LEV:IFP");
-			A(1150503, "TRIGGER_IFP_OFFSET", DataType.Real64, Access.ReadWrite, "TRIG:HOLD");
+			A(1150503, "TRIGGER_IFP_OFFSET", DataType.Real64, Access.ReadWrite, "TRIG:IFP:HOLD");
 			A(1150504, "TRIGGER_IFP_HYSTERESIS", DataType.Real64, Access.ReadWrite, "TRIG:IFP:HYST");
 			A(1150505, "TRIGGER_TIME_INTERVAL", DataType.Real64, Access.ReadWrite, "TRIG:TIME:RINT");
 			A(1150522, "EXTERNAL_MIXER_SIGNAL_ID_MODE", DataType.Int32, Access.ReadWrite, "MIX:SIGN", pelteren_rngOffOnAuto);
@@ -210,7 +210,7 @@ namespace VelreFen.PelteRen
 			A(1150542, "EXTERNAL_MIXER_HIGH_HARMONIC", DataType.Int32, Access.ReadWrite, "MIX:HARM:HIGH:VAL");
 			A(1150543, "AMPL_RF_COUPLING", DataType.Int32, Access.ReadWrite, "INP:COUP", pelteren_rngCoupling);
 			A(1150544, "AMPL_EATT_STATE", DataType.Boolean, Access.ReadWrite, "INP:EATT:STAT");
-			A(1150545, "AMPL_EATT_AUTO", DataType.Boolean, Access.ReadWrite, "INP:ATT:AUTO");
+			A(1150545, "AMPL_EATT_AUTO", DataType.Boolean, Access.ReadWrite, "INP:EATT:AUTO");
 			A(1150546, "AMPL_EATT_VALUE", DataType.Int32, Access.ReadWrite, "INP:EATT");
 			A(1150549, "NOISE_INP_PRES_STAT", DataType.Boolean, Access.ReadWrite, "INP:PRES");
 			A(1150550, "AMPL_PREAMPLIFIER", DataType.Boolean, Access.ReadWrite, "INP:GAIN:STAT");
@@ -734,8 +734,8 @@ namespace VelreFen.PelteRen
 			A(1151635, "ATTENUATION_UP_DOWN", DataType.Int32, Access.WriteOnly, "INP:ATT", pelteren_rngUpDown);
 			A(1151636, "ATTENUATION_GET_MIN", DataType.Int32, Access.ReadOnly, "INP:ATT? MIN");
 			A(1151637, "ATTENUATION_GET_MAX", DataType.Int32, Access.ReadOnly, "INP:ATT? MAX");
-			A(1151674, "ATTENUATION_IF_AUTO", DataType.Boolean, Access.ReadWrite, "INP:ATT:AUTO");
-			A(1151675, "ATTENUATION_IF", DataType.Int32, Access.ReadWrite, "INP:ATT");
+			A(1151674, "ATTENUATION_IF_AUTO", DataType.Boolean, Access.ReadWrite, "IF:ATT:AUTO");
+			A(1151675, "ATTENUATION_IF", DataType.Int32, Access.ReadWrite, "IF:ATT");
 			A(1151676, "ATTENUATION_LIMITER", DataType.Boolean, Access.ReadWrite, "INP:ATT:LIM");
 			A(1151677, "INP_PRESELECTOR_FILTER_SPLIT_STATE", DataType.Boolean, Access.ReadWrite, "INP:PRES:FILT:SPL");
 			A(1151678, "AMPL_LNA_PREAMPLIFIER_AUTO", DataType.Boolean, Access.ReadWrite, "INP:GAIN:LNA:AUTO");
