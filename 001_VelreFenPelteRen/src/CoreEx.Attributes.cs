@@ -381,7 +381,7 @@ namespace VelreFen.PelteRen
 			A(1150840, "SE_LIST_RANG_DEL", DataType.None, Access.WriteOnly, "LIST:RANG{Range}:DEL");
 			A(1150841, "SE_LIST_RANG_COUNT", DataType.Int32, Access.ReadOnly, "LIST:RANG:COUNt");
 			A(1150842, "SE_PEAK_SEARCH", DataType.None, Access.WriteOnly, "CALC{Window}:PEAK", null, Flags.RS_VAL_WAIT_FOR_OPC_AFTER_WRITES);
-			A(1150844, "SE_LIST_RANG_LIMIT", DataType.Real64, Access.ReadWrite, "LIST:RANG{Range}:LIM:STOP");
+			A(1150844, "SE_LIST_RANG_LIMIT", DataType.Real64, Access.ReadWrite, "LIST:RANG{Range}:LIM");
 			A(1150845, "SE_LIST_RANG_LIMIT_START", DataType.Real64, Access.ReadWrite, "LIST:RANG{Range}:LIM:STAR");
 			A(1150846, "SE_LIST_RANG_LIMIT_STOP", DataType.Real64, Access.ReadWrite, "LIST:RANG{Range}:LIM:STOP");
 			A(1150847, "SE_LIST_RANG_LIMIT_STATE", DataType.Boolean, Access.ReadWrite, "LIST:RANG{Range}:LIM:STAT");
