@@ -138,6 +138,8 @@ namespace VelreFen.Tests
             Sa.Measurement.IQ.SampleRate = 32e6;
             Assert.Equal(32e6, SentNumber("TRAC:IQ:SRAT"));
             Assert.Equal(32e6, Sa.Measurement.IQ.SampleRate);
+            Sa.Measurement.IQ.Acquisition = true;
+            Assert.Equal("ON", Sent("TRAC:IQ"));
         }
 
         [Fact]
@@ -161,6 +163,8 @@ namespace VelreFen.Tests
             Sa.Display.LogRange = 80;
             Assert.Equal(80, SentNumber("DISP:TRAC:Y"));
             Assert.Equal(80, Sa.Display.LogRange);
+            Sa.Display.ChannelBarEnabled = true;
+            Assert.Equal("ON", Sent("DISP:ANN:CBAR"));
         }
 
         [Fact]
@@ -213,6 +217,8 @@ namespace VelreFen.Tests
             Sa.Measurement.Power.Select = MeasPowerSelect.ChannelPower;
             Assert.Equal("CHANNELPOWER", Sent("CALC:MARK:FUNC:POW:SEL"));
             Assert.Equal(MeasPowerSelect.ChannelPower, Sa.Measurement.Power.Select);
+            Sa.Measurement.Power.MSRACLR.Gap["Gap2"].WeightingFilterRollOffFactor = 0.22;
+            Assert.Equal(0.22, SentNumber("POW:ACH:FILT:ALPH:GAP2"));
         }
 
         [Fact]
@@ -221,6 +227,8 @@ namespace VelreFen.Tests
             Sa.Measurement.SEM.Mode = ESPMode.Manual;
             Assert.Equal("MANUAL", Sent("CALC:LIM:ESP:MODE"));
             Assert.Equal(ESPMode.Manual, Sa.Measurement.SEM.Mode);
+            Sa.Measurement.SEM.Subblock["ESB2"].MSR.RFBandwidth = 20e6;
+            Assert.Equal(20e6, SentNumber("ESP2:MSR:RFBW"));
         }
 
         [Fact]
@@ -361,6 +369,8 @@ namespace VelreFen.Tests
             Assert.Equal("ON", Sent("CONF:AUX:ENAB"));
             Assert.Equal("CALIBRATION", Sent("CALC:INP"));
             Assert.Equal(ServiceInput.Calibration, _driver.CommonConfiguration.Service.InputSource);
+            _driver.CommonConfiguration.Transducer.RFSwitch.Command = "POS2";
+            Assert.Equal("'POS2'", Sent("CORR:SWIT:CMD"));
         }
 
         [Fact]
