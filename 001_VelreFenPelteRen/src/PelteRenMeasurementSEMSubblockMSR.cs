@@ -2,6 +2,77 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenMeasurementSEMSubblockMSR'.</para>
+	/// </summary>
+	public interface IPelteRenMeasurementSEMSubblockMSR : IVINET.Internal.IRCValue
+	{
+		// attribute values
+
+		/// <summary>
+		///	<para>Specifies the MSR Band Category for multi-standard radio (MSR) measurements.</para>
+		/// <para>Range:</para>
+		/// <para>MSRBandCategory.Band1 to MSRBandCategory.User</para>
+		/// <para></para>
+		/// <para>*RST: MSRBandCategory.Band1</para>
+		/// </summary>
+		MSRBandCategory BandCategory { get; set; }
+
+		/// <summary>
+		///	<para>Specifies the RF bandwidth in MSR measurements.</para>
+		/// <para></para>
+		/// <para></para>
+		/// <para>*RST: 1.0000e+006</para>
+		/// </summary>
+		double RFBandwidth { get; set; }
+
+		/// <summary>
+		///	<para>Specifies whether GSM interferer signals are present in multi-standard radio (MSR) measurements.</para>
+		/// <para>Range:</para>
+		/// <para>false to true</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool GSMPresent { get; set; }
+
+		/// <summary>
+		///	<para>Specifies whether LTE interferer signals are present in multi-standard radio (MSR) measurements.</para>
+		/// <para>Range:</para>
+		/// <para>false to true</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool LTEPresent { get; set; }
+
+		// members
+		/// <summary>
+		///	<para>Adds new subblock to SEM measurement.</para>
+		/// <para></para>
+		/// </summary>
+		void Apply();
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenMeasurementSEMSubblockMSR'.</para>

@@ -61,36 +61,6 @@ namespace VelreFen.PelteRen
 		AcquisitionStatus AcquisitionStatus();
 	}
 	
-	/// <summary>
-	/// Analog demodulation settings and results; the trigger level that applies depends on
-	/// TriggerSource.
-	/// </summary>
-	public interface IPelteRenSpectrumAnalyzerMeasurementADEM : IVINET.Internal.IRCValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		IPelteRenSpectrumAnalyzerMeasurementADEMConfiguration Configuration{ get; }
-		
-		IPelteRenSpectrumAnalyzerMeasurementADEMAnalysis Analysis{ get; }
-		
-		AdemTriggerSource TriggerSource{ get; set; }
-		
-		double TriggerAMLevelAbs{ get; set; }
-		
-		double TriggerAMLevelRelative{ get; set; }
-		
-		double TriggerFMLevel{ get; set; }
-		
-		double TriggerPMLevel{ get; set; }
-		/// <summary>
-		/// These methods take the current measured value as the reference for relative results of
-		/// the matching detector.
-		/// </summary>
-		void AMMeasToReferenceValue();
-		void PMMeasToReferenceValue();
-		void FMMeasToReferenceValue();
-		
-		IVINET.Internal.RC<IPelteRenSpectrumAnalyzerMeasurementADEMDetector> Detector{ get; }
-	}
-	
 	public interface IPelteRenSpectrumAnalyzerMeasurementADEMAnalysis : IVINET.Internal.IRCValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		ADEMResultUnit ResultUnit{ get; set; }
@@ -690,12 +660,5 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		void ConfigureAllLimits(double[] limits);
 		double[] QueryAllLimits();
-	}
-	
-	public interface IPelteRenSpectrumAnalyzerMeasurementSEMStandardFiles : IVINET.Internal.IRCValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		void Restore();
-		void Load(string filename);
-		void Save(string filename);
 	}
 }

@@ -2,6 +2,91 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementADEM'.</para>
+	/// <para>Provides access to configuring, performing and evaluating ADEM measurements.</para>
+	/// </summary>
+	public interface IPelteRenSpectrumAnalyzerMeasurementADEM : IVINET.Internal.IRCValue
+	{
+		// RCs
+		IPelteRenSpectrumAnalyzerMeasurementADEMConfiguration Configuration { get; }
+		IPelteRenSpectrumAnalyzerMeasurementADEMAnalysis Analysis { get; }
+		IVINET.Internal.RC<IPelteRenSpectrumAnalyzerMeasurementADEMDetector> Detector { get; }
+
+		// properties
+		/// <summary>
+		///	<para>Specifies which signal is used for triggering the audio signal demodulation.</para>
+		/// <para>If you select Internal,  the trigger is the corresponding tracking generator output level.</para>
+		/// <para>Range:</para>
+		/// <para>AdemTriggerSource.Internal to AdemTriggerSource.Fm</para>
+		/// <para></para>
+		/// <para>*RST: AdemTriggerSource.Internal</para>
+		/// </summary>
+		AdemTriggerSource TriggerSource { get; set; }
+
+		/// <summary>
+		///	<para>Sets the absolute threshold for AM demodulation. If internal triggering is used,</para>
+		///	<para>the AF frequency gets demodulated when the threshold is exceeded. If a demodulator is used as trigger, this command has no effect.</para>
+		/// <para>This setting has no effect on Software-Based AM, Internal Software-Based AM triggering is always no threshold.</para>
+		/// <para></para>
+		/// <para>*RST: -120 dBm</para>
+		/// </summary>
+		double TriggerAMLevelAbs { get; set; }
+
+		/// <summary>
+		///	<para>Sets the relative threshold for AM demodulation. If internal triggering is</para>
+		///	<para>used, the audio frequency gets demodulated when the threshold is exceeded relatively to the reference value.</para>
+		/// <para>If a demodulator is used as trigger, this command has no effect.</para>
+		/// <para>This setting has no effect on Software-Based AM, Internal Software-Based AM triggering is always no threshold.</para>
+		/// <para></para>
+		/// <para>*RST: 3 dB</para>
+		/// </summary>
+		double TriggerAMLevelRelative { get; set; }
+
+		/// <summary>
+		///	<para>Sets the trigger threshold for FM demodulation.</para>
+		///	<para>If a demodulator is used as trigger, this command has no effect.</para>
+		/// <para></para>
+		/// <para>*RST: 0.5</para>
+		/// </summary>
+		double TriggerFMLevel { get; set; }
+
+		/// <summary>
+		///	<para>Sets the trigger threshold for PM demodulation.</para>
+		///	<para>If a demodulator is used as trigger, this command has no effect.</para>
+		/// <para></para>
+		/// <para>*RST: 0.5</para>
+		/// </summary>
+		double TriggerPMLevel { get; set; }
+
+		// members
+		void AMMeasToReferenceValue();
+
+		void PMMeasToReferenceValue();
+
+		void FMMeasToReferenceValue();
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementADEM'.</para>

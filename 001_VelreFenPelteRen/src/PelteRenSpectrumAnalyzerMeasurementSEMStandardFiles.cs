@@ -2,6 +2,44 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMStandardFiles'.</para>
+	/// <para>Saves/restores SEM standard data as files on the instrument file system.</para>
+	/// </summary>
+	public interface IPelteRenSpectrumAnalyzerMeasurementSEMStandardFiles : IVINET.Internal.IRCValue
+	{
+
+		// members
+		void Restore();
+
+		/// <param name="filename">SOURCE\Documents\SEMdata\standard1.xml</param>
+		void Load(string filename);
+
+		/// <param name="filename">SOURCE\Documents\SEMdata\standard1.xml</param>
+		void Save(string filename);
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMStandardFiles'.</para>

@@ -2,6 +2,120 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblock'.</para>
+	/// <para>Configures SEM subblocks of the ESPI family and gives access to the subblock-specific settings.</para>
+	/// </summary>
+	public interface IPelteRenSpectrumAnalyzerMeasurementSEMSubblock : IVINET.Internal.IRCValue
+	{
+		// RCs
+		IPelteRenMeasurementSEMSubblockMSR MSR { get; }
+		IPelteRenSpectrumAnalyzerMeasurementSEMSubblockStandardFiles StandardFiles { get; }
+		IVINET.Internal.RC<IPelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepList> SweepList { get; }
+
+		// properties
+		/// <summary>
+		///	<para>Sets the center frequency of the corresponding subblock. The center frequency is sticky, i.e.</para>
+		///	<para>sending *RST does not change it.</para>
+		/// <para></para>
+		/// <para>*RST: 1 GHz</para>
+		/// </summary>
+		double CenterFrequency { get; set; }
+
+		/// <summary>
+		///	<para>Specifies the number of SEM subblocks to be checked.</para>
+		/// <para>Range:</para>
+		/// <para>1 to 16</para>
+		/// <para></para>
+		/// <para>*RST: 1</para>
+		/// </summary>
+		int SubblockCount { get; set; }
+
+		/// <summary>
+		///	<para>Specifies the power reference for a subblock.</para>
+		/// <para>Range:</para>
+		/// <para>SEMPowerRefType.Automatic to SEMPowerRefType.Reference</para>
+		/// <para></para>
+		/// <para>*RST: SEMPowerRefType.Absolute</para>
+		/// </summary>
+		SEMPowerRefType PowerReferenceType { get; set; }
+
+		/// <summary>
+		///	<para>Specifies the bandwidth of the subblock.</para>
+		/// <para></para>
+		/// <para></para>
+		/// <para>*RST: 30 MHz</para>
+		/// </summary>
+		double Bandwidth { get; set; }
+
+		/// <summary>
+		///	<para>Enables / disables the RRC filter.</para>
+		/// <para>The filter settings are only active if the transducer factors are switched off</para>
+		/// <para>(SENSe:ESPectrum<sb>:MEASurement:SEMask:TRANsducer:ON).</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool RRCFilterEnabled { get; set; }
+
+		/// <summary>
+		///	<para>Specifies the roll-off factor of the RRC filter (Root Raised Cosine filter).</para>
+		/// <para>Range:</para>
+		/// <para>0 to 1</para>
+		/// <para></para>
+		/// <para>*RST: 0.22</para>
+		/// </summary>
+		double RRCFilterAlpha { get; set; }
+
+		/// <summary>
+		///	<para>Queries the position of the first element allowed as reference range.</para>
+		/// <para>The standard allows the use of an element with limit check on (ON) from a certain position on.</para>
+		/// <para>The position is needed for remote control.</para>
+		/// <para>Range:</para>
+		/// <para>1 to MaxNumberOfData</para>
+		/// <para></para>
+		/// <para>*RST: Property is read-only.</para>
+		/// </summary>
+		int ReferenceRangePosition { get; }
+
+		/// <summary>
+		///	<para>Optimizes SEM measurements if no relative limit check is used in range table.</para>
+		/// <para>CAUTION, risk of false measurement results.</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool FastSEM { get; set; }
+
+		/// <summary>
+		///	<para>Queries the number of SENSe:ESPectrum<sb>:MEASurement:SEMask:...:RANGE ranges in the selected subblock</para>
+		///	<para>that have the limit check turned on.</para>
+		/// <para>Range:</para>
+		/// <para>1 to 14</para>
+		/// <para></para>
+		/// <para>*RST: Property is read-only.</para>
+		/// </summary>
+		int RangeCount { get; }
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblock'.</para>

@@ -2,6 +2,46 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblockStandardFiles'.</para>
+	/// <para>Saves/restores SEM subblock data as files on the instrument file system.</para>
+	/// </summary>
+	public interface IPelteRenSpectrumAnalyzerMeasurementSEMSubblockStandardFiles : IVINET.Internal.IRCValue
+	{
+
+		// members
+		void Restore();
+
+		/// <param name="filename">SOURCE\Documents\SEMdata\subblock1.xml</param>
+		/// <param name="subblock">No help available</param>
+		void Load(string filename, int subblock);
+
+		/// <param name="filename">SOURCE\Documents\SEMdata\subblock1.xml</param>
+		/// <param name="subblock">No help available</param>
+		void Save(string filename, int subblock);
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblockStandardFiles'.</para>

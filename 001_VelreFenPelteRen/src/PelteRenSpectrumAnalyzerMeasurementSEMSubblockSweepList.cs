@@ -2,6 +2,162 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepList'.</para>
+	/// <para>Provides identifiers of SEM ranges of the ESPI family.</para>
+	/// </summary>
+	public interface IPelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepList : IVINET.Internal.IRCValue
+	{
+		// RCs
+		IVINET.Internal.RC<IPelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepListLimitCheck> LimitCheck { get; }
+
+		// store-only properties
+		/// <summary>
+		///	<para>Inserts a new element (range) with default settings below the selected SENSe:ESPectrum</para>
+		///	<para>[:all]:MEASurement:SEMask:...:RANGE<no> item.</para>
+		/// <para></para>
+		/// </summary>
+		SEMInsertRange InsertMode { set; }
+
+		// members
+		void Delete();
+
+		// properties
+		/// <summary>
+		///	<para>Set range start point.</para>
+		/// <para></para>
+		/// <para>*RST: -66 kHz</para>
+		/// </summary>
+		double RangeStart { get; set; }
+
+		/// <summary>
+		///	<para>Set range stop point.</para>
+		/// <para></para>
+		/// <para>*RST: 66 kHz</para>
+		/// </summary>
+		double RangeStop { get; set; }
+
+		/// <summary>
+		///	<para>Select IF filter type.</para>
+		/// <para>Range:</para>
+		/// <para>SEMFilterType.Auto to SEMFilterType.Pulse</para>
+		/// <para></para>
+		/// <para>*RST: SEMFilterType.Auto</para>
+		/// </summary>
+		SEMFilterType FilterType { get; set; }
+
+		/// <summary>
+		///	<para>Sets the IF filter bandwidth.</para>
+		/// <para></para>
+		/// <para>*RST: 14.624 kHz</para>
+		/// </summary>
+		double Bandwidth { get; set; }
+
+		/// <summary>
+		///	<para>Sets the video bandwidth.</para>
+		/// <para></para>
+		/// <para>*RST: 50 Hz</para>
+		/// </summary>
+		double VideoBandwidth { get; set; }
+
+		/// <summary>
+		///	<para>Switches between fixed sweep time and automatically couples sweep time.</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool SweepTimeMode { get; set; }
+
+		/// <summary>
+		///	<para>Sets a fixed sweep time.</para>
+		/// <para></para>
+		/// <para>*RST: 7.5e-003 s</para>
+		/// </summary>
+		double SweepTime { get; set; }
+
+		/// <summary>
+		///	<para>Set reference level.</para>
+		/// <para></para>
+		/// <para>*RST: -72.5 dBm</para>
+		/// </summary>
+		double ReferenceLevel { get; set; }
+
+		/// <summary>
+		///	<para>Enables coupling of RF attenuation to a value suitable for the reference level.</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool RFAttenuationMode { get; set; }
+
+		/// <summary>
+		///	<para>Sets RF attenuation to a constant value, regardless of the reference level.</para>
+		/// <para></para>
+		/// <para>*RST: 10 dB</para>
+		/// </summary>
+		double RFAttenuation { get; set; }
+
+		/// <summary>
+		///	<para>Selects whether the preamplifier is on or off.</para>
+		/// <para></para>
+		/// <para>*RST: false</para>
+		/// </summary>
+		bool PreamplifierEnabled { get; set; }
+
+		/// <summary>
+		///	<para>Selects the preamplifier input.</para>
+		/// <para></para>
+		/// <para>*RST: 1</para>
+		/// </summary>
+		int Preamplifier { get; set; }
+
+		/// <summary>
+		///	<para>Selects which of the defined sets of transducer factors is used in the selected subblock.</para>
+		///	<para>To select transducer factors, you can use the command SENSe<sb>:CORRection</para>
+		///	<para>:TDF:DATA. If you select All Off, then transducer factors are ignored for this subblock subsequently.</para>
+		/// <para></para>
+		/// <para>*RST: All Off</para>
+		/// </summary>
+		string Transducer { get; set; }
+
+		/// <summary>
+		///	<para>Selects how the limit checks are processed: absolute (ABS) and relative (REL) or absolute (ABS) only or relative (REL) only.</para>
+		/// <para>Range:</para>
+		/// <para>SEMRangeMultiLimitCalc.AbsRel to SEMRangeMultiLimitCalc.Abs</para>
+		/// <para></para>
+		/// <para>*RST: SEMRangeMultiLimitCalc.AbsRel</para>
+		/// </summary>
+		SEMRangeMultiLimitCalc MultiLimitCalc { get; set; }
+
+		/// <summary>
+		///	<para>Specifies the minimum number of frequency points per sweep. The minimum number is 251. The default value is 501.</para>
+		///	<para>In noncontiguous SEM measurements there can be more than three ranges in the subblock.</para>
+		///	<para>If a distance between the stop frequency of a range and the start frequency of the following range</para>
+		///	<para>is too large, you may have to increase the number of sweep points so the instrument can evaluate the measured trace correctly.</para>
+		/// <para></para>
+		/// <para>*RST: 501</para>
+		/// </summary>
+		int MinSweepPoints { get; set; }
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepList'.</para>

@@ -2,6 +2,103 @@
 
 namespace VelreFen.PelteRen
 {
+	#region Interface
+	/// <summary>
+	///	<para>Provides the interface containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepListLimitCheck'.</para>
+	/// <para>Provides identifiers of SEM ranges of the ESPI family.</para>
+	/// </summary>
+	public interface IPelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepListLimitCheck : IVINET.Internal.IRCValue
+	{
+		// properties
+		/// <summary>
+		///	<para>Switches the limit check on or off for the selected range</para>
+		/// <para>Range:</para>
+		/// <para>SEMRangeLimitCheckType.Off to SEMRangeLimitCheckType.Reference</para>
+		/// <para></para>
+		/// <para>*RST: SEMRangeLimitCheckType.Off</para>
+		/// </summary>
+		SEMRangeLimitCheckType LimitCheck { get; set; }
+
+		/// <summary>
+		///	<para>Sets the absolute limit check value at the range start frequency.</para>
+		/// <para></para>
+		/// <para>*RST: 0 dBm</para>
+		/// </summary>
+		double AbsoluteLimitStart { get; set; }
+
+		/// <summary>
+		///	<para>Sets the absolute limit check value at the range stop frequency.</para>
+		/// <para></para>
+		/// <para>*RST: 0 dBm</para>
+		/// </summary>
+		double AbsoluteLimitStop { get; set; }
+
+		/// <summary>
+		///	<para>Sets the relative limit check value at the range start frequency.</para>
+		/// <para></para>
+		/// <para>*RST: 0 dB</para>
+		/// </summary>
+		double RelativeLimitStart { get; set; }
+
+		/// <summary>
+		///	<para>Sets the relative limit check value at the range stop frequency.</para>
+		/// <para></para>
+		/// <para>*RST: 0 dB</para>
+		/// </summary>
+		double RelativeLimitStop { get; set; }
+
+		/// <summary>
+		///	<para>Sets the absolute maximum value of the relative limit check line at the range start frequency (start).</para>
+		/// <para></para>
+		/// <para>*RST: 100 dB</para>
+		/// </summary>
+		double RelativeLimitStartAbsoluteMax { get; set; }
+
+		/// <summary>
+		///	<para>Sets the type of the relative limit check line at the range start frequency (start).</para>
+		/// <para>Range:</para>
+		/// <para>SEMRangeLimitFunction.Off to SEMRangeLimitFunction.Parabolic</para>
+		/// <para></para>
+		/// <para>*RST: SEMRangeLimitFunction.Off</para>
+		/// </summary>
+		SEMRangeLimitFunction RelativeLimitStartFunction { get; set; }
+
+		/// <summary>
+		///	<para>Sets the absolute maximum value of the relative limit check line at the range end frequency (stop).</para>
+		/// <para></para>
+		/// <para>*RST: 100 dB</para>
+		/// </summary>
+		double RelativeLimitStopAbsoluteMax { get; set; }
+
+		/// <summary>
+		///	<para>Sets the type of the relative limit check line at the range end frequency (stop).</para>
+		/// <para>Range:</para>
+		/// <para>SEMRangeLimitFunction.Off to SEMRangeLimitFunction.Parabolic</para>
+		/// <para></para>
+		/// <para>*RST: SEMRangeLimitFunction.Off</para>
+		/// </summary>
+		SEMRangeLimitFunction RelativeLimitStopFunction { get; set; }
+
+		// names
+		/// <summary>
+		///	<para>Text identifier for repeated capability.</para>
+		/// </summary>
+		string RCName {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier for repeated capability.</para>
+		/// </summary>
+		string RCKey {get; set;}
+
+		/// <summary>
+		///	<para>Value identifier to use for cache lookup.</para>
+		///	<para>Returns the RCKey if a global RC and the cache key ("RCName|RCKey") if a local RC. This property is for internal use only.</para>
+		/// </summary>
+		string Name {get;}
+	}
+
+	#endregion
+
 	#region Implementation
 	/// <summary>
 	///	<para>Provides the implementation containing all functions, properties and RCs for the class 'PelteRenSpectrumAnalyzerMeasurementSEMSubblockSweepListLimitCheck'.</para>
