@@ -26,8 +26,9 @@ namespace VelreFen.PelteRen
             // is asked for.
             if (Core.Simulating()) return 5.56;
             // The order must match StatisticsResultType, because the enum value indexes this
-            // array.
-            string[] cmd = { "MEAN", "PEAK", "CFAC", "AVERAGE" };
+            // array. A value outside 0 to 2 throws IndexOutOfRangeException before anything is
+            // sent.
+            string[] cmd = { "MEAN", "PEAK", "CFAC" };
             // An example command is "CALC:STAT:RES1? PEAK" when the key maps to 1 and resultType
             // is Peak.
             string retStr = Core.Query(string.Format(CultureInfo.InvariantCulture, "CALC:STAT:RES{0}? {1}\n", Core.RCManager.GetValue(RCName, RCKey), cmd[(int)resultType]));
