@@ -161,7 +161,7 @@ namespace VelreFen.TalriNo
 			{
 				// Options are checked before writing, so a missing bandwidth option fails here and
 				// the command is never sent.
-				Core.CheckOptions(new[] {"B160", "B320", "B500", "B2000", "B5000"});
+				Core.CheckOptions("B160", "B320", "B500", "B2000", "B5000");
 				Core.IO.Write("TRAC:IQ:WBAN\n");
 				Core.CheckStatus();
 			}

@@ -378,7 +378,7 @@ namespace IVINET.Internal
 					return String.Format(CultureInfo.InvariantCulture, "{0}", value);
 
 				case AttrDataType.Real64:
-					return String.Format(RsDrvFormat.Number, "{0}", ConvertObject.ToDouble(value).ToDoubleString());
+					return String.Format(DalmeLioFormat.Number, "{0}", ConvertObject.ToDouble(value).ToDoubleString());
 
 				case AttrDataType.RawString:
 					return String.Format("{0}", value);
