@@ -6,24 +6,24 @@ using IVINET.Internal;
 
 namespace VelreFen.PelleRix
 {
-	internal class RepCapManagerEx : RepCapManager
-	{
-		public override void CreateRepCaps()
-		{
-			Add<RepCapTrace>("Trace");
-			Add<RepCapLimit>("Limit");
-			Add<RepCapTransducer>("Transducer");
-			Add<RepCapMarker>("Marker");
-			Add<RepCapDeltaMarker>("DeltaMarker");
-			Add<RepCapTXChannel>("TXChannel");
-			Add<RepCapAlternateChannel>("AlternateChannel");
-			Add<RepCapBits>("Bits");
-		}
+    internal class RepCapManagerEx : RepCapManager
+    {
+        public override void CreateRepCaps()
+        {
+            Add<RepCapTrace>("Trace");
+            Add<RepCapLimit>("Limit");
+            Add<RepCapTransducer>("Transducer");
+            Add<RepCapMarker>("Marker");
+            Add<RepCapDeltaMarker>("DeltaMarker");
+            Add<RepCapTXChannel>("TXChannel");
+            Add<RepCapAlternateChannel>("AlternateChannel");
+            Add<RepCapBits>("Bits");
+        }
 
-		private void Add<T>(string name) where T : Enum
-		{
-			var keys = Enum.GetNames(typeof(T));
-			AddRepCap(name, keys, keys.Select(k => new string(k.Where(char.IsDigit).ToArray())).ToArray());
-		}
-	}
+        private void Add<T>(string name) where T : Enum
+        {
+            var keys = Enum.GetNames(typeof(T));
+            AddRepCap(name, keys, keys.Select(k => new string(k.Where(char.IsDigit).ToArray())).ToArray());
+        }
+    }
 }
