@@ -101,7 +101,10 @@ namespace VelreFen.PelteRen
                 Int32[] temp = Array.ConvertAll(data.Split(new char[]{','}), Int32.Parse);
                 // The values are read in groups of four, one group per frame, and any trailing
                 // values that do not make a full group are dropped.
-                part1 = new Int32[temp.Length / 4]; part2 = new Int32[temp.Length / 4]; part3 = new Int32[temp.Length / 4]; part4 = new Int32[temp.Length / 4];
+                part1 = new Int32[temp.Length / 4];
+                part2 = new Int32[temp.Length / 4];
+                part3 = new Int32[temp.Length / 4];
+                part4 = new Int32[temp.Length / 4];
                 for (int i = 0; i < temp.Length/4; i++)
                 {
                     // Group i is spread across the four arrays: for the reply "1,2,3,4,5,6,7,8",
