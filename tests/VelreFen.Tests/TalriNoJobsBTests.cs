@@ -234,7 +234,9 @@ namespace VelreFen.Tests
                 d.WLAN.WLANMode();
                 d.WLAN.AdjustReferenceLevelDuration = 0.005;
                 Assert.Equal(0.005, d.WLAN.AdjustReferenceLevelDuration);
-            }, "INST:SEL WLAN", "ADJ:CONF:LEV:DUR 0.005");
+                d.UtilityFunctions.WriteToInstrument("FETC:BURS:CRES:MAX 7.5\n");
+                Assert.Equal(new[] { 7.5 }, d.WLAN.Analysis.Results.ErrorParameters.CrestFactor.Fetch(WLANResultType.Maximum));
+            }, "INST:SEL WLAN", "ADJ:CONF:LEV:DUR 0.005", "FETC:BURS:CRES:MAX?");
         }
 
         [Fact]
