@@ -55,6 +55,11 @@ namespace VelreFen.TalriNo
             [typeof(TransientParameterChirpPower)] = TransientPowerWords,
             [typeof(TransientParameterChirpFrequency)] = "AverageFrequencyIntegratedNonLinearity=AVGN " +
                 "PeakFrequencyIntegratedNonLinearity=MAXN RSMFrequencyIntegratedNonLinearity=RMSN",
+            // The modes take the words the driver's mode commands select them with (INST SAN, INST ADEM, ...).
+            [typeof(InstrumentMode)] = "Spectrum=SAN EVDOBTS=BDO EVDOMS=MDO FDD3GBTS=BWCD FDD3GUE=MWCD Amplifier=AMPL " +
+                "AnalogDemodulation=ADEM cdma2000BTS=BC2K cdma2000MS=MC2K GroupDelay=MCGD GSM=MGSM IQAnalyzer=IQ NoiseFigure=NOIS " +
+                "PhaseNoise=PNO PulseMeasurements=PULSE RealTimeSpectrum=RTIM TDSCDMABTS=BTDS TDSCDMAUE=MTDS TransientAnalysis=TA " +
+                "VSA=DDEM WLAN=WLAN DOCSIS_3_1=DOCS FMStereo=SFM Bluetooth=BTO SpuriousApplication=SPUR NR_5G=NR5G VelriTor=OWEB V5GTF=V5GT",
         };
 
         /// <summary>

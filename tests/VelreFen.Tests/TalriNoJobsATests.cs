@@ -78,7 +78,9 @@ namespace VelreFen.Tests
                 d.System.LockLocalKey = true;
                 Assert.True(d.System.LockLocalKey);
                 Assert.Contains("No error", d.System.SystemError);
-            }, "SYST:KLOC ", "SYST:KLOC?", "SYST:ERR?");
+                d.System.InstrumentMode = InstrumentMode.AnalogDemodulation;
+                Assert.Equal(InstrumentMode.AnalogDemodulation, d.System.InstrumentMode);
+            }, "SYST:KLOC ", "SYST:KLOC?", "SYST:ERR?", "INST ADEM", "INST?");
         }
 
         [Fact]
