@@ -143,9 +143,8 @@ namespace VelreFen.TalriNo
             Core.CheckInstrumentModel("FSW");
             if (!Core.Simulating)
 			{
-				string[] enumValues = { "SANALYZER", "IQ", "PULSE", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS", "WIGI", "EDMG", "AMPL", "AVI", "DOCS", "NIOT", "NR5G", "OWEB", "SPUR", "V5GT" };
-                // The reply is read as one flat list of strings, and each string is stored both as
-                // a name and as a type.
+				string[] enumValues = { "SANALYZER", "IQ", "PULSE", "ADEM", "MCGD", "NOISE", "PNOISE", "DDEM", "BWCD", "MWCD", "BC2K", "MC2K", "MDO", "BDO", "GSM", "WLAN", "LTE", "RTIM", "TA", "BTDS", "MTDS", "WIGIG", "EDMG", "AMPL", "AVI", "DOCS", "NIOT", "NR5G", "OWEB", "SPUR", "V5GT" };
+                // The reply lists the type and the name of each channel in turn.
                 var enumer = Core.IO.QueryStringArray("INST:LIST?\n").GetEnumerator();
 				List<string> tempchannelName = new List<string>();
 				List<ChannelType> tempChannelType = new List<ChannelType>();
@@ -155,6 +154,7 @@ namespace VelreFen.TalriNo
 				   // The type is the position of the string in the table, so a string that is not
 				   // in the table gives the value -1.
 				   tempChannelType.Add((ChannelType) System.Array.IndexOf(enumValues, value));
+				   if (!enumer.MoveNext()) break;
 				   tempchannelName.Add((string) enumer.Current);
 				}
 
