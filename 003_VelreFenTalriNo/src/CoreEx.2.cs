@@ -437,6 +437,12 @@ namespace VelreFen.TalriNo
 			WriteCallbackSpecial_HexPatternWriteNoLength(repCapValues, at, value);
 		}
     
+		public object talrino_SyncCoupling_ReadCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at) {
+				// The coupling is read back in the words the write callback sends: "ALL" is true and
+				// "NONE" false.
+				return readAttributeStringValue(repCapValues, at) == "ALL";
+		}
+    
 		public void talrino_SyncCoupling_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, object value) {
 				// True is sent as "ALL" and false as "NONE", with no numeric boolean form.
 				StringBuilder sb = new StringBuilder(at.BuildCommandString(repCapValues)).Append(' ').Append(IVINET.Internal.ConvertObject.ToBoolean(value) ? "ALL" : "NONE");

@@ -174,85 +174,101 @@ namespace VelreFen.TalriNo
             { 
 			          Command = "OUTP:IF:SBAN?" }; 
 		          // Every "Sync ... Enabled" flag from here to ID 147 writes through the same
-		          // SyncCoupling callback. Reads have no callback and use the plain command.
+		          // SyncCoupling callback, and reads back through its read callback.
 		          case 32: return new Attr(132,"Sync Center Frequency Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:CENT", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 33: return new Attr(133,"Sync Start Stop Frequency Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:SPAN", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 34: return new Attr(134,"Sync Attenuation Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:ATT", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 35: return new Attr(135,"Sync Preamplifier Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:GAIN", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 36: return new Attr(136,"Sync Video Bandwidth Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:VBW", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 37: return new Attr(137,"Sync Resolution Bandwidth Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:BAND", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 38: return new Attr(138,"Sync Limit Lines Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:LIM", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 39: return new Attr(139,"Sync AC DC Coupling Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:ACDC", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 40: return new Attr(140,"Sync Marker Frequency Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:MARK", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 41: return new Attr(141,"Sync Preselector Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:PRES", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 42: return new Attr(142,"Sync Audio Demodulator Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:DEM", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 43: return new Attr(143,"Sync Amplitude Baseband Impedance Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:ABIM", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 44: return new Attr(144,"Sync Amplitude Unit Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:AUN", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 45: return new Attr(145,"Sync Impedance Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:IMP", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 46: return new Attr(146,"Sync Limited Lines Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:LLIN", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          case 47: return new Attr(147,"Sync Reference Level Enabled",AttrDataType.Boolean,AttrAccess.ReadWrite,false)
             { 
 			          Command = "INST:COUP:RLEV", 
+			          ReadCallback = talrino_SyncCoupling_ReadCallback,
 			          WriteCallback = talrino_SyncCoupling_WriteCallback 
 		          }; 
 		          // The "ALL" argument is fixed in the command text itself, so this event takes no

@@ -43,7 +43,13 @@ namespace VelreFen.Tests
             {
                 d.BasicOperation.SpectrumAnalysisMode();
                 Assert.Equal("SAN", d.BasicOperation.InstrumentMode);
-            }, "INST SAN", "INST?");
+                d.UtilityFunctions.WriteToInstrument("INST:LIST 'SANALYZER','Spectrum','WIGIG','WiGig 1'\n");
+                d.BasicOperation.Channel.QueryAll(out var types, out var names);
+                Assert.Equal(new[] { ChannelType.Spectrum, ChannelType.WIGIG }, types);
+                Assert.Equal(new[] { "Spectrum", "WiGig 1" }, names);
+                d.BasicOperation.ParameterCoupling.CenterFrequencyEnabled = true;
+                Assert.True(d.BasicOperation.ParameterCoupling.CenterFrequencyEnabled);
+            }, "INST SAN", "INST?", "INST:LIST?", "INST:COUP:CENT ALL", "INST:COUP:CENT?");
         }
 
         [Fact]
