@@ -446,7 +446,7 @@ namespace VelreFen.TalriNo
                 {
                     // A null address is sent as an empty string. Each single quote is doubled so
                     // it cannot end the quoted argument early: a'b is sent as 'a''b'.
-                    Core.IO.Write("SYST:COMM:TCP:RDEV:GEN:ADDR '" + (ipAddress ?? string.Empty).Replace("'", "''") + "'\n");
+                    Core.IO.Write("SYST:COMM:TCP:RDEV:GEN" + repCapGenerator + ":ADDR '" + (ipAddress ?? string.Empty).Replace("'", "''") + "'\n");
                     // Instrument errors are checked right after the write, so a rejected address
                     // throws here.
                     Core.CheckStatus();

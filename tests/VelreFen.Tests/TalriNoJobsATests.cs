@@ -244,7 +244,8 @@ namespace VelreFen.Tests
             {
                 d.ExternalGeneratorControl.LevelOffset = -3;
                 Assert.Equal(-3, d.ExternalGeneratorControl.LevelOffset);
-            }, "SOUR:POW:OFFS -3", "SOUR:POW:OFFS?");
+                d.ExternalGeneratorControl.InterfaceConfiguration["Gen2"].SetIPAddress("192.0.2.7");
+            }, "SOUR:POW:OFFS -3", "SOUR:POW:OFFS?", "SYST:COMM:TCP:RDEV:GEN2:ADDR '192.0.2.7'");
         }
 
         [Fact]
