@@ -7,8 +7,10 @@ namespace VelreFen.TalriNo
     /// <summary>
     /// Registers the repeated capabilities of the driver, one per group name the subsystem classes
     /// create. The keys are the member names of the group's RepCap enum; the value of a key is the
-    /// suffix a command gets in place of {name}: the number that ends the key (M1 gives 1, Win0
-    /// gives 0), or the key's position counted from 1 where it ends in no number (MSEMsbA gives 1).
+    /// suffix a command gets in place of {name}: the number that ends the key (M1 gives 1), or the
+    /// key's position counted from 1 where it ends in no number (MSEMsbA gives 1). Window 0 is the
+    /// window of no number, as the driver's own window handling (FormatWindowWrite) sends it: Win0
+    /// gives DISP:WIND:SIZE.
     /// </summary>
     internal class RepCapManagerEx : IVINET.Internal.RepCapManager
     {
@@ -109,7 +111,7 @@ namespace VelreFen.TalriNo
         private void Add(string name, Type repCapEnum)
         {
             var keys = Enum.GetNames(repCapEnum);
-            var values = keys.Select((key, i) => Regex.Match(key, @"\d+$") is var m && m.Success ? m.Value : (i + 1).ToString()).ToArray();
+            var values = keys.Select((key, i) => key == "Win0" ? "" : Regex.Match(key, @"\d+$") is var m && m.Success ? m.Value : (i + 1).ToString()).ToArray();
             AddRepCap(name, keys, values);
         }
     }
