@@ -44,7 +44,13 @@ namespace VelreFen.Tests
             {
                 d.BasicOperation.SpectrumAnalysisMode();
                 Assert.Equal("SAN", d.BasicOperation.InstrumentMode);
-            }, "INST SAN", "INST?");
+                d.UtilityFunctions.WriteToInstrument("INST:LIST 'SANALYZER','Spectrum','WIGIG','WiGig 1'\n");
+                d.BasicOperation.Channel.QueryAll(out var types, out var names);
+                Assert.Equal(new[] { ChannelType.Spectrum, ChannelType.WIGIG }, types);
+                Assert.Equal(new[] { "Spectrum", "WiGig 1" }, names);
+                d.BasicOperation.ParameterCoupling.CenterFrequencyEnabled = true;
+                Assert.True(d.BasicOperation.ParameterCoupling.CenterFrequencyEnabled);
+            }, "INST SAN", "INST?", "INST:LIST?", "INST:COUP:CENT ALL", "INST:COUP:CENT?");
         }
 
         [Fact]
@@ -79,7 +85,9 @@ namespace VelreFen.Tests
                 d.System.LockLocalKey = true;
                 Assert.True(d.System.LockLocalKey);
                 Assert.Contains("No error", d.System.SystemError);
-            }, "SYST:KLOC ", "SYST:KLOC?", "SYST:ERR?");
+                d.System.InstrumentMode = InstrumentMode.AnalogDemodulation;
+                Assert.Equal(InstrumentMode.AnalogDemodulation, d.System.InstrumentMode);
+            }, "SYST:KLOC ", "SYST:KLOC?", "SYST:ERR?", "INST ADEM", "INST?");
         }
 
         [Fact]
@@ -237,7 +245,8 @@ namespace VelreFen.Tests
             {
                 d.ExternalGeneratorControl.LevelOffset = -3;
                 Assert.Equal(-3, d.ExternalGeneratorControl.LevelOffset);
-            }, "SOUR:POW:OFFS -3", "SOUR:POW:OFFS?");
+                d.ExternalGeneratorControl.InterfaceConfiguration["Gen2"].SetIPAddress("192.0.2.7");
+            }, "SOUR:POW:OFFS -3", "SOUR:POW:OFFS?", "SYST:COMM:TCP:RDEV:GEN2:ADDR '192.0.2.7'");
         }
 
         [Fact]
