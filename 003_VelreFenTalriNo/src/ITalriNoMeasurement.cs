@@ -1,6 +1,7 @@
 namespace VelreFen.TalriNo
 {
     using System.Runtime.InteropServices;
+    using Ivi.Driver.Interop;
     
     /// <summary>
     /// Defines the ITalriNoMeasurement primary IVI-specific repeated capability interface.
@@ -12,35 +13,35 @@ namespace VelreFen.TalriNo
 		/// control calls.
 		/// </summary>
 		[ComVisible(false)]
-        ITalriNoMeasurementSequencer Sequencer { get; }
+        TalriNo.ITalriNoMeasurementSequencer Sequencer { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementPhaseNoise PhaseNoise { get; }
+        TalriNo.ITalriNoMeasurementPhaseNoise PhaseNoise { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementNdBDown NdBDown { get; }
+        TalriNo.ITalriNoMeasurementNdBDown NdBDown { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementListPower ListPower { get; }
+        TalriNo.ITalriNoMeasurementListPower ListPower { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementTimeDomainPower TimeDomainPower { get; }
+        TalriNo.ITalriNoMeasurementTimeDomainPower TimeDomainPower { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementPower Power { get; }
+        TalriNo.ITalriNoMeasurementPower Power { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementSignalStatistic SignalStatistic { get; }
+        TalriNo.ITalriNoMeasurementSignalStatistic SignalStatistic { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementModulationDepth ModulationDepth { get; }
+        TalriNo.ITalriNoMeasurementModulationDepth ModulationDepth { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementTOI TOI { get; }
+        TalriNo.ITalriNoMeasurementTOI TOI { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementHarmonicDistortion HarmonicDistortion { get; }
+        TalriNo.ITalriNoMeasurementHarmonicDistortion HarmonicDistortion { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementBurstPower BurstPower { get; }
+        TalriNo.ITalriNoMeasurementBurstPower BurstPower { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementSE SE { get; }
+        TalriNo.ITalriNoMeasurementSE SE { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementSpuriousApplication SpuriousApplication { get; }
+        TalriNo.ITalriNoMeasurementSpuriousApplication SpuriousApplication { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementIQ IQ { get; }
+        TalriNo.ITalriNoMeasurementIQ IQ { get; }
 		[ComVisible(false)]
-        ITalriNoMeasurementNoisePowerRatio NoisePowerRatio { get; }
+        TalriNo.ITalriNoMeasurementNoisePowerRatio NoisePowerRatio { get; }
 		[ComVisible(false)]
         void Abort();
 		[ComVisible(false)]
@@ -71,6 +72,6 @@ namespace VelreFen.TalriNo
         /// Per sub-block spectrum emission mask interfaces, indexed by RepCapMultiSEMSubBlock.
         /// </summary>
         [ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<ITalriNoMeasurementSEM, RepCapMultiSEMSubBlock> SEM { get; }
+        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementSEM, RepCapMultiSEMSubBlock> SEM { get; }
     }
 }

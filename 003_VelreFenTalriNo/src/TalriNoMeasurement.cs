@@ -3,6 +3,134 @@ using VI = IVINET;
 
 namespace VelreFen.TalriNo
 {
+    public partial interface ITalriNoMeasurement : VI.Internal.IRepCapValue
+    {
+		/// <summary>
+		/// The subsystem contains all commands for the sequencer instance.
+		/// </summary>
+        ITalriNoMeasurementSequencer Sequencer { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the phase noise measurement.
+		/// </summary>
+        ITalriNoMeasurementPhaseNoise PhaseNoise { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the nDB bandwidth measurement.
+		/// </summary>
+        ITalriNoMeasurementNdBDown NdBDown { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the List Power measurement.
+		/// </summary>
+        ITalriNoMeasurementListPower ListPower { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the Time Domain Power measurement.
+		/// </summary>
+        ITalriNoMeasurementTimeDomainPower TimeDomainPower { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the power measurement.
+		/// </summary>
+        ITalriNoMeasurementPower Power { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the signal statistic measurement.
+		/// </summary>
+        ITalriNoMeasurementSignalStatistic SignalStatistic { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands related to measurement of the modulation depth, pulse parameters and pulse profile.
+		/// </summary>
+        ITalriNoMeasurementModulationDepth ModulationDepth { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the TOI measurement.
+		/// </summary>
+        ITalriNoMeasurementTOI TOI { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the harmonic distortions measurement.
+		/// </summary>
+        ITalriNoMeasurementHarmonicDistortion HarmonicDistortion { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for PvT measurement.
+		/// </summary>
+        ITalriNoMeasurementBurstPower BurstPower { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the spectrum emission mask measurement.
+		/// </summary>
+        ITalriNoMeasurementSE SE { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the spurious emission measurement.
+		/// </summary>
+        ITalriNoMeasurementSpuriousApplication SpuriousApplication { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the IQ measurement.
+		/// </summary>
+        ITalriNoMeasurementIQ IQ { get; }
+
+		/// <summary>
+		/// The subsystem contains all commands for the noise power ratio measurement.
+		/// </summary>
+        ITalriNoMeasurementNoisePowerRatio NoisePowerRatio { get; }
+
+		/// <summary>
+		/// Aborts the measurement in the current sweep cycle.
+		/// </summary>
+        void Abort();
+
+		/// <summary>
+		/// Starts a new measurement in the subordinated measurement subsystems. The device directly changes to the "single sweep" mode. Use CMDLINK ABORT to stop the measurement. Identical for all measurement instances.
+		/// </summary>
+        void Initiate();
+
+		/// <summary>
+		/// Starts a new measurement without check of completion and synchronization. Identical for all measurement instances.
+		/// </summary>
+        void InitiateWithoutOPC();
+
+		/// <summary>
+		/// Continues the currently running measurement. Hence the device directly changes to the "single sweep" mode, regardless of the previous measurement mode. No new settings can be applied. Use CMDLINK ABORT to stop the measurement. Protected user mode is available.
+		/// </summary>
+        void ContinueMeasurement();
+
+		/// <summary>
+		/// Starts measurement.
+		/// </summary>
+        void SendSoftwareTrigger();
+
+		/// <summary>
+		/// Initializes the spurious emission measurement.
+		/// </summary>
+        void InitiateSpurious();
+
+		/// <summary>
+		/// Initializes a measurement over all involved SEM subblocks.
+		/// </summary>
+        void InitiateSpectrumEmissionMaskMeasurement();
+
+		/// <summary>
+		/// Updates the analysis results of the IQ export on the screen and updates the list of the measurement points.
+		/// </summary>
+        void UpdateIQResults();
+
+		/// <summary>
+		/// Declared as a method rather than a property, so it is called to get the status.
+		/// </summary>
+        AcquisitionStatus AcquisitionStatus();
+
+		/// <summary>
+		/// The subsystem defines a repeated capability group of SEM sub-block measurements. The group is needed to switch between different SEM sub-blocks and enumerate the sub-blocks. Defined by 3GPP, ETSI and FCC specifications. The value specifies the index of a sub-block.
+		/// </summary>
+		VI.Internal.RepCapGroup<ITalriNoMeasurementSEM, RepCapMultiSEMSubBlock> SEM { get; }
+	}
+
     /// <summary>
     ///  
     /// </summary>
