@@ -2,6 +2,7 @@ namespace VelreFen.TalriNo
 {
 	using System.Runtime.InteropServices;
 	using Ivi.Driver;
+	using Ivi.Driver.Interop;
 	
 	/// <summary>
 	/// Defines the ITalriNoMeasurementIQ primary IVI-specific repeated capability interface.
@@ -10,7 +11,7 @@ namespace VelreFen.TalriNo
 	public partial interface ITalriNoMeasurementIQ : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		[ComVisible(false)]
-        ITalriNoB2000 B2000 { get; }
+        TalriNo.ITalriNoB2000 B2000 { get; }
 		/// <summary>
 		/// IQMode is a method that takes no arguments.
 		/// </summary>
@@ -139,6 +140,6 @@ namespace VelreFen.TalriNo
 		/// to use that spelling.
 		/// </summary>
 		[ComVisible(false)]
-        global::IVINET.Internal.RepCapGroup<ITalriNoMeasurementIQOscilloscopeBasebendInput, RepCapInp> OscilloscopeBasebendInput { get; }
+        global::IVINET.Internal.RepCapGroup<TalriNo.ITalriNoMeasurementIQOscilloscopeBasebendInput, RepCapInp> OscilloscopeBasebendInput { get; }
 	}
 }

@@ -2,6 +2,7 @@ namespace VelreFen.TalriNo
 {
 	using System.Runtime.InteropServices;
 	using Ivi.Driver;
+	using Ivi.Driver.Interop;
 	
 	/// <summary>
 	/// Defines the ITalriNoMeasurementIQOscilloscopeBasebendInput primary IVI-specific repeated capability interface.

@@ -2,6 +2,337 @@ namespace VelreFen.TalriNo
 {
 	using System.ComponentModel;
 	
+	/// <summary>
+	/// OscilloscopeBasebendInput subgroup with 1 selector  (Inp, ITalriNoMeasurementIQOscilloscopeBasebendInput).<para/>
+	/// Repeated capability for identifier string. Selects by Name (string), index 1..2.
+	/// </summary>
+	public interface ITalriNoMeasurementIQOscilloscopeBasebendInput : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		/// <summary>
+		/// SCPI: INPut[I|Q]:STATe &lt;OnOff&gt;
+		/// </summary>
+		bool State { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:BALanced[:STATe] &lt;OnOff&gt;
+		/// </summary>
+		bool BalancedState { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:IPADdress
+		/// </summary>
+		string IPAddress { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:MODE &lt;RFE100|RFE200|OSD|UNDef&gt;
+		/// </summary>
+		OsciloscopeBasebandInputMode Mode { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:COUPling &lt;AC|DC&gt;
+		/// </summary>
+		IQOscCoupling Coupling { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:FSCale &lt;Numeric&gt;
+		/// </summary>
+		double FullScaleLevel { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:IMPedance &lt;1K|10K|50|75&gt;
+		/// </summary>
+		int Impedance { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:SRATe &lt;Numeric&gt;
+		/// </summary>
+		double SampleRate { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:IMPPad &lt;BALanced|UNBalanced&gt;
+		/// </summary>
+		IQOsciloscopeImpedancePadTyp ImpedancePadType { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut:SKEW 1,&lt;Numeric&gt;
+		/// </summary>
+		double SkewPositiveIPath { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut:SKEW 2,&lt;Numeric&gt;
+		/// </summary>
+		double SkewNegativeIPath { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut:SKEW 3,&lt;Numeric&gt;
+		/// </summary>
+		double SkewPositiveQPath { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut:SKEW 4,&lt;Numeric&gt;
+		/// </summary>
+		double SkewNegativeQPath { get; set; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:CSTate?
+		/// </summary>
+		QueryConnectionState ConnectionState { get; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:IDN?
+		/// </summary>
+		string QueryIdentification { get; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:VDEVice?
+		/// </summary>
+		bool QueryValidDevice { get; }
+	
+		/// <summary>
+		/// SCPI: INPut[I|Q]:OIDentifier:VFIRmware?
+		/// </summary>
+		bool QueryValidFirmware { get; }
+	}
+	
+	/// <summary>
+	/// Triggers the IQ analysis: MODE IQ will do a measurement transferring IQ data from another instrument .<para/>
+	/// </summary>
+	public interface ITalriNoMeasurementIQ : Ivi.Driver.IIviRepeatedCapabilityIdentification
+	{
+		/// <summary>
+		/// SCPI: CNFigure:IQ:PORT
+		/// </summary>
+		ITalriNoB2000 B2000 { get; }
+		
+		/// <summary>
+		/// SCPI: INSTrument:CREate:DUPLicate:IQ
+		/// </summary>
+		void IQMode();
+		
+		/// <summary>
+		/// SCPI: MMEM:MSIS "/USER/iqst" //Change the default directory for the storage of IQ files.<para/>
+		/// MMEM:LOAD:IQ:STAT 1,"Tetra_Example_64Bit.iqw" //Restores the state and the IQ data from a file.
+		/// </summary>
+		/// <param name="value">
+		/// String parameter providing file name to be used to store the IQ data.
+		/// </param>
+		void LoadIQDataAll(string value);
+		
+		/// <summary>
+		/// SCPI: MMEM:MSIS "/USER/iqst" //Change the default directory for the storage of IQ files.<para/>
+		/// MMEM:STOR:IQ:STAT 1,"TestIQ16Bit.iqw" //Saves the state and the IQ data to a file.
+		/// </summary>
+		/// <param name="value">
+		/// String parameter providing file name to be used to store the IQ data.
+		/// </param>
+		void StoreIQDataAll(string value);
+		
+		/// <summary>
+		/// SCPI: SENSe:IQ:[STATe]
+		/// </summary>
+		bool AnalyzerEnabled { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:TRAC[1|2|3|4]:DATA:FORMat
+		/// </summary>
+		IQDataFormat DataFormat { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:SAMPle:RATE
+		/// </summary>
+		double SampleRate { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:SRATe:AUTO
+		/// </summary>
+		bool AutomaticAdjustmentState { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:SWEep:POINts?
+		/// </summary>
+		long SweepLength { get; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:WBANd:[STATe]
+		/// </summary>
+		bool MaximumBandwidthExtension { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:WBANd:WIDTh:USER
+		/// </summary>
+		double MaximumBandwidth { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:WBANd[:USER]:MODE
+		/// </summary>
+		IQBandwidthMode BandwidthMode { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:WBANd[:USER]:WIDTh
+		/// </summary>
+		double BandwidthResolution { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:RLENgth
+		/// </summary>
+		int RecordLength { get; set; }
+	
+		/// <summary>
+		/// SCPI: MMEMory:LOAD:IQ:STATe
+		/// </summary>
+		string IQDataFile { set; }
+	
+		/// <summary>
+		/// SCPI: MMEMory:LOAD:IQ:STATe:AUTO
+		/// </summary>
+		bool IQFileAutoInputEnabled { get; set; }
+	
+		/// <summary>
+		/// SCPI: MMEMory:LOAD:IQ:STATe:DSTReam
+		/// </summary>
+		string IQFileSelectedDataStream { get; set; }
+	
+		/// <summary>
+		/// SCPI: MMEMory:LOAD:IQ:STATe:CHANnel:LIST?
+		/// </summary>
+		string IQFileChannelList { get; }
+	
+		/// <summary>
+		/// SCPI: MMEMory:LOAD:IQ:STATe:COUNt
+		/// </summary>
+		int IQFileRepetitionCount { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:ACQuisition
+		/// </summary>
+		bool Acquisition { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:TRIGger:GATE:[STATe]
+		/// </summary>
+		bool GateEnabled { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:TRIGger:GATE:TYPE
+		/// </summary>
+		IQGateType GateType { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:TRIGger:GATE:LENGth
+		/// </summary>
+		int GateLength { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:TRIGger:GATE:GAP
+		/// </summary>
+		int GateGap { get; set; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:TRIGger:GATE:NPEriods
+		/// </summary>
+		int GateNumberOfPeriods { get; set; }
+	
+		/// <summary>
+		/// SCPI: DISPlay:IQ:TRACe[1|2|3|4]:TYPE
+		/// </summary>
+		IQDataDisplayType DisplayType { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:FILTer:BANDwidth
+		/// </summary>
+		double FilterBandwidth { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:BASeband:SWAP[:STATe]
+		/// </summary>
+		bool BasebandSwapIQ { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:ABFFt:FALGorithm
+		/// </summary>
+		IQFFTAlgorithm FFTAlgorithm { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:ABFFt:LENGth
+		/// </summary>
+		int FFTLength { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:ABFFt:WINDow:LENGth
+		/// </summary>
+		int FFTWindowLength { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:ABFFt:WINDow:OVERlap
+		/// </summary>
+		double FFTWindowOverlap { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:ABFFt:WINDow:TYPE
+		/// </summary>
+		IQFFTWinType FFTWindowType { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:APC[:STATe]
+		/// </summary>
+		bool AveragePowerConsumptionEnabled { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:APC:FACTor:A
+		/// </summary>
+		double AveragePowerConsumptionFactorA { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:APC:FACTor:B
+		/// </summary>
+		double AveragePowerConsumptionFactorB { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:APC:RESult
+		/// </summary>
+		double AveragePowerConsumptionResult { get; }
+	
+		/// <summary>
+		/// SCPI: EXPort:IQ:DESCription
+		/// </summary>
+		string ExportFileDescription { get; set; }
+	
+		/// <summary>
+		/// SCPI: TRACe:IQ:TIMe
+		/// </summary>
+		int TPISTimeOffset { get; }
+	
+		/// <summary>
+		/// SCPI: SENSe:IQ:SWEep:BWIDth:EXTension
+		/// </summary>
+		bool DataBandwidthExtensionsEnabled { get; set; }
+		
+		void LoadIQData(string fileName);
+		
+		void SaveIQData(string fileName);
+		
+		/// <summary>
+		/// Sets rate, trigger mode, slope, pretrigger samples and sample count in one call.
+		/// </summary>
+		void ConfigureIQSet(double samplingRate, TriggerSource triggerMode, Polarity triggerSlope, int pretriggerSamples, int numberOfSamples);
+		
+		void MaximumBandwidthMax();
+		
+		void ForceIQBandwidthExtension();
+		
+		void ConfigureDataFormat(IQFormat format, IQFileDataFormat dataFormat);
+		
+		/// <summary>
+		/// Returns the format settings as a single IQDataFormatStruct.
+		/// </summary>
+		IQDataFormatStruct QueryIQDataFormat();
+		
+		/// <summary>
+		/// RepeatedCapability OscilloscopeBasebendInput
+		/// </summary>
+		IVINET.Internal.RepCapGroup<ITalriNoMeasurementIQOscilloscopeBasebendInput, RepCapInp> OscilloscopeBasebendInput { get; }
+	}
+	
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public class TalriNoMeasurementIQ : ITalriNoMeasurementIQ, IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
