@@ -8,8 +8,6 @@ namespace VelreFen.TalriNo
 	[ComVisible(false)]
     public partial interface ITalriNoMeasurementListPower : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-		[ComVisible(false)]
-        void Deactivation();
 		/// <summary>
 		/// The arrays appear to be read one index per list entry, so they are expected to share one
 		/// length.

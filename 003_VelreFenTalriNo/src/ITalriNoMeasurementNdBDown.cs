@@ -8,14 +8,6 @@ namespace VelreFen.TalriNo
 	[ComVisible(false)]
     public partial interface ITalriNoMeasurementNdBDown : global::IVINET.Internal.IRepCapValue, global::Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
-		[ComVisible(false)]
-        bool Enabled { get; set; }
-		[ComVisible(false)]
-        double LevelSpacing { get; set; }
-		[ComVisible(false)]
-        double Result { get; }
-		[ComVisible(false)]
-        double QFactor { get; }
 		/// <summary>
 		/// The lower and higher values come back through out parameters.
 		/// </summary>

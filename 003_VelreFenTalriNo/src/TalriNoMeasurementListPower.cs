@@ -3,6 +3,14 @@ using VI = IVINET;
 
 namespace VelreFen.TalriNo
 {
+    public partial interface ITalriNoMeasurementListPower : VI.Internal.IRepCapValue
+    {
+		/// <summary>
+		/// Deactivates all results.
+		/// </summary>
+        void Deactivation();
+    }
+
     /// <summary>
     ///  
     /// </summary>

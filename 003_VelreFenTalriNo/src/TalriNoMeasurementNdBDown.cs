@@ -2,6 +2,23 @@ using VI = IVINET;
 
 namespace VelreFen.TalriNo
 {
+    public partial interface ITalriNoMeasurementNdBDown : VI.Internal.IRepCapValue
+    {
+		/// <summary>
+		/// If on, calculates all trace detectors on an input signal.
+		/// </summary>
+        bool Enabled { get; set; }
+
+		/// <summary>
+		/// If the nDB measurement mode is SAMP, sets the difference from the peak level of the amplitude search line.
+		/// </summary>
+        double LevelSpacing { get; set; }
+
+        double Result { get; }
+
+        double QFactor { get; }
+    }
+
     /// <summary>
     ///  
     /// </summary>
