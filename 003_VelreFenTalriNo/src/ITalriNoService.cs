@@ -4,7 +4,7 @@ namespace VelreFen.TalriNo
 	/// <summary>
 	/// Contains methods and properties that perform the service functions.
 	/// </summary>
-	public interface ITalriNoService : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
+	public partial interface ITalriNoService : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{
 		#region Properties
 		ServiceInput InputSource { get; set; }
@@ -50,7 +50,6 @@ namespace VelreFen.TalriNo
 		#endregion
 		
 		#region SubInstruments
-		ITalriNoServiceServiceFunction ServiceFunction { get; }
 
 		#endregion
 	}

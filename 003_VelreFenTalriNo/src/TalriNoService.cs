@@ -2,6 +2,14 @@ using VI = IVINET;
 
 namespace VelreFen.TalriNo
 {
+    public partial interface ITalriNoService : VI.Internal.IRepCapValue
+    {
+        /// <summary>
+        /// Defines a part of the Service functions that are executed by the instrument. The subsystem is designed to execute self-contained service functions.
+        /// </summary>
+        ITalriNoServiceServiceFunction ServiceFunction { get; }
+    }
+
     /// <summary>
     ///  
     /// </summary>
