@@ -388,61 +388,31 @@ namespace VelreFen.TalriNo {
         double TimeResolution { get; set; }
     }
 
-    /// <summary>
-    /// Has the same reference and offset structure as the hop configuration, plus DetectionEnabled.
-    /// </summary>
-    public interface ITalriNoTransientConfigurationChirp : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
-        bool DetectionEnabled { get; set; }
+    public interface ITalriNoTransientConfigurationLayout : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {
+
+        /// <summary>
+        /// Adds a window of the selected type to the current window layout.
+        /// </summary>
+        /// <param name="windowName">
+        /// Names the existing result display that will be the lower right corner for the new window.
+        /// If left blank, the new window is placed below or to the right of the focused result display.
+        /// You can query the name of the new window by using the returnedWindowName parameter.
+        /// </param>
+        /// <param name="direction">
+        /// Defines the relative position for the new window placement as below or to the right of the selected window.
+        /// </param>
+        /// <param name="windowType">
+        /// Defines which type of window is to be added and modifies the windows in the display as well.
+        /// </param>
+        /// <param name="returnedWindowName">
+        /// The full name (number) of the new window.
+        /// </param>
+        void AddWindow(string windowName, VelreFen.TalriNo.LayoutDirection direction, VelreFen.TalriNo.TransientLayoutType windowType, out string returnedWindowName);
         
-        VelreFen.TalriNo.TransientReference FrequencyReference { get; set; }
-        
-        double FrequencyLength { get; set; }
-        
-        double FrequencyOffsetBegin { get; set; }
-        
-        double FrequencyOffsetEnd { get; set; }
-        
-        VelreFen.TalriNo.TransientReference PowerReference { get; set; }
-        
-        double PowerLength { get; set; }
-        
-        double PowerOffsetBegin { get; set; }
-        
-        double PowerOffsetEnd { get; set; }
-        
-        VelreFen.TalriNo.TransientReference FrequencyDeviationReference { get; set; }
-        
-        double FrequencyDeviationLength { get; set; }
-        
-        double FrequencyDeviationOffsetBegin { get; set; }
-        
-        double FrequencyDeviationOffsetEnd { get; set; }
-        
-        VelreFen.TalriNo.TransientReference PhaseDeviationReference { get; set; }
-        
-        double PhaseDeviationLength { get; set; }
-        
-        double PhaseDeviationOffsetBegin { get; set; }
-        
-        double PhaseDeviationOffsetEnd { get; set; }
-        
-        bool CompensateChirpRateDeviation { get; set; }
-        
-        double FMSettlingTolerance { get; set; }
-        
-        double PMSettlingTolerance { get; set; }
-        
-        VelreFen.TalriNo.TransientReference PhaseNoiseReference { get; set; }
-        
-        double PhaseNoiseFrequencyStart { get; set; }
-        
-        double PhaseNoiseFrequencyStop { get; set; }
-        
-        double PhaseNoiseLength { get; set; }
-        
-        double PhaseNoiseOffsetBegin { get; set; }
-        
-        double PhaseNoiseOffsetEnd { get; set; }
+        /// <summary>
+        /// Unlike AddWindow, this returns no name, because the window keeps the name passed in.
+        /// </summary>
+        void ReplaceWindow(string windowName, VelreFen.TalriNo.TransientLayoutType windowType);
     }
 
     public interface ITalriNoTransientAnalysisResultConfiguration : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification {

@@ -7,6 +7,73 @@ namespace VelreFen.TalriNo
     #region Enum value definitions
     #endregion
     #region Interface Definitions
+    /// <summary>
+    /// Repeated capability interface for Chirp  
+    /// </summary>
+    public interface ITalriNoTransientConfigurationChirp : IVINET.Internal.IRepCapValue
+    {
+        /// <summary>
+        /// This adds a detection switch that the Hop interface lacks. The remaining members mirror
+        /// Hop, except that CompensateChirpRateDeviation replaces the two hop compensation
+        /// switches.
+        /// </summary>
+        bool DetectionEnabled { get; set; }
+
+        TransientReference FrequencyReference { get; set; }
+
+        double FrequencyLength { get; set; }
+
+        double FrequencyOffsetBegin { get; set; }
+
+        double FrequencyOffsetEnd { get; set; }
+
+        TransientReference PowerReference { get; set; }
+
+        double PowerLength { get; set; }
+
+        double PowerOffsetBegin { get; set; }
+
+        double PowerOffsetEnd { get; set; }
+
+        TransientReference FrequencyDeviationReference { get; set; }
+
+        double FrequencyDeviationLength { get; set; }
+
+        double FrequencyDeviationOffsetBegin { get; set; }
+
+        double FrequencyDeviationOffsetEnd { get; set; }
+
+        TransientReference PhaseDeviationReference { get; set; }
+
+        double PhaseDeviationLength { get; set; }
+
+        double PhaseDeviationOffsetBegin { get; set; }
+
+        double PhaseDeviationOffsetEnd { get; set; }
+
+        /// <summary>
+        /// This replaces Hop's CompensateHopFrequencyDeviation and
+        /// CoherentPhaseDeviationMeasurementEnabled. The chirp interface has no coherent phase
+        /// switch.
+        /// </summary>
+        bool CompensateChirpRateDeviation { get; set; }
+
+        double FMSettlingTolerance { get; set; }
+
+        double PMSettlingTolerance { get; set; }
+
+        TransientReference PhaseNoiseReference { get; set; }
+
+        double PhaseNoiseFrequencyStart { get; set; }
+
+        double PhaseNoiseFrequencyStop { get; set; }
+
+        double PhaseNoiseLength { get; set; }
+
+        double PhaseNoiseOffsetBegin { get; set; }
+
+        double PhaseNoiseOffsetEnd { get; set; }
+    }
     #endregion
     #region Implementation
     /// <summary>

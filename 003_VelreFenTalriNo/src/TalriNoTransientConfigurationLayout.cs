@@ -7,19 +7,6 @@ namespace VelreFen.TalriNo
     #region Enum value definitions
     #endregion
     #region Interface Definitions
-    /// <summary>
-    /// Repeated capability interface for Windows  
-    /// </summary>
-    public interface ITalriNoTransientConfigurationLayout : IVINET.Internal.IRepCapValue
-    {
-        /// <summary>
-        /// Only AddWindow reports a name back, because the instrument may name the new window
-        /// itself. ReplaceWindow reuses an existing one.
-        /// </summary>
-        void AddWindow(string windowName, LayoutDirection direction, TransientLayoutType windowType, out string returnedWindowName);
-
-        void ReplaceWindow(string windowName, TransientLayoutType windowType);
-    }
     #endregion
     #region Implementation
     /// <summary>
