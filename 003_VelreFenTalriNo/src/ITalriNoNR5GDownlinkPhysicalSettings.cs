@@ -1,5 +1,8 @@
 using Ivi.Driver;
+using IVINET = Ivi.Driver.Interop;
 using Ivi.SpecAn;
+using Ivi.SpecAn.Interop;
+using IviSpecAnx = Ivi.SpecAn.Interop;
 
 namespace VelreFen.TalriNo
 {

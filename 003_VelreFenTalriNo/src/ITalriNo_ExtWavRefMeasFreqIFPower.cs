@@ -476,37 +476,6 @@ namespace VelreFen.TalriNo
 		void SelectResultWindow();
 	}
 	
-	/// <summary>ITalriNoNR5GDownlinkConfiguration</summary>
-	public interface ITalriNoNR5GDownlinkConfiguration : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-	{
-		ITalriNoNR5GDownlinkPhysicalSettings PhysicalSettings{ get; }
-		ITalriNoNR5GDownlinkConfigurationDataCapture DataCapture{ get; }
-		ITalriNoNR5GDownlinkConfigurationGenerator Generator{ get; }
-		ITalriNoNR5GDownlinkConfigurationSegmentedCapture SegmentedCapture{ get; }
-		ITalriNoNR5GDownlinkConfigurationTracking Tracking{ get; }
-		ITalriNoNR5GDownlinkConfigurationDemodulation Demodulation{ get; }
-		ITalriNoNR5GDownlinkConfigurationPowerOnOffMeasurements PowerOnOffMeasurements{ get; }
-		ITalriNoNR5GDownlinkConfigurationCombinedMeasurement CombinedMeasurement{ get; }
-		ITalriNoNR5GDownlinkConfigurationScreenLayout ScreenLayout{ get; }
-		bool MulticarrierFilter{ get; set; }
-		/// <summary>
-		/// Number is a plain int with no bound in this interface.
-		/// </summary>
-		int Number{ get; set; }
-		NRComponentCarrierMode CCDataCapture{ get; set; }
- 
-		void AutoEVM();
-		int AutoEVMSlots{ get; set; }
-		void AutoLevelAll();
-		/// <summary>
-		/// BandwidthPart is keyed by RepCapCc, so each instance belongs to one carrier and Part
-		/// then indexes within it.
-		/// </summary>
-		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationBandwidthPart, RepCapCc> BandwidthPart{ get; }
-		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationComponentCarrier, RepCapCc> ComponentCarrier{ get; }
-		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationWindow, RepCapWindow> Window{ get; }
-	}
-	
 	/// <summary>ITalriNoNR5GDownlinkConfigurationBandwidthPart</summary>
 	public interface ITalriNoNR5GDownlinkConfigurationBandwidthPart : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
 	{

@@ -101,4 +101,56 @@ namespace VelreFen.TalriNo
 		}
 		#endregion // Internal Methods
 	}
+	///<summary>
+	///(5G NR) Sub-system Class 
+	///</summary>
+	public partial interface ITalriNoNR5GDownlinkConfiguration
+	{
+		ITalriNoNR5GDownlinkPhysicalSettings PhysicalSettings { get; }
+		ITalriNoNR5GDownlinkConfigurationDataCapture DataCapture { get; }
+		ITalriNoNR5GDownlinkConfigurationGenerator Generator { get; }
+		ITalriNoNR5GDownlinkConfigurationSegmentedCapture SegmentedCapture { get; }
+		ITalriNoNR5GDownlinkConfigurationTracking Tracking { get; }
+		ITalriNoNR5GDownlinkConfigurationDemodulation Demodulation { get; }
+		ITalriNoNR5GDownlinkConfigurationPowerOnOffMeasurements PowerOnOffMeasurements { get; }
+		ITalriNoNR5GDownlinkConfigurationCombinedMeasurement CombinedMeasurement { get; }
+		ITalriNoNR5GDownlinkConfigurationScreenLayout ScreenLayout { get; }
+		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationBandwidthPart, RepCapCc> BandwidthPart { get; }
+		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationComponentCarrier, RepCapCc> ComponentCarrier { get; }
+		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkConfigurationWindow, RepCapWindow> Window { get; }
+		///Sets the combined signal measurement on or off. In combined signal analysis, all channels are measured. In
+		///single-channel analysis only the channel selected in Selected PDSCH Channel is measured.
+		bool MulticarrierFilter { get; set; }
+		///Specifies the maximum number of CCs. The instrument displays as many measurement results as specified in this
+		///setting. Values greater than the number of configured carriers are converted into the number of carriers and
+		///trigger an error message. C# get returns the currently valid number of carriers (query parameter is forced to MAX).
+		int Number { get; set; }
+		///Sets the switching point for the 5G NR component carrier in downlink measurements for analysis in the time domain.
+		///The setting is only interpreted if the NR5G measurement mode is set to Switching Point. In RF, TXM and CONFIG
+		///measurements, no switching points are queried. In polar vector and EVM measurements, switching points are
+		///determined and checked before the measurement to ensure that the results are valid.
+		NRComponentCarrierMode CCDataCapture { get; set; }
+		///Defines if the next measurement should be level measurement and uses the setting from Measure Slots, or if the
+		///level measurement should re-use the description from the last measurement without asking in the dialog and using
+		///the setting from LTE PUxCH Power Ctrl Slots Based on N .
+		int AutoEVMSlots { get; set; }
+		///ReturnRepcap to Rep Cap Parent
+		string RepCapName { get; set; }
+		///Current Rep Cap Value
+		string RepCapKey { get; set; }
+		///Returns the Rep Cap Parent
+		string Name {get; }
+		
+		#region AutoEVM
+		///Enabled the auto level start option for the next measurement.
+		void AutoEVM();
+		#endregion //AutoEVM
+		#region AutoLevelAll
+		///Using the static loading of signal description with LTE PUxCH Auto EVM this parameter defines if the next
+		///measurement should be level measurement and uses the setting from LTE Pu xCH Auto EVM, or if the level measurement
+		///should re-use the description from the last measurement without asking in the dialog and using the setting from LTE
+		///PUxCH Power Ctrl Slots Based On .
+		void AutoLevelAll();
+		#endregion //AutoLevelAll
+	}
 }

@@ -139,4 +139,78 @@ namespace VelreFen.TalriNo
 		}
 		#endregion // Internal Methods
 	}
+	///<summary>
+	///(5G NR) Sub-system Class 
+	///</summary>
+	public partial interface ITalriNoNR5GDownlinkPhysicalSettings
+	{
+		IVINET.Internal.RepCapGroup<ITalriNoNR5GDownlinkPhysicalSettingsComponentCarrier, RepCapCc> ComponentCarrier { get; }
+		///Selects the active frequency band. For consistency checks, test purposes and some applications, it is necessary to
+		///know the relation between frequency band and Operating Band. (Not for preset CC.) Synchronized to Standard: Some
+		///standards imply the definition of the operating band. In this case, the operating band is set automatically in the
+		///instrument. However, the operating bands that are activated in the preset of the downlink carriers CC0 to CC15 can
+		///be changed. If the resulting band is one of the predefined bands, it will be adapted in the instrument. Otherwise,
+		///user-defined bands are indicated in the table NR-5G Bands in Migration Guide FSVx to FSW/FSV/FSVA/ FSVT.
+		NROperatingBand OperatingBand { get; set; }
+		///Defines the deviation of the carrier center frequency that has been measured, from its nominal value. The
+		///instrument compensates the given offset when measuring modulation errors (EVM) or spectrum characteristics. Common
+		///sources for carrier frequency offsets are test conditions with large frequency errors or a frequency difference
+		///between the signal generator and the analyzer. Instead of compensating the given carrier frequency offset, the
+		///analyzer can adjust the local reference to the received carrier. Short term carrier frequency variations are
+		///compensated per time slot. Irrespective of a defined offset, the signal description is synchronized to the
+		///detected.
+		double GeneralFrequencyOffset { get; set; }
+		///Accomplish the alignment of the CC to the Frequency Raster Grid. There are 3 options: No Adjustment The center
+		///frequency is adjusted, so that CC frequency coincides with Frequency Raster. Change bandwidth:If the subcarrier
+		///spacing is not supported by the base BW of the CC, then a subset bandwidth of base BW is selected so that there is
+		///fit between the allocation spaces for same SCS and next higher SCS. For same SCS CC centre frequency is adjusted so
+		///that CC frequency coincides with Frequency Raster grid. Change Subcarrier Spacing: If the subcarrier spacing is not
+		///supported by the base BW of the CC, then a supported subcarrier spacing is selected along with the subset bandwidth.
+		ChannelRaster ChannelRaster { get; set; }
+		///Defines the global center frequency of the multicarrier signal at which all component carriers are located
+		///symmetrically (must be a position in the global frequency raster). Global Multicarrier Frequency is independent on
+		///the Operating band. The Global Multicarrier Frequency is within the preferred bands of the test bands for simple
+		///demodulation across a wide band. The preferred bands are specified in 3GPP TS 38.101 Annex A.You can assign
+		///separate Global Multicarrier Frequencies for FR1 and FR2 and several Global Multicarrier Frequencies in FR2. The
+		///instrument automatically determines whether FR1 or FR2 is in use and switches between Global Multicarrier
+		///Frequencies accordingly. FR1 (Trigger Off): FR2 (Trigger On):.
+		double GlobalMCFrequency { get; set; }
+		///Sets the global MC frequency to the current center frequency.
+		void SyncGlobalMCFrequencyToCenter();
+		///Selects the reference point for the frequency offset.
+		OffsetRefPoint FrequencyOffsetReferencePoint { get; set; }
+		///Determines the raster of the multi carrier signal.\r\n Selects the frequency offset mode.
+		FreqOffsetMode FrequencyOffsetMode { get; set; }
+		///Specifies the carrier spacing.\r\n Defines the reference point for the multicarrier frequency offset. The selected
+		///reference point is displayed as a red line in the properties diagram. The multicarrier frequency offset is defined
+		///relative to the reference point. It is not displayed in the diagram. You can set the reference point to:. Sync
+		///state. Lowest CC frequency. DC carrier (Fc).
+		double FrequencyOffsetCarrierSpacing { get; set; }
+		///Sets the parameter on or off. While Fix To Current Offset is on, the Multicarrier Frequency Offset Mode cannot be
+		///changed. Fix to Current Offset does not influence the 5G NR measurement results. It fixes the trigger reference for
+		///a change in offset mode and prevents accidental changes in center frequency and bandwidth. By default, settings
+		///that result in an ACLR greater than or equal to 50 dB (OOB) are not permitted. The instrument automatically adjusts
+		///all CC in the multicarrier cluster so that the ACLR is at least 50 dB. The upper limit of the carrier distance is
+		///limited by the center frequency of the measurement.
+		bool FrequencyOffsetFixed { get; set; }
+		///ReturnRepcap to Rep Cap Parent
+		string RepCapName { get; set; }
+		///Current Rep Cap Value
+		string RepCapKey { get; set; }
+		///Returns the Rep Cap Parent
+		string Name {get; }
+		
+		#region SaveSignalDescription
+		///Saves the current 5G NR description to the specified file on the instrument.
+		///The command is available with the following options:
+		///K144
+		void SaveSignalDescription(string fileName);
+		#endregion //SaveSignalDescription
+		#region LoadSignalDescription
+		///Loads the 5G NR description from the specified file.
+		///The command is available with the following options:
+		///K144
+		void LoadSignalDescription(string fileName);
+		#endregion //LoadSignalDescription
+	}
 }
