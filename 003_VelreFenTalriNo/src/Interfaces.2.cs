@@ -924,33 +924,6 @@ namespace VelreFen.TalriNo
 namespace VelreFen.TalriNo
 {
     /// <summary>
-    /// Numerical phase noise results, with list fetches and a Y trace read.
-    /// </summary>
-    public interface ITalriNoPhaseNoiseAnalysisNumericalResultDisplay : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplayResidualNoise ResidualNoise { get; }
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplaySpotNoise SpotNoise { get; }
-        ITalriNoPhaseNoiseAnalysisNumericalResultDisplayMeasuredValues MeasuredValues { get; }
-        /// <summary>
-        /// Frequencies and levels come back in two separate out arrays rather than as pairs.
-        /// </summary>
-        void FetchSpurList(out double[] frequency, out double[] level);
-        /// <summary>
-        /// The list type is chosen by the type argument, and the results are returned through an
-        /// out array.
-        /// </summary>
-        void FetchSweepResultList(PhaseSweepListResultType type, out double[] results);
-        /// <summary>
-        /// maximumTime is passed as a PrecisionTimeSpan and bounds how long the read may take. The
-        /// window and the result type are chosen per call.
-        /// </summary>
-        double[] ReadY(int window, Ivi.Driver.PrecisionTimeSpan maximumTime, TraceResultType resultType);
-        IVINET.Internal.RepCapGroup<ITalriNoPhaseNoiseAnalysisNumericalResultDisplayWindow, RepCapWindow> Window { get; }
-    }
-}
-namespace VelreFen.TalriNo
-{
-    /// <summary>
     /// Measured values, all read-only.
     /// </summary>
     public interface ITalriNoPhaseNoiseAnalysisNumericalResultDisplayMeasuredValues : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification

@@ -560,6 +560,55 @@ namespace VelreFen.TalriNo {
         public string Name { get { return RepCapKey; } }
     }
 
+    public interface ITalriNoPhaseNoiseAnalysisNumericalResultDisplay {
+        ITalriNoPhaseNoiseAnalysisNumericalResultDisplayResidualNoise ResidualNoise { get;  }
+        ITalriNoPhaseNoiseAnalysisNumericalResultDisplaySpotNoise SpotNoise { get;  }
+        ITalriNoPhaseNoiseAnalysisNumericalResultDisplayMeasuredValues MeasuredValues { get;  }
+        RepCapGroup<ITalriNoPhaseNoiseAnalysisNumericalResultDisplayWindow, RepCapWindow> Window { get;  }
+        /// <summary>
+        /// This function fetches spurious response limited to 99 results and retrieves read spurs from the
+        /// instrument.
+        /// </summary>
+        /// <param name="frequency">
+        /// An Array of doubles (memory must be allocated already with a size of at least 99) with a frequency
+        /// of spurious response.
+        /// </param>
+        /// <param name="level">
+        /// An Array of doubles (memory must be allocated already with a size of at least 99) with a level of
+        /// spurious response.
+        /// </param>
+        void FetchSpurList(out double[] frequency, out double[] level);
+        /// <summary>
+        /// This function fetches sweep results from the instrument.
+        /// </summary>
+        /// <param name="type">
+        /// The type of result you want to read from the instrument.
+        /// </param>
+        /// <param name="results">
+        /// An Array of doubles (memory must be allocated already with a size of at least 501) with a result.
+        /// </param>
+        void FetchSweepResultList(PhaseSweepListResultType type, out double[] results);
+        /// <summary>
+        /// Reads the data from the specified displayed trace, waits until it becomes available.
+        /// Before reading the data, the instrument can be brought into a defined state.
+        /// </summary>
+        /// <param name="window">
+        /// Window or subwindow selector.
+        /// Valid values: 1 to 16.
+        /// Default Value: 1
+        /// </param>
+        /// <param name="maximumTime">
+        /// Maximum time to wait before a timeout occurs.
+        /// </param>
+        /// <param name="resultType">
+        /// Identifies the result type.
+        /// Default Value: Trace1
+        /// </param>
+        /// <returns>
+        /// An Array of doubles containing the data.
+        /// </returns>
+        double[] ReadY(int window, PrecisionTimeSpan maximumTime, TraceResultType resultType = TraceResultType.Trace1);
+    }
 
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoPhaseNoiseAnalysisNumericalResultDisplay : ITalriNoPhaseNoiseAnalysisNumericalResultDisplay, IRepCapValue {
