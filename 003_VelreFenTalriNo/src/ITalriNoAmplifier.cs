@@ -4,6 +4,25 @@ using Ivi.Driver;
 
 namespace VelreFen.TalriNo
 {
+    /// <summary>
+    /// Hidden from IntelliSense like every member here; the amplifier node is reached through the
+    /// driver hierarchy, not typed by hand.
+    /// </summary>
+    [EditorBrowsable(EditorBrowsableState.Never)]
+    public interface ITalriNoAmplifier : IIviRepeatedCapabilityIdentification
+    {
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        ITalriNoAmplifierConfiguration Configuration { get; }
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        ITalriNoAmplifierAnalysis Analysis { get; }
+
+        /// <summary>Selects an amplifier mode. </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        void Mode();
+
+    }
+
     [EditorBrowsable(EditorBrowsableState.Never)]
     public class TalriNoAmplifier : ITalriNoAmplifier, IRepCapValue
     {

@@ -631,25 +631,6 @@ namespace VelreFen.TalriNo
     }
     #endregion
 
-    #region ITalriNoAmplifier Interface
-    /// <summary>
-    /// Mode is a void action and takes no arguments. It is declared on the same line as the
-    /// Configuration property.
-    /// </summary>
-    public interface ITalriNoAmplifier : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
-    {
-    void Mode();ITalriNoAmplifierConfiguration Configuration
-    {
-    get ; 
-    }
-    ITalriNoAmplifierAnalysis Analysis
-    {
-    get ; 
-    }
-
-    }
-    #endregion
-
     #region ITalriNoAmplifierAnalysis Interface
     public interface ITalriNoAmplifierAnalysis : IVINET.Internal.IRepCapValue, Ivi.Driver.IIviRepeatedCapabilityIdentification
     {
