@@ -4,7 +4,7 @@
  *   TCPIP[n]::host::port::SOCKET  and  TCPIP[n]::host[::device]::INSTR  (port 5025).
  * Sessions are 32-bit numbers and attribute values pointer-sized, as Visa.cs declares them.
  * A read ends at the termination character '\n' (when enabled) with VI_SUCCESS, as the END of a
- * message does; it ends at the buffer's end with VI_SUCCESS_MAX_CNT (Visa.cs loops while > 0).
+ * message does; it ends at the buffer's end with VI_SUCCESS_MAX_CNT (the only code after which Visa.cs reads on).
  */
 #include <errno.h>
 #include <netdb.h>

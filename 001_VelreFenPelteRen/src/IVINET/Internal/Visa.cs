@@ -342,7 +342,7 @@ namespace IVINET.Internal
 
                 data.Append(Encoding.ASCII.GetString(buffer, 0, (int)bytesRead));
             }
-            while (error_code > 0);
+            while (error_code == VI_SUCCESS_MAX_CNT);
 
             if (_logger.LoggingEnabled)
             {
@@ -512,6 +512,11 @@ namespace IVINET.Internal
             do
             {
                 n = stream.Read(buffer, 0, (int)segmentSize);
+                if (n <= 0)
+                {
+                    viSetAttribute(_connection.Value, VI_ATTR_SEND_END_EN, new UIntPtr(1u)); // re-enable the sending of the END message
+                    throw new Ivi.Driver.IOException(_resource_string + ": stream ended before the whole block was written");
+                }
                 length = length - n;
                 if (length <= 0)
                 {
@@ -679,6 +684,7 @@ namespace IVINET.Internal
         private const uint VI_ATTR_RSRC_CLASS = 0xBFFF0001;
         private const uint VI_ATTR_RSRC_MANF_NAME = 0xBFFF0174;
         private const uint VI_ATTR_SEND_END_EN = 0x3FFF0016;
+        private const int VI_SUCCESS_MAX_CNT = 0x3FFF0006;
         #endregion
 
         #region IDisposable Members
