@@ -27,8 +27,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         private bool _deltaMarker;
         /// <summary>
-        /// Created lazily on first access and bound to the marker active at that moment; later
-        /// changes to ActiveMarker do not rebind it.
+        /// Created lazily on first access and bound to the marker active at that moment; setting
+        /// ActiveMarker discards it so the next access binds the new marker.
         /// </summary>
         private Ivi.SpecAn.IIviSpecAnMarkerFrequencyCounter _iviSpecAnMarkerFrequencyCounter;
 
@@ -60,6 +60,7 @@ namespace VelreFen.PelteRen
             set
             {
                 _strActiveMarker = value;
+                _iviSpecAnMarkerFrequencyCounter = null;
                 // The name is used as given to index the driver's marker collection; no mapping
                 // between standard and driver names happens here.
                 rsMarker = pelteRenSpectrumAnalyzer.Marker[_strActiveMarker];          
@@ -171,7 +172,7 @@ namespace VelreFen.PelteRen
             get
             {
                // The counter wraps the marker active at first access; it is cached and reused
-               // after that.
+               // until ActiveMarker changes.
                if (_iviSpecAnMarkerFrequencyCounter == null)
                 {
                     _iviSpecAnMarkerFrequencyCounter = new IviSpecAnMarkerFrequencyCounter(rsMarker);

@@ -36,6 +36,7 @@ namespace VelreFen.TalriNo
             set
             {
                 _strActiveMarker = value;
+                _iviSpecAnMarkerFrequencyCounter = null;
                 rsMarker = talriNo.Marker[_strActiveMarker];
             }
         }

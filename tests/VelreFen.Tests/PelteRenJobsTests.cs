@@ -400,6 +400,15 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void ClassCompliantMarker_FrequencyCounterFollowsTheActiveMarker()
+        {
+            _driver.Marker.FrequencyCounter.Resolution = 10;
+            _driver.Marker.ActiveMarker = "M2";
+            _driver.Marker.FrequencyCounter.Resolution = 100;
+            Assert.Equal(100, SentNumber("CALC:MARK2:COUN:RES"));
+        }
+
+        [Fact]
         public void ClassCompliantTraces_CountsTheTraces()
         {
             Assert.Equal(6, _driver.Traces.Count);
