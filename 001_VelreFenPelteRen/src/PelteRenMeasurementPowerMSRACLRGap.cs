@@ -111,7 +111,7 @@ namespace VelreFen.PelteRen
             {
                 // The array position of each word is the integer cast to GapLimitCheckState, so
                 // reordering the array changes the meaning of every result.
-                string[] responses = { "PASSED", "FAIL", "NONE" };
+                string[] responses = { "PASSED", "FAILED", "NONE" };
                 
                 // The gap number in the command comes from the repeated-capability manager, so
                 // RCName and RCKey must map to a value the instrument accepts.
@@ -128,9 +128,8 @@ namespace VelreFen.PelteRen
                 while (enumerator.MoveNext())
                 { 
                     string str = (string)enumerator.Current;     
-                    // A token missing from the array, including one that still carries a trailing
-                    // newline, makes IndexOf return -1, which is cast to an undefined enum value
-                    // and raises no error.
+                    // A token missing from the array makes IndexOf return -1, which is cast to an
+                    // undefined enum value and raises no error.
                     checkStates.Add((GapLimitCheckState)Array.IndexOf(responses, str));
 
                 }
