@@ -93,7 +93,7 @@ namespace VelreFen.PelteRen
 
             if (!this.Core.Simulating())
             {
-                string[] responses = { "PASSED", "FAIL"};
+                string[] responses = { "PASSED", "FAILED"};
 
                 // The code expects at least two fields; a shorter response throws
                 // IndexOutOfRangeException.

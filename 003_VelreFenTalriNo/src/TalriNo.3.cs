@@ -131,10 +131,10 @@ namespace VelreFen.TalriNo
 				string[] txt = new string[]
 				{
 					"PASSED",
-					"FAIL"
+					"FAILED"
 				};
 				// The reply carries the lower channel result first, then the upper one, separated
-				// by a comma, for example "PASSED,FAIL".
+				// by a comma, for example "PASSED,FAILED".
 				string text = Core.IO.QueryString("CALC:LIM:ACP:ACH:RES?\n");
 				string[] array = text.Split(new char[]
 				{

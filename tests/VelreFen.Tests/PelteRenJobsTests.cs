@@ -219,6 +219,9 @@ namespace VelreFen.Tests
             Assert.Equal(MeasPowerSelect.ChannelPower, Sa.Measurement.Power.Select);
             Sa.Measurement.Power.MSRACLR.Gap["Gap2"].WeightingFilterRollOffFactor = 0.22;
             Assert.Equal(0.22, SentNumber("POW:ACH:FILT:ALPH:GAP2"));
+            _driver.UtilityFunctions.WriteToInstrument("CALC:LIM:ACP:ACH:RES PASSED,FAILED\n");
+            Sa.Measurement.Power.ACLR.Limit.QueryLimitCheckState(out LimitCheckState lower, out LimitCheckState upper);
+            Assert.Equal(new[] { LimitCheckState.Pass, LimitCheckState.Fail }, new[] { lower, upper });
         }
 
         [Fact]
