@@ -76,7 +76,7 @@ namespace VelreFen.PelteRen
 
             if (!this.Core.Simulating())
             {
-                string[] responses = { "PASSED", "FAIL"};
+                string[] responses = { "PASSED", "FAILED"};
                 
                 //the response is going to be a comma delimited list of length 2
                 string[] result = this.Core.Query(string.Format(CultureInfo.InvariantCulture, "CALC:LIM:ACP:ALT{0}:RES?\n", this.Core.RCManager.GetValue(this.RCName, this.RCKey))).Split(',');

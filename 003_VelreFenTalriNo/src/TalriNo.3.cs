@@ -265,7 +265,7 @@ namespace VelreFen.TalriNo
 				string[] txt = new string[]
 				{
 					"PASSED",
-					"FAIL"
+					"FAILED"
 				};
 				string text = Core.IO.QueryString(String.Format("CALC:LIM:ACP:ALT{0}:RES?\n",repCapChannel));
 				string[] array = text.Split(new char[]
