@@ -273,10 +273,10 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
             // The same bytes are read twice, as ints for the header and as floats for the trace
             // values.
             int[] intResult = new int[rdData.Length / 4];
-            System.Buffer.BlockCopy(rdData, 0, intResult, 0, rdData.Length);
+            System.Buffer.BlockCopy(rdData, 0, intResult, 0, intResult.Length * 4);
 
             float[] floatResult = new float[rdData.Length / 4];
-            System.Buffer.BlockCopy(rdData, 0, floatResult, 0, rdData.Length);
+            System.Buffer.BlockCopy(rdData, 0, floatResult, 0, floatResult.Length * 4);
 
             double[] result = System.Array.ConvertAll(floatResult, x => (double)x);
 
@@ -384,7 +384,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
             Core.CheckStatus();
 
             float[] floatResult = new float[rdData.Length / 4];
-            System.Buffer.BlockCopy(rdData, 0, floatResult, 0, rdData.Length);
+            System.Buffer.BlockCopy(rdData, 0, floatResult, 0, floatResult.Length * 4);
 
             // The first 4 bytes are skipped and everything after them is returned as status. Fewer
             // than 4 bytes would make a negative length and throw.

@@ -2,7 +2,12 @@
 // quoted callbacks, detector tokens, reply parsing, repeated-capability keys. Where a reply is needed, the test
 // first sends the setting the stand-in then echoes.
 using System;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using VelreFen.PelteRen;
 using Xunit;
 
@@ -84,6 +89,41 @@ namespace VelreFen.Tests
             Assert.True(_standIn.Received("CALC:SGR:TST:DATA? ALL"));
             Assert.Equal(new[] { 1, 5, 9, 13 }, date);
             Assert.Equal(new[] { 4, 8, 12, 16 }, count);
+        }
+
+        [Fact]
+        public void ReceiverScanFetches_TakeStatusBytesOffTheFloatGrid()
+        {
+            // Scan of 3 results, trace 1 only: six header words, three floats, one status byte per result (39 bytes).
+            var scan = new byte[39];
+            BitConverter.GetBytes(3).CopyTo(scan, 4);
+            BitConverter.GetBytes(1).CopyTo(scan, 8);
+            BitConverter.GetBytes(-20.5f).CopyTo(scan, 24);
+            scan[38] = 7;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task.Run(() =>
+            {
+                using TcpClient client = listener.AcceptTcpClient();
+                var reader = new StreamReader(client.GetStream(), Encoding.Latin1);
+                var writer = new StreamWriter(client.GetStream(), Encoding.Latin1) { AutoFlush = true, NewLine = "\n" };
+                for (string line; (line = reader.ReadLine()) != null;)
+                {
+                    string query = line.Split(';').LastOrDefault(c => c.Contains('?'));
+                    if (query != null)
+                        writer.WriteLine(query == "*IDN?" ? StandIn.PelteRenIdn : query == ":TRAC? SCAN" ? "#239" + Encoding.Latin1.GetString(scan)
+                            : query == ":TRAC? STAT" ? "#17\0\0\0\0\u0005\u0006\u0007" : "0");
+                }
+            });
+            var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
+            var lowLevel = driver.TestReceiverMeasurement["Win0"].Measurement.LowLevel;
+            lowLevel.FetchReceiverScanMeasurement(out _, out _, out byte[] status, out double[] trace1, out _, out _);
+            Assert.Equal(new[] { -20.5, 0, 0 }, trace1);
+            Assert.Equal(new byte[] { 0, 0, 7 }, status);
+            lowLevel.FetchReceiverScanMeasurementStatus(out status);
+            Assert.Equal(new byte[] { 5, 6, 7 }, status);
+            driver.Close();
+            listener.Stop();
         }
 
         [Fact]
