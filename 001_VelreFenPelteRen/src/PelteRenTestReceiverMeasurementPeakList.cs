@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using Ivi.Driver;
 using System.Text.RegularExpressions;
 using IVINET.Internal;
@@ -98,12 +99,12 @@ namespace VelreFen.PelteRen
 						if(!int.TryParse(Regex.Match(data[6 * i], "[0-9]").Value, out peak.traceNumber))
 							throw new UnexpectedResponseException(string.Format("Expected trace number in format TRACEx, instrument returned {0}.", data[6 * i]) );
 						peak.detector = data[6 * i + 1];
-						// double.TryParse here uses the current thread culture.
-						if(!double.TryParse(data[6 * i + 2], out peak.frequency))
+						// double.TryParse here uses the invariant culture.
+						if(!double.TryParse(data[6 * i + 2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out peak.frequency))
 							throw new UnexpectedResponseException(string.Format("Expected frequency value, instrument returned {0}.", data[6 * i + 2]) );
-						if(!double.TryParse(data[6 * i + 3], out peak.level))
+						if(!double.TryParse(data[6 * i + 3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out peak.level))
 							throw new UnexpectedResponseException(string.Format("Expected level value, instrument returned {0}.", data[6 * i + 3]) );
-						if(!double.TryParse(data[6 * i + 4], out peak.deltaLimit))
+						if(!double.TryParse(data[6 * i + 4], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out peak.deltaLimit))
 							throw new UnexpectedResponseException(string.Format("Expected delta limit value, instrument returned {0}.", data[6 * i + 4]) );
 						peak.comment = data[6 * i + 5];
 						result.Add(peak);
