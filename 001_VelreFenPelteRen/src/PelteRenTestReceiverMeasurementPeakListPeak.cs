@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using Ivi.Driver;
 using System.Text.RegularExpressions;
 using IVINET.Internal;
@@ -135,11 +136,11 @@ namespace VelreFen.PelteRen
 				if(!int.TryParse(Regex.Match(data[0], "[0-9]").Value, out peak.traceNumber))
 					throw new UnexpectedResponseException(string.Format("Expected trace number in format TRACEx, instrument returned {0}.", data[0]) );
 				peak.detector = data[1];
-				if(!double.TryParse(data[2], out peak.frequency))
+				if(!double.TryParse(data[2], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out peak.frequency))
 					throw new UnexpectedResponseException(string.Format("Expected frequency value, instrument returned {0}.", data[2]) );
-				if(!double.TryParse(data[3], out peak.level))
+				if(!double.TryParse(data[3], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out peak.level))
 					throw new UnexpectedResponseException(string.Format("Expected level value, instrument returned {0}.", data[3]) );
-				if(!double.TryParse(data[4], out peak.deltaLimit))
+				if(!double.TryParse(data[4], NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out peak.deltaLimit))
 					throw new UnexpectedResponseException(string.Format("Expected delta limit value, instrument returned {0}.", data[4]) );
 				peak.comment = data[5];
 			}
