@@ -294,7 +294,7 @@ namespace VelreFen.PelteRen
 			
 			if (!this.Core.Simulating())
 			{
-                using (FileStream te = File.Open(source, FileMode.Open))
+                using (FileStream te = File.Open(source, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                 {
                     // The file length is cast to int, so files of 2 GB or more do not fit this
                     // single buffer.
@@ -380,9 +380,9 @@ namespace VelreFen.PelteRen
 
 			string tempData = this.Core.Query(command);
 			this.Core.CheckStatus();
-			// Only "TRUE" (in any case) and "1" give true; "ON" and every other response give
+			// Only "TRUE" and "ON" (in any case) and "1" give true; every other response gives
 			// false.
-			if (tempData.ToUpper(System.Globalization.CultureInfo.InvariantCulture) == "TRUE" || tempData == "1")
+			if (tempData.ToUpper(System.Globalization.CultureInfo.InvariantCulture) == "TRUE" || tempData.ToUpper(System.Globalization.CultureInfo.InvariantCulture) == "ON" || tempData == "1")
 				return true;
 			else
 				return false;

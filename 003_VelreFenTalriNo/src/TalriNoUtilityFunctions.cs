@@ -274,9 +274,7 @@ namespace VelreFen.TalriNo
                 return;
 
 
-            // Opened read/write with the default sharing, so the source must be writable and not
-            // locked by another process.
-            using (System.IO.FileStream file = System.IO.File.Open(source, System.IO.FileMode.Open))
+            using (System.IO.FileStream file = System.IO.File.Open(source, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
             {
 
                 // The trailing comma separates the file name from the binary block that

@@ -100,12 +100,16 @@ namespace VelreFen.Tests
                 Assert.Equal("1000000", utility.QueryString("SENS:FREQ:CENT?\n"));
                 Assert.Equal(new[] { "SENS:FREQ:CENT 1000000", "SENS:FREQ:CENT?" }, standIn.Since(mark).Take(2));
                 Assert.Equal(1000000.0, utility.QueryDouble("SENS:FREQ:CENT?\n"));
+                utility.WriteToInstrument("OUTP ON\n");
+                Assert.True(utility.QueryBool("OUTP?\n"));
 
                 string source = Path.GetTempFileName(), copy = Path.GetTempFileName();
                 File.WriteAllBytes(source, new byte[] { 1, 2, 3, 10, 0, 255 });
                 utility.WriteFromFileToInstrument(source, "C:\\data.bin");
                 utility.ReadToFileFromInstrument("C:\\data.bin", copy);
                 Assert.Equal(File.ReadAllBytes(source), File.ReadAllBytes(copy));
+                using (File.OpenRead(source))
+                    utility.WriteFromFileToInstrument(source, "C:\\data.bin");
                 File.Delete(source);
                 File.Delete(copy);
 

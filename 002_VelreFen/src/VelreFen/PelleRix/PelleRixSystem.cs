@@ -1256,7 +1256,7 @@ namespace VelreFen.PelleRix
                 }
                 else
                 {
-                    FileStream fs = File.Open(filename, FileMode.Open);
+                    FileStream fs = File.Open(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     try {
                         Core.IO.WriteBinaryDataBlock("SYST:SET ", fs);
                     }

@@ -269,7 +269,7 @@ namespace VelreFen.PelleRix
             {
                 // FileMode.Open throws if the local source file does not exist, before anything is
                 // written to the instrument.
-                using (var sourceStream = System.IO.File.Open(source, System.IO.FileMode.Open))
+                using (var sourceStream = System.IO.File.Open(source, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite))
                 {
                     // The trailing comma after the quoted device path separates it from the binary
                     // block that follows. Embedded single quotes are doubled so the path stays one
