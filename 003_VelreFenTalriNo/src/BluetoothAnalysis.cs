@@ -1381,11 +1381,11 @@ namespace VelreFen.TalriNo
 			string cmd;
 			if (window == 0)
 			{
-				cmd = ":FORM REAL,32;:TRAC? TRACE1";
+				cmd = ":TRAC? TRACE1";
 			}
 			else
 			{
-				cmd = string.Format(":FORM REAL,32;:TRAC{0}? TRACE1", window);
+				cmd = string.Format(":TRAC{0}? TRACE1", window);
 			}
 			//ReadTrace is not used as it trims trailing zeros, which may be part of valid data
 			string[] traceData = Core.IO.QueryStringArray(cmd);

@@ -69,6 +69,16 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T33_BluetoothAnalyzer_SymbolsAreReadAsText()
+        {
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 3;
+                Assert.Equal(new[] { "0", "1", "2" }, d.BluetoothAnalyzer.Analysis.Results.FetchSymbols(1));
+            }, ":TRAC1? TRACE1");
+        }
+
+        [Fact]
         public void T34_PowerMeter()
         {
             Run(d =>
