@@ -48,9 +48,8 @@ namespace VelreFen.TalriNo
                 case 1510:
                     return new Attr(1510, "Amplifier DPD Shaping Method", AttrAccess.ReadWrite, TalriNo_rngAmplifierSelectingDPDShapingMethod.Generic, SelectingDPDShapingMethod.Polynomial) { Command = "CONF:DPD:SHAP:MODE", InstrModels = "FSW|FPS", InstrOptions = "(K18)" };
                 case 1511:
-                    // InstrModels here is "FSW|FSWP", while the neighbouring DPD entries use
-                    // "FSW|FPS"; any change should start from the string as written.
-                    return new Attr(1511, "Amplifier DPD Method", AttrAccess.ReadWrite, TalriNo_rngAmplifierDPDMethod.Generic, AmplifierDPDMethod.WaveformFile) { Command = "CONF:DPD:METH", InstrModels = "FSW|FSWP", InstrOptions = "(K18)" };
+                    // InstrModels here is "FSW|FPS", as in the neighbouring DPD entries.
+                    return new Attr(1511, "Amplifier DPD Method", AttrAccess.ReadWrite, TalriNo_rngAmplifierDPDMethod.Generic, AmplifierDPDMethod.WaveformFile) { Command = "CONF:DPD:METH", InstrModels = "FSW|FPS", InstrOptions = "(K18)" };
                 case 1512:
                     // Entries built with AttrDataType.None take no access, default or value; they
                     // stand for commands sent without data, as 1514, 1525, 1540, 1545, 1553, 1595
