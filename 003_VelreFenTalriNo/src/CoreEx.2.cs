@@ -225,7 +225,6 @@ namespace VelreFen.TalriNo
 				}
 				sb.Append('"'); // appending formatting end statement;
 				WriteAttrCommand(at, sb.ToString());
-				WriteAttrCommand(at, sb.ToString());
 		}
     
 		public void talrino_FileStateSpecialFormat_WriteCallback(IVINET.Internal.RepCapItemCollection repCapValues, IVINET.Internal.Attr at, object value) {

@@ -413,5 +413,24 @@ namespace VelreFen.Tests
                 Assert.Equal(5, specAn.Traces["TR1"].FetchY(specAn.Traces.CreateSpectrum(5)).ValidPointCount);
             }, "FREQ:STAR 1000000", "FREQ:STOP 3000000", "SWE:COUN 3", "CALC1:MARK1:X 2000000");
         }
+
+        // The commands a job sends, in order, to a stand-in with the given options.
+        private static string[] Sent(string options, Action<Driver> job)
+        {
+            using (var standIn = new StandIn(StandIn.TalriNoIdn, options))
+            using (var driver = new Driver(standIn.Resource, false, false, ""))
+            {
+                int mark = standIn.Mark;
+                job(driver);
+                return standIn.Since(mark);
+            }
+        }
+
+        [Fact]
+        public void T46_WLAN_QuotedModulationGoesOutOnce()
+        {
+            Assert.Equal(new[] { "DEM:FORM:BAN \"DQPSK\"", "*STB?" }, Sent("K91", d =>
+                d.WLAN.Configuration.IQMeasurements.Demodulation.Demod80211bgDSSS.WLANPSDUModulation802_11b_g = PSDUModulation80211bg.DQPSK));
+        }
     }
 }
