@@ -852,7 +852,7 @@ namespace VelreFen.TalriNo
 				// Additional code for Attribute 0077
 				// ==================================
 				case 77:
-                    return new Attr(id, "User Correction RF Input Frequency Response Refresh", AttrDataType.Int32, AttrAccess.WriteOnly, 0)
+                    return new Attr(id, "User Correction RF Input Frequency Response Refresh", AttrDataType.None)
 				    {
 				        Command="CORR:FRES:INP:USER:REFR"
 				    };

@@ -1080,8 +1080,8 @@ namespace VelreFen.TalriNo
 		{
 			set
 			{
-				// Takes an int although it triggers a refresh; unlike the baseband
-				// FrequenceResponseRefresh, which is an event, this one needs a value to be sent.
+				// Takes an int although it triggers a refresh; the value is not sent, as the refresh
+				// is an event like the baseband FrequenceResponseRefresh.
 				Core.SetAttributeInt(this, 77, value);
 			}
 		}

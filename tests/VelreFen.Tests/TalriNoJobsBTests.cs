@@ -432,5 +432,11 @@ namespace VelreFen.Tests
             Assert.Equal(new[] { "DEM:FORM:BAN \"DQPSK\"", "*STB?" }, Sent("K91", d =>
                 d.WLAN.Configuration.IQMeasurements.Demodulation.Demod80211bgDSSS.WLANPSDUModulation802_11b_g = PSDUModulation80211bg.DQPSK));
         }
+
+        [Fact]
+        public void T05_RFInputFrequencyResponseRefreshSendsNoValue()
+        {
+            Assert.Equal(new[] { "CORR:FRES:INP:USER:REFR", "*STB?" }, Sent("0", d => d.BasicOperation.UserCorrection.RFInput.FrequencyResponseRefresh = 1));
+        }
     }
 }
