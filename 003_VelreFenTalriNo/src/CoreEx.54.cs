@@ -244,7 +244,7 @@ namespace VelreFen.TalriNo
                 case 5886:
                     // {DOCSISBand} addresses one user-defined band. 5887–5890 apply to the band
                     // chosen by the same index.
-                    return new Attr(5886, "DOCSIS User Config Band State", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "CONF:US:CHAN:SBP:CONF:USER:BAND{DOCSISBand}", InstrOptions = "(K95)" };
+                    return new Attr(5886, "DOCSIS User Config Band State", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "CONF:US:CHAN:SBP:CONF:USER:BAND{DOCSISBand}", InstrOptions = "(K193)" };
                 case 5887:
                     return new Attr(5887, "DOCSIS User Config Location Reference", AttrAccess.ReadWrite, TalriNo_rngDOCSISUserConfigLocationReference.Generic, DOCSISUserConfigLocationReference.Left) { Command = "CONF:US:CHAN:SBP:CONF:USER:BAND{DOCSISBand}:LREF", InstrOptions = "(K193)" };
                 case 5888:
