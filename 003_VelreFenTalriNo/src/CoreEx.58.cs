@@ -261,7 +261,7 @@ namespace VelreFen.TalriNo
             // This limit check defaults to Failed, not Passed, and sets no InstrOptions, unlike
             // most entries in this block.
             case 49: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary Frequency Error Limit Check Result", IVINET.Internal.AttrAccess.ReadOnly, talrino_rngLimitCheckResult.Generic, LimitCheckResult.Failed)
-                            { Command = "CALC:LIM:CC{cc}:ISRC:FRAM{NR5GFrame}:SUMM:EVM:FERR:RES?" };
+                            { Command = "CALC:LIM:CC{cc}:ISRC:FRAM{NR5GFrame}:SUMM:FERR:RES?" };
             case 50: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary Sampling Error", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadOnly, (double)0)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:SERR?", InstrOptions = "(K144)" };
             case 51: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary Sampling Error Maximum", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadOnly, (double)0)

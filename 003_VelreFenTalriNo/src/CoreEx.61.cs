@@ -102,7 +102,7 @@ namespace VelreFen.TalriNo
                 // The EVM limit entries share one range table and default to Passed. Their queries
                 // carry no {cc} or frame placeholder, so each gives a single result rather than
                 // one per carrier.
-                case 6858: return new IVINET.Internal.Attr(6858, "5G NR UL EVM Limits Frequency Error", IVINET.Internal.AttrAccess.ReadOnly, TalriNo_rng5GNREVMLimits.Generic, NR5GEVMLimits.Passed) {Command="CALC:LIM:CC:ISRC:FRAM:SUMM:EVM:FERR:RES?", InstrOptions="(K145)"};
+                case 6858: return new IVINET.Internal.Attr(6858, "5G NR UL EVM Limits Frequency Error", IVINET.Internal.AttrAccess.ReadOnly, TalriNo_rng5GNREVMLimits.Generic, NR5GEVMLimits.Passed) {Command="CALC:LIM:CC:ISRC:FRAM:SUMM:FERR:RES?", InstrOptions="(K145)"};
                 case 6859: return new IVINET.Internal.Attr(6859, "5G NR UL EVM Limits PUSCH DMRS Pi2 BPSK", IVINET.Internal.AttrAccess.ReadOnly, TalriNo_rng5GNREVMLimits.Generic, NR5GEVMLimits.Passed) {Command="CALC:LIM:CC:ISRC:FRAM:SUMM:EVM:SDPB:MAX:RES?", InstrOptions="(K145)"};
                 // Unlike the sibling DMRS queries, this command has no :MAX before :RES?.
                 case 6860: return new IVINET.Internal.Attr(6860, "5G NR UL EVM Limits PUSCH DMRS QPSK", IVINET.Internal.AttrAccess.ReadOnly, TalriNo_rng5GNREVMLimits.Generic, NR5GEVMLimits.Passed) {Command="CALC:LIM:CC:ISRC:FRAM:SUMM:EVM:SDQP:RES?", InstrOptions="(K145)"};

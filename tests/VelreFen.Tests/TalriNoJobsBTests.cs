@@ -438,5 +438,16 @@ namespace VelreFen.Tests
         {
             Assert.Equal(new[] { "CORR:FRES:INP:USER:REFR", "*STB?" }, Sent("0", d => d.BasicOperation.UserCorrection.RFInput.FrequencyResponseRefresh = 1));
         }
+
+        [Fact]
+        public void T51_NR5G_LimitResultsReadTheirOwnNodes()
+        {
+            Sent("K145", d =>
+            {
+                d.UtilityFunctions.WriteToInstrument("CALC:LIM:CC2:ISRC:FRAM2:SUMM:FERR:RES PASSED;:CALC:LIM:CC:ISRC:FRAM:SUMM:FERR:RES FAILED\n");
+                Assert.Equal(LimitCheckResult.Passed, d.NR5G.Downlink.Analysis.ComponentCarrier["cc2"].Summary["NR5GFrame2"].FrequencyErrorLimitCheckResult);
+                Assert.Equal(NR5GEVMLimits.Failed, d.NR5G.Uplink.Analysis.EVMLimits.FrequencyError);
+            });
+        }
     }
 }
