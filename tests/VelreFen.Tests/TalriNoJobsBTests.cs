@@ -447,6 +447,8 @@ namespace VelreFen.Tests
                 d.UtilityFunctions.WriteToInstrument("CALC:LIM:CC2:ISRC:FRAM2:SUMM:FERR:RES PASSED;:CALC:LIM:CC:ISRC:FRAM:SUMM:FERR:RES FAILED\n");
                 Assert.Equal(LimitCheckResult.Passed, d.NR5G.Downlink.Analysis.ComponentCarrier["cc2"].Summary["NR5GFrame2"].FrequencyErrorLimitCheckResult);
                 Assert.Equal(NR5GEVMLimits.Failed, d.NR5G.Uplink.Analysis.EVMLimits.FrequencyError);
+                d.UtilityFunctions.WriteToInstrument("CALC:LIM:CC:ISRC:FRAM:SUMM:EVM:SDQP:MAX:RES FAILED\n");
+                Assert.Equal(NR5GEVMLimits.Failed, d.NR5G.Uplink.Analysis.EVMLimits.PUSCHDMRSQPSK);
             });
         }
     }
