@@ -162,7 +162,7 @@ namespace VelreFen.TalriNo
                 case 91: return new IVINET.Internal.Attr(7391, "Option Checking", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)true) { Command = null, ReadCallback = talrino_OptionChecking_ReadCallback, WriteCallback = talrino_OptionChecking_WriteCallback, DontCheckStatus = true };
                 // Read and written through its callbacks with no status check. The default is
                 // true.
-                case 92: return new IVINET.Internal.Attr(7392, "Range Checking", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)true) { Command = @"*trg", ReadCallback = talrino_RangeChecking_ReadCallback, WriteCallback = talrino_RangeChecking_WriteCallback, DontCheckStatus = true };
+                case 92: return new IVINET.Internal.Attr(7392, "Range Checking", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)true) { Command = null, ReadCallback = talrino_RangeChecking_ReadCallback, WriteCallback = talrino_RangeChecking_WriteCallback, DontCheckStatus = true };
                 // Any identifier outside 7300 to 7392 ends here. The message carries the
                 // identifier as passed in, not the computed offset, so the caller's value shows up
                 // unchanged.
