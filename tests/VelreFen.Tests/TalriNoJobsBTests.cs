@@ -451,5 +451,15 @@ namespace VelreFen.Tests
                 Assert.Equal(NR5GEVMLimits.Failed, d.NR5G.Uplink.Analysis.EVMLimits.PUSCHDMRSQPSK);
             });
         }
+
+        [Fact]
+        public void T51_NR5G_CarrierSettingsAddressTheSelectedCarrierAndFrame()
+        {
+            Assert.Equal(new[] { "CONFigure:NR5G:DL:CC2:FRAM2:BWP0:SLOT0:COR0:POW 3", "*STB?", "CONFigure:NR5G:UL:CC2:FNNF 4", "*STB?" }, Sent("K144,K145", d =>
+            {
+                d.NR5G.Downlink.Configuration.ComponentCarrier["cc2"].Frame["NR5GFrame2"].BandwidthPart["BWPart0"].Slot["NR5GSlot0"].CORESET["CORESET0"].Power = 3;
+                d.NR5G.Uplink.Configuration.ComponentCarrier["cc2"].AdvancedSettings.FrameNumber = 4;
+            }));
+        }
     }
 }
