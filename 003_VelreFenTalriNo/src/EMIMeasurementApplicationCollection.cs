@@ -899,9 +899,9 @@ namespace VelreFen.TalriNo
 			// touching the instrument.
 			if (Core.Simulating) return;
 			// The command text ends in "\n" as its terminator. Its header suffix is filled from
-			// `coefficient` and its value from `polynomeCoef`, so swapping the format arguments
+			// `polynomeCoef` and its value from `coefficient`, so swapping the format arguments
 			// changes which instrument setting is addressed.
-			Core.IO.Write(string.Format("RIQ:PFM:COEF{0} {1}\n", coefficient, polynomeCoef));
+			Core.IO.Write(string.Format("RIQ:PFM:COEF{0} {1}\n", polynomeCoef, coefficient));
 			// The status is read right after the write so an instrument error from this command
 			// surfaces here rather than on some later call.
 			Core.CheckStatus();

@@ -343,6 +343,13 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T30_PolynomialPhaseCoefficientOrderIsTheHeaderSuffix()
+        {
+            Run(d => d.PulseMeasurement.Configuration.SignalDescription.ReferenceIQ.PulseReferenceIQPolynomialPhaseCoefficient(2, 5),
+                "RIQ:PFM:COEF2 5");
+        }
+
+        [Fact]
         public void T28_ManualFilterDefinitionSendsInterleavedPairs()
         {
             Run(d => d.Amplifier.Configuration.EstimatingandCompensatingSignalErrors.ManualFilterDefinition(new[] { 1, 2 }, new[] { 3, 4 }),
