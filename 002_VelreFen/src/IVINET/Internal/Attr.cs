@@ -168,9 +168,7 @@ namespace IVINET.Internal
                     return;
 
                 case AttrDataType.Int64:
-                    // The Int64 default is boxed as int, not long, so callers unboxing the cached
-                    // value as long after a null write get an invalid cast.
-                    _cacheValue = value ?? (int)0;
+                    _cacheValue = value ?? (long)0;
                     return;
 
                 case AttrDataType.Real64:

@@ -177,7 +177,7 @@ namespace IVINET.Internal
 					break;
 
 				case AttrDataType.Int64:
-					_cacheValue = value ?? 0;
+					_cacheValue = value ?? 0L;
 					break;
 
 				case AttrDataType.Real64:
