@@ -70,7 +70,7 @@ namespace VelreFen.PelteRen
         /// </summary>        
         public double[] QuerySequence(double frequency, double resolutionBandwidth, double measTime, TriggerSource triggerSource, double triggerLevel, double triggerOffset, Detector detector, int numberOfPulses, Ivi.Driver.PrecisionTimeSpan timeout)
         {
-            // Simulation returns five zeros. The timeout argument is not used in this body.
+            // Simulation returns five zeros.
             if (Core.Simulating())
                 return new double[5];
 
@@ -79,7 +79,18 @@ namespace VelreFen.PelteRen
             string triggerParameters = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7}", frequency, resolutionBandwidth, measTime, burstTrigSourceAttr.rangeTable.GetCommand(burstTrigSourceAttr, triggerSource), triggerLevel, triggerOffset, cmd[(int)detector], numberOfPulses);
             // This is the query form of the command used in ConfigureSequence. It configures and
             // measures in one round trip and returns one value per pulse, separated by commas.
-            string queryResult = Core.Query(string.Format(CultureInfo.InvariantCulture, "SENS:MPOW:SEQ? {0}\n", triggerParameters));
+            // The reply is awaited up to the given timeout, then the VISA timeout is put back.
+            int visaTimeout = Core.NISession.TimeoutMilliseconds;
+            Core.NISession.TimeoutMilliseconds = (int)(timeout.SecondsTotal * 1000);
+            string queryResult;
+            try
+            {
+                queryResult = Core.Query(string.Format(CultureInfo.InvariantCulture, "SENS:MPOW:SEQ? {0}\n", triggerParameters));
+            }
+            finally
+            {
+                Core.NISession.TimeoutMilliseconds = visaTimeout;
+            }
             Core.CheckStatus();
             return Array.ConvertAll<string, double>(queryResult.Split(','), value => double.Parse(value, CultureInfo.InvariantCulture));
         }

@@ -963,9 +963,9 @@ namespace VelreFen.TalriNo
 					txt[(int)detector],
 					numberOfPulses
 				});
-				// This is the query form of the sequence command. The timeout parameter is not
-				// used anywhere in the method.
-				double[] array = Core.IO.QueryAsciiDoubleArray(string.Format("SENS:MPOW:SEQ? {0}\n", arg), null);
+				// This is the query form of the sequence command. The timeout parameter applies
+				// to this query.
+				double[] array = Core.IO.QueryBinaryOrAsciiFloatArrayWithOpc(string.Format("SENS:MPOW:SEQ? {0}\n", arg), timeout.ToMilliseconds());
 				Core.CheckStatus();
 				result = array;
 			}
