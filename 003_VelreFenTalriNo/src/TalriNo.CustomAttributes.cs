@@ -123,7 +123,7 @@ namespace VelreFen.TalriNo
 
 			// The format is set and checked before the raw attribute is read, so the values arrive
 			// as interleaved pairs.
-			Core.IO.Write("FORM REAL,32;TRAC:IQ:DATA:FORM IQP");
+			Core.IO.Write("FORM ASC;TRAC:IQ:DATA:FORM IQP");
 			Core.CheckStatus();
 			// The raw attribute string is converted to doubles here instead of through the binary
 			// query path that Fetch and Read use.
