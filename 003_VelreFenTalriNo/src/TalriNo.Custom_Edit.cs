@@ -23,7 +23,7 @@ namespace VelreFen.TalriNo
                 // status query sent to an instrument that is shutting down may not get an answer,
                 // which would turn a successful shutdown into a timeout.
                 case 4: return new Attr(TalriNoAttributes.Command_ShutdownSystem, "System Shutdown", AttrDataType.None) { Command = "SYST:SHUT", DontCheckStatus = true};
-                case 5: return new Attr(TalriNoAttributes.Command_RebootSystem, "System Reboot", AttrDataType.None) { Command = "SYST:REB" };
+                case 5: return new Attr(TalriNoAttributes.Command_RebootSystem, "System Reboot", AttrDataType.None) { Command = "SYST:REB", DontCheckStatus = true };
                 // The default here is null, unlike the other read-only strings, which all carry
                 // placeholder text. Code reading the default must handle null.
                 case 6: return new Attr(TalriNoAttributes.QuerykeepLockLocalKeyEnabled, "Lock Local Key", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SYST:KLOC" };

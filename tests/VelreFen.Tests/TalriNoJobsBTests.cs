@@ -461,5 +461,16 @@ namespace VelreFen.Tests
                 d.NR5G.Uplink.Configuration.ComponentCarrier["cc2"].AdvancedSettings.FrameNumber = 4;
             }));
         }
+
+        [Fact]
+        public void T08_RebootAsksNoStatusOfTheRestartingInstrument()
+        {
+            // The query after the reboot only waits until the stand-in has logged it.
+            Assert.Equal(new[] { "SYST:REB", "*IDN?", "*STB?" }, Sent("0", d =>
+            {
+                d.System.Reboot();
+                d.UtilityFunctions.QueryString("*IDN?");
+            }));
+        }
     }
 }
