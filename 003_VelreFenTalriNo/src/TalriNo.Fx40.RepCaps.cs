@@ -1144,11 +1144,13 @@ namespace VelreFen.TalriNo
             if (Core.Simulating)
                 return null;
             
-            // Entries are split on the "," between quoted strings. An empty reply still gives one
-            // element, so the loop always runs at least once.
+            // Entries are split on the "," between quoted strings. A reply without any '|' record
+            // (an empty queue, read as "" or "0") is returned as an empty array.
             string[] stringSeparator = new string[] { "\",\"" };
             string[] remoteErrorsString = Core.IO.QueryString("SYST:ERR:LIST? REM\n").Split(stringSeparator, StringSplitOptions.None);
             Core.CheckStatus();
+            if (remoteErrorsString.Length == 1 && remoteErrorsString[0].IndexOf('|') < 0)
+                return new ErrorMessage[0];
             ErrorMessage[] val = new ErrorMessage[remoteErrorsString.Length];
             for (int Count = 0; Count < remoteErrorsString.Length; Count++)
             {

@@ -333,6 +333,12 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T08_RemoteErrorsOfAnEmptyQueueAreNone()
+        {
+            Run(d => Assert.Empty(d.System.QueryRemoteErrors()), "SYST:ERR:LIST? REM");
+        }
+
+        [Fact]
         public void T05_ScheduleDaysAllDropsTheOptionalDays()
         {
             Run(d =>
