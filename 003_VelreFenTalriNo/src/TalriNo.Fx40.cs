@@ -1136,6 +1136,7 @@ public class TalriNoNBIoTDownlinkAnalysisTraceData: ITalriNoNBIoTDownlinkAnalysi
 			// Plain ASCII format is restored right after the binary read, so that later queries in
 			// the driver parse text again.
 			Core.IO.Write(@":FORM ASC" + "\n");
+			Core.CheckStatus();
 			for (int i = 0; i < results.Length; i++)
 			{
 				// Each pass reads one row of eleven values. C# evaluates the arguments left to
