@@ -66,10 +66,10 @@ namespace VelreFen.TalriNo
             {
                 System.Collections.Generic.List<int> indices = new System.Collections.Generic.List<int>();
                 ProfileToSubcarrierAssignment psc = new ProfileToSubcarrierAssignment();
-                // The post-increment consumes the modulation token. The while loop then advances i
+                // The modulation token is read at i. The while loop then advances i
                 // onto each numeric item, and the for loop's i++ moves past the last item of the
                 // group.
-                psc.Modulation = Core.Ex.TalriNo_rngDOCSISModulation.GetEnumValue(subs[i++]);
+                psc.Modulation = Core.Ex.TalriNo_rngDOCSISModulation.GetEnumValue(subs[i]);
                 // Lookahead stops at the next item with a capital letter, so ranges and plain
                 // numbers are collected until the next modulation.
                 while (i + 1 < subs.Length && !System.Text.RegularExpressions.Regex.IsMatch(subs[i + 1], "[A-Z]"))

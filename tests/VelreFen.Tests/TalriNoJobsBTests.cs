@@ -282,6 +282,18 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T49_DOCSIS_ProfileSubcarriersKeepTheFirstItemOfEachModulation()
+        {
+            Run(d =>
+            {
+                d.UtilityFunctions.WriteToInstrument("FETC:PLCM:PROF2:ASS QAM256,5,8:2:12,QAM64,20\n");
+                var groups = d.DOCSIS.Analysis.PLCInformation.Profile["DSet2"].Subcarriers();
+                Assert.Equal(new[] { 5, 8, 10, 12 }, groups[0].Subcarriers);
+                Assert.Equal(new[] { 20 }, groups[1].Subcarriers);
+            }, "FETC:PLCM:PROF2:ASS?");
+        }
+
+        [Fact]
         public void T50_Avionics()
         {
             Run(d =>
