@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
+using System.Globalization;
 using VelreFen.TalriNo;
 
 namespace VelreFen.TalriNo
@@ -314,22 +315,22 @@ namespace VelreFen.TalriNo
 					// differs from the formatted fetch.
 					resultInstance.profile = Enum.TryParse<DOCSISProfile>(value[i++], out resultInstance.profile) ? resultInstance.profile : default(DOCSISProfile);
 					resultInstance.modulation = Enum.TryParse<DocsisModulation>(value[i++], out resultInstance.modulation) ? resultInstance.modulation : default(DocsisModulation);
-					// Double.TryParse uses the current culture, so the decimal separator the
-					// instrument sends must match it.
-					resultInstance.MER = Double.TryParse(value[i++], out resultInstance.MER) ? resultInstance.MER : Double.NaN;
-					resultInstance.power = Double.TryParse(value[i++], out resultInstance.power) ? resultInstance.power : Double.NaN;
+					// Doubles are parsed with the invariant culture, so the instrument's decimal point
+					// is read the same on every system.
+					resultInstance.MER = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.MER) ? resultInstance.MER : Double.NaN;
+					resultInstance.power = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.power) ? resultInstance.power : Double.NaN;
 					resultInstance.numberOfSubcarrier = Int32.TryParse(value[i++], out resultInstance.numberOfSubcarrier) ? resultInstance.numberOfSubcarrier : Int32.MaxValue;
 					resultInstance.LDPCIterations = Int32.TryParse(value[i++], out resultInstance.LDPCIterations) ? resultInstance.LDPCIterations : Int32.MaxValue;
 					resultInstance.LDPCBitERRPre = Int32.TryParse(value[i++], out resultInstance.LDPCBitERRPre) ? resultInstance.LDPCBitERRPre : Int32.MaxValue;
-					resultInstance.LDPCBERPre = Double.TryParse(value[i++], out resultInstance.LDPCBERPre) ? resultInstance.LDPCBERPre : Double.NaN;
+					resultInstance.LDPCBERPre = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.LDPCBERPre) ? resultInstance.LDPCBERPre : Double.NaN;
 					resultInstance.LDPCBitERRPost = Int32.TryParse(value[i++], out resultInstance.LDPCBitERRPost) ? resultInstance.LDPCBitERRPost : Int32.MaxValue;
-					resultInstance.LDPCBERPost = Double.TryParse(value[i++], out resultInstance.LDPCBERPost) ? resultInstance.LDPCBERPost : Double.NaN;
+					resultInstance.LDPCBERPost = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.LDPCBERPost) ? resultInstance.LDPCBERPost : Double.NaN;
 					resultInstance.LDPCCWERRPost = Int32.TryParse(value[i++], out resultInstance.LDPCCWERRPost) ? resultInstance.LDPCCWERRPost : Int32.MaxValue;
-					resultInstance.LDPCBLERPost = Double.TryParse(value[i++], out resultInstance.LDPCBLERPost) ? resultInstance.LDPCBLERPost : Double.NaN;
+					resultInstance.LDPCBLERPost = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.LDPCBLERPost) ? resultInstance.LDPCBLERPost : Double.NaN;
 					resultInstance.reserved1 = Int32.TryParse(value[i++], out resultInstance.reserved1) ? resultInstance.reserved1 : Int32.MaxValue;
-					resultInstance.reserved2 = Double.TryParse(value[i++], out resultInstance.reserved2) ? resultInstance.reserved2 : Double.NaN;
+					resultInstance.reserved2 = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.reserved2) ? resultInstance.reserved2 : Double.NaN;
 					resultInstance.reserved3 = Int32.TryParse(value[i++], out resultInstance.reserved3) ? resultInstance.reserved3 : Int32.MaxValue;
-					resultInstance.reserved4 = Double.TryParse(value[i++], out resultInstance.reserved4) ? resultInstance.reserved4 : Double.NaN;
+					resultInstance.reserved4 = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.reserved4) ? resultInstance.reserved4 : Double.NaN;
 					// A record is added even when some or all of its fields fell back to
 					// sentinels.
 					result.Add(resultInstance);
@@ -379,15 +380,15 @@ namespace VelreFen.TalriNo
 		public DOCSISSCDetailedResults[] FetchDetailedSignalContentFormatted()
 		{
 			// Same flow as the unformatted fetch, but the reply has no profile field. Each record
-			// is still read as 19 fields.
+			// is read as 18 fields.
 			if (!Core.Simulating)
 			{
 				Core.CheckOption("K192");
 				String[] value = Core.IO.QueryStringArray("FETC:SCD:ALL:FORM?\n");
 				Core.CheckStatus();
 
-				// A reply with fewer than 19 fields gives null, not an empty array.
-				if (value.Length < 19)
+				// A reply with fewer than 18 fields gives null, not an empty array.
+				if (value.Length < 18)
 				{
 					return null;
 				}
@@ -405,21 +406,21 @@ namespace VelreFen.TalriNo
 					// The modulation comes right after the object type here, because this format
 					// has no profile column.
 					resultInstance.modulation = Enum.TryParse<DocsisModulation>(value[i++], out resultInstance.modulation) ? resultInstance.modulation : default(DocsisModulation);
-					resultInstance.MER = Double.TryParse(value[i++], out resultInstance.MER) ? resultInstance.MER : Double.NaN;
-					resultInstance.power = Double.TryParse(value[i++], out resultInstance.power) ? resultInstance.power : Double.NaN;
+					resultInstance.MER = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.MER) ? resultInstance.MER : Double.NaN;
+					resultInstance.power = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.power) ? resultInstance.power : Double.NaN;
 					resultInstance.numberOfSubcarrier = Int32.TryParse(value[i++], out resultInstance.numberOfSubcarrier) ? resultInstance.numberOfSubcarrier : Int32.MaxValue;
 					resultInstance.LDPCIterations = Int32.TryParse(value[i++], out resultInstance.LDPCIterations) ? resultInstance.LDPCIterations : Int32.MaxValue;
 					// Each error count is followed by a double read into the matching N field.
 					resultInstance.bitERRPre = Int32.TryParse(value[i++], out resultInstance.bitERRPre) ? resultInstance.bitERRPre : Int32.MaxValue;
-					resultInstance.bitERRPreN = Double.TryParse(value[i++], out resultInstance.bitERRPreN) ? resultInstance.bitERRPreN : Double.NaN;
+					resultInstance.bitERRPreN = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.bitERRPreN) ? resultInstance.bitERRPreN : Double.NaN;
 					resultInstance.bitERRPost = Int32.TryParse(value[i++], out resultInstance.bitERRPost) ? resultInstance.bitERRPost : Int32.MaxValue;
-					resultInstance.bitERRPostN = Double.TryParse(value[i++], out resultInstance.bitERRPostN) ? resultInstance.bitERRPostN : Double.NaN;
+					resultInstance.bitERRPostN = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.bitERRPostN) ? resultInstance.bitERRPostN : Double.NaN;
 					resultInstance.cwERRPost = Int32.TryParse(value[i++], out resultInstance.cwERRPost) ? resultInstance.cwERRPost : Int32.MaxValue;
-					resultInstance.cwERRPostN = Double.TryParse(value[i++], out resultInstance.cwERRPostN) ? resultInstance.cwERRPostN : Double.NaN;
+					resultInstance.cwERRPostN = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.cwERRPostN) ? resultInstance.cwERRPostN : Double.NaN;
 					resultInstance.reserved1 = Int32.TryParse(value[i++], out resultInstance.reserved1) ? resultInstance.reserved1 : Int32.MaxValue;
-					resultInstance.reserved2 = Double.TryParse(value[i++], out resultInstance.reserved2) ? resultInstance.reserved2 : Double.NaN;
+					resultInstance.reserved2 = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.reserved2) ? resultInstance.reserved2 : Double.NaN;
 					resultInstance.reserved3 = Int32.TryParse(value[i++], out resultInstance.reserved3) ? resultInstance.reserved3 : Int32.MaxValue;
-					resultInstance.reserved4 = Double.TryParse(value[i++], out resultInstance.reserved4) ? resultInstance.reserved4 : Double.NaN;
+					resultInstance.reserved4 = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.reserved4) ? resultInstance.reserved4 : Double.NaN;
 					result.Add(resultInstance);
 				}
 				return result.ToArray();
@@ -467,8 +468,8 @@ namespace VelreFen.TalriNo
 				String[] value = Core.IO.QueryStringArray("FETC:BITS:ALL?\n");
 				Core.CheckStatus();
 
-				// A reply shorter than 19 fields gives null.
-				if (value.Length < 19)
+				// A reply shorter than 6 fields gives null.
+				if (value.Length < 6)
 				{
 					return null;
 				}
@@ -547,8 +548,8 @@ namespace VelreFen.TalriNo
 				String[] value = Core.IO.QueryStringArray("FETC:SCS:ALL?\n");
 				Core.CheckStatus();
 
-				// A reply shorter than 19 fields gives null rather than an empty array.
-				if (value.Length < 19)
+				// A reply shorter than 11 fields gives null rather than an empty array.
+				if (value.Length < 11)
 				{
 					return null;
 				}
@@ -562,17 +563,17 @@ namespace VelreFen.TalriNo
 					// Int32.MaxValue.
 					resultInstance.objectInformationtype = Int32.TryParse(value[i++], out resultInstance.objectInformationtype) ? resultInstance.objectInformationtype : Int32.MaxValue;
 					resultInstance.modulation = Enum.TryParse<DocsisModulation>(value[i++], out resultInstance.modulation) ? resultInstance.modulation : default(DocsisModulation);
-					resultInstance.MER = Double.TryParse(value[i++], out resultInstance.MER) ? resultInstance.MER : Double.NaN;
+					resultInstance.MER = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.MER) ? resultInstance.MER : Double.NaN;
 					// The number of objects sits between MER and the LDPC iterations. Keep this
 					// order in step with the reply.
 					resultInstance.numberOfObject = Int32.TryParse(value[i++], out resultInstance.numberOfObject) ? resultInstance.numberOfObject : Int32.MaxValue;
 					resultInstance.LDPCIterations = Int32.TryParse(value[i++], out resultInstance.LDPCIterations) ? resultInstance.LDPCIterations : Int32.MaxValue;
 					resultInstance.bitERRPre = Int32.TryParse(value[i++], out resultInstance.bitERRPre) ? resultInstance.bitERRPre : Int32.MaxValue;
-					resultInstance.bitERRPreN = Double.TryParse(value[i++], out resultInstance.bitERRPreN) ? resultInstance.bitERRPreN : Double.NaN;
+					resultInstance.bitERRPreN = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.bitERRPreN) ? resultInstance.bitERRPreN : Double.NaN;
 					resultInstance.bitERRPost = Int32.TryParse(value[i++], out resultInstance.bitERRPost) ? resultInstance.bitERRPost : Int32.MaxValue;
-					resultInstance.bitERRPostN = Double.TryParse(value[i++], out resultInstance.bitERRPostN) ? resultInstance.bitERRPostN : Double.NaN;
+					resultInstance.bitERRPostN = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.bitERRPostN) ? resultInstance.bitERRPostN : Double.NaN;
 					resultInstance.cwERRPost = Int32.TryParse(value[i++], out resultInstance.cwERRPost) ? resultInstance.cwERRPost : Int32.MaxValue;
-					resultInstance.cwERRPostN = Double.TryParse(value[i++], out resultInstance.cwERRPostN) ? resultInstance.cwERRPostN : Double.NaN;
+					resultInstance.cwERRPostN = Double.TryParse(value[i++], NumberStyles.Float, CultureInfo.InvariantCulture, out resultInstance.cwERRPostN) ? resultInstance.cwERRPostN : Double.NaN;
 					result.Add(resultInstance);
 				}
 				return result.ToArray();

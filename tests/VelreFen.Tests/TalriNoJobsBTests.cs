@@ -278,6 +278,8 @@ namespace VelreFen.Tests
                 d.DOCSIS.Mode();
                 d.DOCSIS.Configuration.SignalCapture.FilterOutAdjacentChannels = true;
                 Assert.True(d.DOCSIS.Configuration.SignalCapture.FilterOutAdjacentChannels);
+                d.UtilityFunctions.WriteToInstrument("FETC:BITS:ALL 1,2,QAM16,4,5,6\n");
+                Assert.Equal(6, Assert.Single(d.DOCSIS.Analysis.Results.FetchBitstreamResults()).bits);
             }, "INST DOCS", "INP:FILT:ACH ON", "INP:FILT:ACH?");
         }
 
