@@ -785,11 +785,11 @@ namespace VelreFen.TalriNo
         /// <returns>NROverload instance.</returns>
         private NROverload ToNROverload(string value)
         {
-            // The numeric codes are matched as exact text. Code "1" and any unlisted or empty
+            // The numeric codes are matched as exact text. Code "0" and any unlisted or empty
             // value fall through to NoOverload.
             switch (value)
             {
-                case "0": return NROverload.RFOverload;
+                case "1": return NROverload.RFOverload;
                 case "2": return NROverload.IFOverload;
                 case "3": return NROverload.InputOverload;
                 default: return NROverload.NoOverload;

@@ -318,6 +318,17 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T51_NR5G_CombinedMeasurementOverloadCodeZeroIsNoOverload()
+        {
+            // The simulated combined measurement reply ends in overload code 0.
+            using (var standIn = new StandIn(StandIn.TalriNoIdn))
+            using (var d = new Driver(standIn.Resource, true, true, "Simulate=true"))
+            {
+                Assert.Equal(NROverload.NoOverload, d.NR5G.Uplink.Analysis.TraceData.FetchCombinedMeasurement(1, 1)[0].Overload);
+            }
+        }
+
+        [Fact]
         public void T52_VelriTorReverseLink()
         {
             Run(d =>
