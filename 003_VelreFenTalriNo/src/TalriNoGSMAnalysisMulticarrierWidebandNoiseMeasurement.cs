@@ -80,7 +80,7 @@ namespace VelreFen.TalriNo
 			// The position of each token in these arrays is the enum value it maps to, so their
 			// order must match AbsoluteRelative and GSMLimitCheck.
 			string[] modeValues = new string[2] { "ABS", "REL"};
-			string[] limitCheckValues = new string[3] { "PASSED", "FAILED", "EXCEPTION"};
+			string[] limitCheckValues = new string[3] { "FAILED", "PASSED", "EXCEPTION"};
 			// Throws before any query is sent if option K10 is not installed.
 			Core.CheckOption("K10");
 			string cmd;
@@ -192,8 +192,8 @@ namespace VelreFen.TalriNo
 				return;
 			}
 			string[] modeValues = new string[2] { "ABS", "REL"} ;
-			// Here FAILED comes before PASSED, unlike the intermodulation fetch, so the same
-			// instrument token maps to a different GSMLimitCheck value in each method.
+			// Here FAILED comes before PASSED, as in the intermodulation fetch, so the same
+			// instrument token maps to the same GSMLimitCheck value in each method.
 			string[] limitCheckValues = new string[3] { "FAILED", "PASSED", "EXCEPTION"} ;
 			Core.CheckOption("K10");
 			// Any type other than Inner queries the outer results.

@@ -97,6 +97,10 @@ namespace VelreFen.Tests
                 d.GSM.GSMMode();
                 d.GSM.Configuration.SignalCharacteristicsBandARFC = 42;
                 Assert.Equal(42, d.GSM.Configuration.SignalCharacteristicsBandARFC);
+                d.UtilityFunctions.WriteToInstrument("FETC:WSP:IMPR:INN 1,2,3,4,5,ABS,PASSED\n");
+                d.GSM.Analysis.MulticarrierWidebandNoiseMeasurement[RepCapWindow.Win1].FetchGSMMCWNIntermodulationProductsResults(
+                    GSMMCWNIntermodulationProducts.Inner, out _, out _, out _, out _, out _, out _, out GSMLimitCheck[] check);
+                Assert.Equal(new[] { GSMLimitCheck.Passed }, check);
             }, "INST:SEL MGSM", "CONF:ARFC 42", "CONF:ARFC?");
         }
 
