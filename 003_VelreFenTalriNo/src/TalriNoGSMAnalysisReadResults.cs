@@ -598,8 +598,8 @@ namespace VelreFen.TalriNo
 			length = new double[tmpArray.Length/2];
 			for (int i = 0; i < tmpArray.Length/2; i++)
 			{
-				position[i] = tmpArray[2*i+1];
-				length[i] = tmpArray[2*i+2];
+				position[i] = tmpArray[2*i];
+				length[i] = tmpArray[2*i+1];
 			}
 		}
 
@@ -623,8 +623,8 @@ namespace VelreFen.TalriNo
 			length = new double[tmpArray.Length/2];
 			for (int i = 0; i < tmpArray.Length/2; i++)
 			{
-				position[i] = tmpArray[2*i+1];
-				length[i] = tmpArray[2*i+2];
+				position[i] = tmpArray[2*i];
+				length[i] = tmpArray[2*i+1];
 			}
 		}
 	}

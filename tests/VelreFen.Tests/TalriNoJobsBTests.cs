@@ -101,6 +101,10 @@ namespace VelreFen.Tests
                 d.GSM.Analysis.MulticarrierWidebandNoiseMeasurement[RepCapWindow.Win1].FetchGSMMCWNIntermodulationProductsResults(
                     GSMMCWNIntermodulationProducts.Inner, out _, out _, out _, out _, out _, out _, out GSMLimitCheck[] check);
                 Assert.Equal(new[] { GSMLimitCheck.Passed }, check);
+                d.UtilityFunctions.WriteToInstrument("FETC:MCAP:SLOT:MEAS 1,2,3,4\n");
+                d.GSM.Analysis.ReadResults.FetchMagnitudeCaptureResultsMeasure(out double[] position, out double[] length);
+                Assert.Equal(new[] { 1.0, 3 }, position);
+                Assert.Equal(new[] { 2.0, 4 }, length);
             }, "INST:SEL MGSM", "CONF:ARFC 42", "CONF:ARFC?");
         }
 
