@@ -594,9 +594,9 @@ namespace VelreFen.TalriNo
 				string triggerModeString = Core.Ex.talrino_rngTriggerSource.GetCmdString(triggerMode);
 				string triggerSlopeString = Core.Ex.talrino_rngPolarity.GetCmdString(triggerSlope);
 				// The fields keep this order: mode NORM, a fixed 0, rate, trigger, slope,
-				// pre-trigger samples, sample count. The rate is formatted with the current
-				// culture, so a comma decimal separator would split it into two arguments.
-				Core.IO.Write(string.Format("TRAC:IQ:SET NORM,0,{0},{1},{2},{3},{4}\n", samplingRate, triggerModeString, triggerSlopeString, pretriggerSamples, numberOfSamples));
+				// pre-trigger samples, sample count. The rate is formatted with the invariant
+				// culture, so it always uses a point as the decimal separator.
+				Core.IO.Write(string.Format(System.Globalization.CultureInfo.InvariantCulture, "TRAC:IQ:SET NORM,0,{0},{1},{2},{3},{4}\n", samplingRate, triggerModeString, triggerSlopeString, pretriggerSamples, numberOfSamples));
 				Core.CheckStatus();
 			}
 		}
