@@ -501,9 +501,9 @@ namespace VelreFen.TalriNo
                 // states.
                 return new GapLimitCheckState[2];
             }
-            // The order here sets the enum value: index 0, 1 and 2 map to PASSED, FAIL and NONE.
+            // The order here sets the enum value: index 0, 1 and 2 map to PASSED, FAILED and NONE.
             // Reordering this list changes every result.
-            System.String[] valueList = new System.String[]{ "PASSED", "FAIL", "NONE" };
+            System.String[] valueList = new System.String[]{ "PASSED", "FAILED", "NONE" };
             // An explicit line feed is appended to this query only.
             System.String response = Core.IO.QueryString((("CALC:LIM:ACP:GAP" + repCapGap + ":RES?") 
                 + "\u000A"));
