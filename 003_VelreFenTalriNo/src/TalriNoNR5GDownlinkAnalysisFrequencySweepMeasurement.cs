@@ -502,7 +502,7 @@ namespace VelreFen.TalriNo
 			}
 			else
 			{
-				tmpV = string.Format("{0},{1},{2}", resultStr, conditionStr, value);
+				tmpV = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", resultStr, conditionStr, value);
 			}
 			Core.SetAttributeRawString((IVINET.Internal.IRepCapValue)this, 6439, tmpV);
 		}
