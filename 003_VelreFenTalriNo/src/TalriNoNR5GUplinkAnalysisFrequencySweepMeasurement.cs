@@ -643,14 +643,14 @@ namespace VelreFen.TalriNo
 			// For these five frequency-error results the value argument is dropped and only the
 			// result and condition are sent, so any value passed for them is ignored. Every other
 			// result sends result, condition and value, with the value formatted by string.Format
-			// under the current culture.
+			// under the invariant culture.
 			if (result == NR5GEventFilterParamResult.FreqErrorIC || result == NR5GEventFilterParamResult.FreqErrorLimitExceed || result == NR5GEventFilterParamResult.FreqErrorMisc || result == NR5GEventFilterParamResult.FreqErrorNotAvailable || result == NR5GEventFilterParamResult.FreqErrorQEVM)
 			{
 				rawValue = arg1 + "," + arg2;
 			}
 			else
 			{
-				rawValue = string.Format("{0},{1},{2}", arg1, arg2, value);
+				rawValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0},{1},{2}", arg1, arg2, value);
 			}
 			// The composed string is sent raw as the attribute value, so its comma order must stay
 			// result, condition, value.
