@@ -98,7 +98,7 @@ namespace VelreFen.TalriNo
             // error can be raised there.
             if (!Core.Simulating)
             {
-                Core.IO.QueryAsciiDoubleArray("CACL:FREQ:DEV:REGR?", double.NaN);
+                ret = Core.IO.QueryAsciiDoubleArray("CALC:FREQ:DEV:REGR?", double.NaN);
                 // Raises any error the instrument reported for the query before the method
                 // returns.
                 Core.CheckStatus();

@@ -204,7 +204,9 @@ namespace VelreFen.Tests
                 d.PhaseNoise.PhaseNoiseMode();
                 d.PhaseNoise.Configuration.PhaseSignalLevel = -12.5;
                 Assert.Equal(-12.5, d.PhaseNoise.Configuration.PhaseSignalLevel);
-            }, "INST:SEL PNO", "CONF:POW:EXP:RF -12.5", "CONF:POW:EXP:RF?");
+                d.UtilityFunctions.WriteToInstrument("CALC:FREQ:DEV:REGR 0.5,7\n");
+                Assert.Equal(new[] { 0.5, 7 }, d.PhaseNoise.CommonMeasurementSettings.TransientAnalysis.FrequencyDeviation.RegressionLineData());
+            }, "INST:SEL PNO", "CONF:POW:EXP:RF -12.5", "CONF:POW:EXP:RF?", "CALC:FREQ:DEV:REGR?");
         }
 
         [Fact]
