@@ -90,12 +90,12 @@ namespace VelreFen.TalriNo
         {
 
             // This method returns before mapping the axes or checking K6, so simulation skips both
-            // checks, and its command is written with no trailing newline.
+            // checks.
             if (Core.Simulating)
                 return;
             string paramXAxis = Core.Ex.TalriNo_rngPulseParameterStability.GetCmdString(xAxis);
             string paramYAxis = Core.Ex.talrino_rngPulseParameterYAxis.GetCmdString(yAxis);
-            Core.IO.Write("CALC" + this.repCapWindow + ":DIST:STAB " + paramXAxis + "," + paramYAxis);
+            Core.IO.Write("CALC" + this.repCapWindow + ":DIST:STAB " + paramXAxis + "," + paramYAxis + "\n");
             Core.CheckStatus();
         }
 
