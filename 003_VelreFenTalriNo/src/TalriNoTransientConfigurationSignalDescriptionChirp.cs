@@ -148,8 +148,8 @@ namespace VelreFen.TalriNo
             if (!Core.Simulating)
             {
                 Core.CheckOption("K60");
-                // The file name is concatenated directly into the command, without quoting.
-                Core.IO.Write("CALC:CHRD:STAT:TABL:LOAD " + fileName);
+                // The file name is enclosed in quotes in the command.
+                Core.IO.Write("CALC:CHRD:STAT:TABL:LOAD '" + (fileName ?? "").Replace("'", "''") + "'");
                 Core.CheckStatus();
             }
         }
@@ -162,7 +162,7 @@ namespace VelreFen.TalriNo
             if (!Core.Simulating)
             {
                 Core.CheckOption("K60");
-                Core.IO.Write("CALC:CHRD:STAT:TABL:SAVE " + fileName);
+                Core.IO.Write("CALC:CHRD:STAT:TABL:SAVE '" + (fileName ?? "").Replace("'", "''") + "'");
                 Core.CheckStatus();
             }
         }

@@ -277,7 +277,9 @@ namespace VelreFen.Tests
                 d.TransientAnalysis.Mode();
                 d.TransientAnalysis.Configuration.Hop.FrequencyLength = 0.5;
                 Assert.Equal(0.5, d.TransientAnalysis.Configuration.Hop.FrequencyLength);
-            }, "INST TA", "CALC:HOPD:FREQ:LENG 0.5", "CALC:HOPD:FREQ:LENG?");
+                d.TransientAnalysis.Configuration.SignalDescription.Chirp.SaveSignalStateTable(@"C:\data\chirp.csv");
+            }, "INST TA", "CALC:HOPD:FREQ:LENG 0.5", "CALC:HOPD:FREQ:LENG?",
+               @"CALC:CHRD:STAT:TABL:SAVE 'C:\data\chirp.csv'");
         }
 
         [Fact]
