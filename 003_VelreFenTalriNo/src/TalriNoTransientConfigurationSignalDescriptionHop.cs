@@ -208,8 +208,8 @@ namespace VelreFen.TalriNo
             if (!Core.Simulating)
             {
                 Core.CheckOption("K60");
-                // fileName is appended verbatim, with no quoting added.
-                Core.IO.Write("CALC:HOPD:STAT:TABL:LOAD " + fileName);
+                // fileName is appended inside single quotes as a SCPI string parameter.
+                Core.IO.Write("CALC:HOPD:STAT:TABL:LOAD '" + (fileName ?? "").Replace("'", "''") + "'");
                 Core.CheckStatus();
             }
         }
@@ -222,7 +222,7 @@ namespace VelreFen.TalriNo
             if (!Core.Simulating)
             {
                 Core.CheckOption("K60");
-                Core.IO.Write("CALC:HOPD:STAT:TABL:SAVE " + fileName);
+                Core.IO.Write("CALC:HOPD:STAT:TABL:SAVE '" + (fileName ?? "").Replace("'", "''") + "'");
                 Core.CheckStatus();
             }
         }

@@ -277,9 +277,10 @@ namespace VelreFen.Tests
                 d.TransientAnalysis.Mode();
                 d.TransientAnalysis.Configuration.Hop.FrequencyLength = 0.5;
                 Assert.Equal(0.5, d.TransientAnalysis.Configuration.Hop.FrequencyLength);
+                d.TransientAnalysis.Configuration.SignalDescription.Hop.LoadSignalStateTable(@"C:\data\hop.csv");
                 d.TransientAnalysis.Configuration.SignalDescription.Chirp.SaveSignalStateTable(@"C:\data\chirp.csv");
             }, "INST TA", "CALC:HOPD:FREQ:LENG 0.5", "CALC:HOPD:FREQ:LENG?",
-               @"CALC:CHRD:STAT:TABL:SAVE 'C:\data\chirp.csv'");
+               @"CALC:HOPD:STAT:TABL:LOAD 'C:\data\hop.csv'", @"CALC:CHRD:STAT:TABL:SAVE 'C:\data\chirp.csv'");
         }
 
         [Fact]
