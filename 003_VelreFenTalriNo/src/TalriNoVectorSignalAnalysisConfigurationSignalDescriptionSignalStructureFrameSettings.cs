@@ -273,10 +273,9 @@ namespace VelreFen.TalriNo
                     list.Add(value.NoOfSymbols.ToString());
                     list.Add(sMOD);
                     list.Add(sTYPE);
-                    // Boosting is formatted with the current culture, so under a decimal-comma
-                    // culture 1.5 is written as 1,5, and the instrument would read that comma as
-                    // an extra field separator.
-                    list.Add(value.boosting.ToString());
+                    // Boosting is formatted with the invariant culture, so 1.5 is always written
+                    // as 1.5 and never with a comma the instrument would read as a field separator.
+                    list.Add(value.boosting.ToString(System.Globalization.CultureInfo.InvariantCulture));
                     list.Add("'"+(value.description ?? "").Replace("'", "''")+"'");
                 }
                 // Every field of every segment is joined with commas, so two segments give twelve

@@ -3,6 +3,7 @@
 // value formatting, discrete tokens, repeated-capability keys and virtual names, status checks, OPC synchronisation and
 // the simulation cache.
 using System;
+using System.Globalization;
 using System.IO;
 using Ivi.Driver;
 using VelreFen.PelteRen;
@@ -272,6 +273,36 @@ namespace VelreFen.Tests
                     store.ProcessDefaultLocation = "";
                     File.Delete(path);
                 }
+            }
+        }
+    }
+
+    /// <summary>Both engines under a culture that writes a decimal comma.</summary>
+    public class CommaCultureRuleTests
+    {
+        [Fact]
+        public void Numbers_KeepTheDecimalPointInRepliesAndCommands()
+        {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var s = new StandIn(StandIn.PelteRenIdn))
+                {
+                    var d = new PelteRenDriver(s.Resource, true, true, "");
+                    d.UtilityFunctions.WriteToInstrument("CALC:PSE:PLIS:COUN 1\n");
+                    d.UtilityFunctions.WriteToInstrument("CALC:PSE:PLIS:ALL TRACE1,QPE,1.5E6,-20.5,3.2,a\n");
+                    PeakData peak = Assert.Single(d.TestReceiverMeasurement["Win0"].Measurement.PeakSearch.PeakList.QueryPeakListData());
+                    Assert.Equal(new[] { 1.5e6, -20.5, 3.2 }, new[] { peak.frequency, peak.level, peak.deltaLimit });
+                    d.Close();
+                }
+                TalriNoJobsATests.Run(d => d.VectorSignalAnalysis.Configuration.SignalDescription.SignalStructure.FrameSettings.StructureEdit(
+                    new[] { new VelreFen.TalriNo.VSAFrameStructure { name = "S1", NoOfSymbols = 10, boosting = 1.5 } }),
+                    "SENS:DDEM:PATT:FRAM:EDIT:STR 'S1',10,DATA,DATA,1.5,''");
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
     }
