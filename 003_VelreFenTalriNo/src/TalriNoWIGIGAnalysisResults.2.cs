@@ -199,7 +199,7 @@ namespace VelreFen.TalriNo
 					text = "QERR";
 					break;
 				case VelreFen.TalriNo.ConfigureWIGIGResultTable.RiseTime:
-					text = "RTI";
+					text = "RTIM";
 					break;
 				case VelreFen.TalriNo.ConfigureWIGIGResultTable.SymbolClockError:
 					text = "SCER";

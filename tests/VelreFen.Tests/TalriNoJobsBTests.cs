@@ -266,7 +266,8 @@ namespace VelreFen.Tests
             {
                 d.WIGIG.Analysis.RecalculateIQMeasurementResults();
                 d.WIGIG.Analysis.Results.ConfigureWIGIGResultTable(1, ConfigureWIGIGResultTable.EVMAll, true);
-            }, "CALC:BURS", "DISP:WIND1:TABL:ITEM EVM,");
+                d.WIGIG.Analysis.Results.ConfigureWIGIGResultTable(1, ConfigureWIGIGResultTable.RiseTime, true);
+            }, "CALC:BURS", "DISP:WIND1:TABL:ITEM EVM,", "DISP:WIND1:TABL:ITEM RTIM,");
         }
 
         [Fact]
