@@ -131,10 +131,10 @@ namespace VelreFen.TalriNo
 				string[] txt = new string[]
 				{
 					"PASSED",
-					"FAIL"
+					"FAILED"
 				};
 				// The reply carries the lower channel result first, then the upper one, separated
-				// by a comma, for example "PASSED,FAIL".
+				// by a comma, for example "PASSED,FAILED".
 				string text = Core.IO.QueryString("CALC:LIM:ACP:ACH:RES?\n");
 				string[] array = text.Split(new char[]
 				{
@@ -265,7 +265,7 @@ namespace VelreFen.TalriNo
 				string[] txt = new string[]
 				{
 					"PASSED",
-					"FAIL"
+					"FAILED"
 				};
 				string text = Core.IO.QueryString(String.Format("CALC:LIM:ACP:ALT{0}:RES?\n",repCapChannel));
 				string[] array = text.Split(new char[]
@@ -963,9 +963,9 @@ namespace VelreFen.TalriNo
 					txt[(int)detector],
 					numberOfPulses
 				});
-				// This is the query form of the sequence command. The timeout parameter is not
-				// used anywhere in the method.
-				double[] array = Core.IO.QueryAsciiDoubleArray(string.Format("SENS:MPOW:SEQ? {0}\n", arg), null);
+				// This is the query form of the sequence command. The timeout parameter applies
+				// to this query.
+				double[] array = Core.IO.QueryBinaryOrAsciiFloatArrayWithOpc(string.Format("SENS:MPOW:SEQ? {0}\n", arg), timeout.ToMilliseconds());
 				Core.CheckStatus();
 				result = array;
 			}

@@ -219,6 +219,9 @@ namespace VelreFen.Tests
             Assert.Equal(MeasPowerSelect.ChannelPower, Sa.Measurement.Power.Select);
             Sa.Measurement.Power.MSRACLR.Gap["Gap2"].WeightingFilterRollOffFactor = 0.22;
             Assert.Equal(0.22, SentNumber("POW:ACH:FILT:ALPH:GAP2"));
+            _driver.UtilityFunctions.WriteToInstrument("CALC:LIM:ACP:ACH:RES PASSED,FAILED\n");
+            Sa.Measurement.Power.ACLR.Limit.QueryLimitCheckState(out LimitCheckState lower, out LimitCheckState upper);
+            Assert.Equal(new[] { LimitCheckState.Pass, LimitCheckState.Fail }, new[] { lower, upper });
         }
 
         [Fact]
@@ -397,6 +400,15 @@ namespace VelreFen.Tests
             Sa.SweepCoupling.SweepPoints = 5;
             Rx.Measurement.LowLevel.FetchReceiverTraceData(TraceResultType.List);
             Assert.Contains(_standIn.Log, c => c.Trim() == ":TRAC? LIST");
+        }
+
+        [Fact]
+        public void ClassCompliantMarker_FrequencyCounterFollowsTheActiveMarker()
+        {
+            _driver.Marker.FrequencyCounter.Resolution = 10;
+            _driver.Marker.ActiveMarker = "M2";
+            _driver.Marker.FrequencyCounter.Resolution = 100;
+            Assert.Equal(100, SentNumber("CALC:MARK2:COUN:RES"));
         }
 
         [Fact]

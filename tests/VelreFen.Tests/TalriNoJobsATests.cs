@@ -333,6 +333,12 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T08_RemoteErrorsOfAnEmptyQueueAreNone()
+        {
+            Run(d => Assert.Empty(d.System.QueryRemoteErrors()), "SYST:ERR:LIST? REM");
+        }
+
+        [Fact]
         public void T05_ScheduleDaysAllDropsTheOptionalDays()
         {
             Run(d =>
@@ -340,6 +346,13 @@ namespace VelreFen.Tests
                 d.BasicOperation.Calibration.ScheduleDays(Day.All, DayOptional.Monday);
                 d.BasicOperation.Calibration.ScheduleDays(Day.Monday, DayOptional.NAN, DayOptional.Friday);
             }, "CAL:DUE:DAYS ALL", "CAL:DUE:DAYS MONDAY,FRIDAY");
+        }
+
+        [Fact]
+        public void T30_PolynomialPhaseCoefficientOrderIsTheHeaderSuffix()
+        {
+            Run(d => d.PulseMeasurement.Configuration.SignalDescription.ReferenceIQ.PulseReferenceIQPolynomialPhaseCoefficient(2, 5),
+                "RIQ:PFM:COEF2 5");
         }
 
         [Fact]

@@ -69,6 +69,16 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T33_BluetoothAnalyzer_SymbolsAreReadAsText()
+        {
+            Run(d =>
+            {
+                d.SweepCoupling.SweepPoints = 3;
+                Assert.Equal(new[] { "0", "1", "2" }, d.BluetoothAnalyzer.Analysis.Results.FetchSymbols(1));
+            }, ":TRAC1? TRACE1");
+        }
+
+        [Fact]
         public void T34_PowerMeter()
         {
             Run(d =>
@@ -87,6 +97,14 @@ namespace VelreFen.Tests
                 d.GSM.GSMMode();
                 d.GSM.Configuration.SignalCharacteristicsBandARFC = 42;
                 Assert.Equal(42, d.GSM.Configuration.SignalCharacteristicsBandARFC);
+                d.UtilityFunctions.WriteToInstrument("FETC:WSP:IMPR:INN 1,2,3,4,5,ABS,PASSED\n");
+                d.GSM.Analysis.MulticarrierWidebandNoiseMeasurement[RepCapWindow.Win1].FetchGSMMCWNIntermodulationProductsResults(
+                    GSMMCWNIntermodulationProducts.Inner, out _, out _, out _, out _, out _, out _, out GSMLimitCheck[] check);
+                Assert.Equal(new[] { GSMLimitCheck.Passed }, check);
+                d.UtilityFunctions.WriteToInstrument("FETC:MCAP:SLOT:MEAS 1,2,3,4\n");
+                d.GSM.Analysis.ReadResults.FetchMagnitudeCaptureResultsMeasure(out double[] position, out double[] length);
+                Assert.Equal(new[] { 1.0, 3 }, position);
+                Assert.Equal(new[] { 2.0, 4 }, length);
             }, "INST:SEL MGSM", "CONF:ARFC 42", "CONF:ARFC?");
         }
 
@@ -186,7 +204,9 @@ namespace VelreFen.Tests
                 d.PhaseNoise.PhaseNoiseMode();
                 d.PhaseNoise.Configuration.PhaseSignalLevel = -12.5;
                 Assert.Equal(-12.5, d.PhaseNoise.Configuration.PhaseSignalLevel);
-            }, "INST:SEL PNO", "CONF:POW:EXP:RF -12.5", "CONF:POW:EXP:RF?");
+                d.UtilityFunctions.WriteToInstrument("CALC:FREQ:DEV:REGR 0.5,7\n");
+                Assert.Equal(new[] { 0.5, 7 }, d.PhaseNoise.CommonMeasurementSettings.TransientAnalysis.FrequencyDeviation.RegressionLineData());
+            }, "INST:SEL PNO", "CONF:POW:EXP:RF -12.5", "CONF:POW:EXP:RF?", "CALC:FREQ:DEV:REGR?");
         }
 
         [Fact]
@@ -246,7 +266,8 @@ namespace VelreFen.Tests
             {
                 d.WIGIG.Analysis.RecalculateIQMeasurementResults();
                 d.WIGIG.Analysis.Results.ConfigureWIGIGResultTable(1, ConfigureWIGIGResultTable.EVMAll, true);
-            }, "CALC:BURS", "DISP:WIND1:TABL:ITEM EVM,");
+                d.WIGIG.Analysis.Results.ConfigureWIGIGResultTable(1, ConfigureWIGIGResultTable.RiseTime, true);
+            }, "CALC:BURS", "DISP:WIND1:TABL:ITEM EVM,", "DISP:WIND1:TABL:ITEM RTIM,");
         }
 
         [Fact]
@@ -257,7 +278,10 @@ namespace VelreFen.Tests
                 d.TransientAnalysis.Mode();
                 d.TransientAnalysis.Configuration.Hop.FrequencyLength = 0.5;
                 Assert.Equal(0.5, d.TransientAnalysis.Configuration.Hop.FrequencyLength);
-            }, "INST TA", "CALC:HOPD:FREQ:LENG 0.5", "CALC:HOPD:FREQ:LENG?");
+                d.TransientAnalysis.Configuration.SignalDescription.Hop.LoadSignalStateTable(@"C:\data\hop.csv");
+                d.TransientAnalysis.Configuration.SignalDescription.Chirp.SaveSignalStateTable(@"C:\data\chirp.csv");
+            }, "INST TA", "CALC:HOPD:FREQ:LENG 0.5", "CALC:HOPD:FREQ:LENG?",
+               @"CALC:HOPD:STAT:TABL:LOAD 'C:\data\hop.csv'", @"CALC:CHRD:STAT:TABL:SAVE 'C:\data\chirp.csv'");
         }
 
         [Fact]
@@ -268,7 +292,21 @@ namespace VelreFen.Tests
                 d.DOCSIS.Mode();
                 d.DOCSIS.Configuration.SignalCapture.FilterOutAdjacentChannels = true;
                 Assert.True(d.DOCSIS.Configuration.SignalCapture.FilterOutAdjacentChannels);
+                d.UtilityFunctions.WriteToInstrument("FETC:BITS:ALL 1,2,QAM16,4,5,6\n");
+                Assert.Equal(6, Assert.Single(d.DOCSIS.Analysis.Results.FetchBitstreamResults()).bits);
             }, "INST DOCS", "INP:FILT:ACH ON", "INP:FILT:ACH?");
+        }
+
+        [Fact]
+        public void T49_DOCSIS_ProfileSubcarriersKeepTheFirstItemOfEachModulation()
+        {
+            Run(d =>
+            {
+                d.UtilityFunctions.WriteToInstrument("FETC:PLCM:PROF2:ASS QAM256,5,8:2:12,QAM64,20\n");
+                var groups = d.DOCSIS.Analysis.PLCInformation.Profile["DSet2"].Subcarriers();
+                Assert.Equal(new[] { 5, 8, 10, 12 }, groups[0].Subcarriers);
+                Assert.Equal(new[] { 20 }, groups[1].Subcarriers);
+            }, "FETC:PLCM:PROF2:ASS?");
         }
 
         [Fact]
@@ -291,6 +329,17 @@ namespace VelreFen.Tests
                 d.NR5G.ORANTestcase = "TC1";
                 Assert.Equal("TC1", d.NR5G.ORANTestcase);
             }, "INST NR5G", "CONFigure:NR5G:ORAN:TCAS 'TC1'");
+        }
+
+        [Fact]
+        public void T51_NR5G_CombinedMeasurementOverloadCodeZeroIsNoOverload()
+        {
+            // The simulated combined measurement reply ends in overload code 0.
+            using (var standIn = new StandIn(StandIn.TalriNoIdn))
+            using (var d = new Driver(standIn.Resource, true, true, "Simulate=true"))
+            {
+                Assert.Equal(NROverload.NoOverload, d.NR5G.Uplink.Analysis.TraceData.FetchCombinedMeasurement(1, 1)[0].Overload);
+            }
         }
 
         [Fact]
@@ -402,6 +451,65 @@ namespace VelreFen.Tests
                 d.Frequency.Span = 2e6;
                 Assert.Equal(5, specAn.Traces["TR1"].FetchY(specAn.Traces.CreateSpectrum(5)).ValidPointCount);
             }, "FREQ:STAR 1000000", "FREQ:STOP 3000000", "SWE:COUN 3", "CALC1:MARK1:X 2000000");
+        }
+
+        // The commands a job sends, in order, to a stand-in with the given options.
+        private static string[] Sent(string options, Action<Driver> job)
+        {
+            using (var standIn = new StandIn(StandIn.TalriNoIdn, options))
+            using (var driver = new Driver(standIn.Resource, false, false, ""))
+            {
+                int mark = standIn.Mark;
+                job(driver);
+                return standIn.Since(mark);
+            }
+        }
+
+        [Fact]
+        public void T46_WLAN_QuotedModulationGoesOutOnce()
+        {
+            Assert.Equal(new[] { "DEM:FORM:BAN \"DQPSK\"", "*STB?" }, Sent("K91", d =>
+                d.WLAN.Configuration.IQMeasurements.Demodulation.Demod80211bgDSSS.WLANPSDUModulation802_11b_g = PSDUModulation80211bg.DQPSK));
+        }
+
+        [Fact]
+        public void T05_RFInputFrequencyResponseRefreshSendsNoValue()
+        {
+            Assert.Equal(new[] { "CORR:FRES:INP:USER:REFR", "*STB?" }, Sent("0", d => d.BasicOperation.UserCorrection.RFInput.FrequencyResponseRefresh = 1));
+        }
+
+        [Fact]
+        public void T51_NR5G_LimitResultsReadTheirOwnNodes()
+        {
+            Sent("K145", d =>
+            {
+                d.UtilityFunctions.WriteToInstrument("CALC:LIM:CC2:ISRC:FRAM2:SUMM:FERR:RES PASSED;:CALC:LIM:CC:ISRC:FRAM:SUMM:FERR:RES FAILED\n");
+                Assert.Equal(LimitCheckResult.Passed, d.NR5G.Downlink.Analysis.ComponentCarrier["cc2"].Summary["NR5GFrame2"].FrequencyErrorLimitCheckResult);
+                Assert.Equal(NR5GEVMLimits.Failed, d.NR5G.Uplink.Analysis.EVMLimits.FrequencyError);
+                d.UtilityFunctions.WriteToInstrument("CALC:LIM:CC:ISRC:FRAM:SUMM:EVM:SDQP:MAX:RES FAILED\n");
+                Assert.Equal(NR5GEVMLimits.Failed, d.NR5G.Uplink.Analysis.EVMLimits.PUSCHDMRSQPSK);
+            });
+        }
+
+        [Fact]
+        public void T51_NR5G_CarrierSettingsAddressTheSelectedCarrierAndFrame()
+        {
+            Assert.Equal(new[] { "CONFigure:NR5G:DL:CC2:FRAM2:BWP0:SLOT0:COR0:POW 3", "*STB?", "CONFigure:NR5G:UL:CC2:FNNF 4", "*STB?" }, Sent("K144,K145", d =>
+            {
+                d.NR5G.Downlink.Configuration.ComponentCarrier["cc2"].Frame["NR5GFrame2"].BandwidthPart["BWPart0"].Slot["NR5GSlot0"].CORESET["CORESET0"].Power = 3;
+                d.NR5G.Uplink.Configuration.ComponentCarrier["cc2"].AdvancedSettings.FrameNumber = 4;
+            }));
+        }
+
+        [Fact]
+        public void T08_RebootAsksNoStatusOfTheRestartingInstrument()
+        {
+            // The query after the reboot only waits until the stand-in has logged it.
+            Assert.Equal(new[] { "SYST:REB", "*IDN?", "*STB?" }, Sent("0", d =>
+            {
+                d.System.Reboot();
+                d.UtilityFunctions.QueryString("*IDN?");
+            }));
         }
     }
 }
