@@ -1,5 +1,0 @@
-using IVINET.Internal;
-
-namespace VelreFen.TalriNo
-{
-}
