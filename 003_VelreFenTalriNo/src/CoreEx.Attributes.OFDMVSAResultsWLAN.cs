@@ -16,17 +16,17 @@ namespace VelreFen.TalriNo
     {
       // Subtracting the range base turns the ID into a case index, so 5247 becomes 47 and selects
       // the "WLAN Standard" entry.
-      long num1 = id - 5200;
+      long offset = id - 5200;
       // The unsigned cast folds both bounds into one test. An ID below 5200 gives a negative
       // offset that wraps to a huge value: 5199 gives -1, which becomes 18446744073709551615 and
       // fails the test. 5300 gives 100, which also fails. Only 5200..5299 get through.
-      if (((ulong) num1) <= 99)
+      if (((ulong) offset) <= 99)
       {
         // After the range test the offset is 0..99, so narrowing it to uint loses nothing. Every
         // value in that span has a case, and each case builds the attribute whose ID equals 5200
         // plus the case label. When adding or moving an entry, keep that label-to-ID pairing
         // exact.
-        switch (((uint) num1))
+        switch (((uint) offset))
         {
           case 0:
             // In this range InstrOptions is a parenthesized list. "(K96)" means the OFDM VSA

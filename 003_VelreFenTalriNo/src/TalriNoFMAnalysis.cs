@@ -65,14 +65,14 @@ namespace VelreFen.TalriNo
 		{
 			// Indexed by the enum's integer value, so the FMDemType order must match this array,
 			// for example value 3 selects "AM:AFSP".
-			string[] array = new string[]{"AM", "FM", "PM", "AM:AFSP", "FM:AFSP", "PM:AFSP", "SPEC", "AM:REL", "AM:REL:AFSP"};
-			string[] array2 = new string[] { "OFF", "WRIT", "AVER", "MAXH", "MINH", "VIEW" };
+			string[] demodulationTokens = new string[]{"AM", "FM", "PM", "AM:AFSP", "FM:AFSP", "PM:AFSP", "SPEC", "AM:REL", "AM:REL:AFSP"};
+			string[] traceModeTokens = new string[] { "OFF", "WRIT", "AVER", "MAXH", "MINH", "VIEW" };
 			// Option check runs even when simulating, unlike AnalogDemodResultValues, which checks
 			// only when not simulating.
 			this.Core.CheckOption("K7");
 			if (!(this.Core.Simulating))
 			{
-				this.Core.IO.Write(string.Concat(new string[]{"SENS:ADEM:", array[(int)demodulationType], ":TYPE ", array2[resultsTypes[0]], ",", array2[resultsTypes[1]], ",", array2[resultsTypes[2]], ",", array2[resultsTypes[3]], ",", array2[resultsTypes[4]], ",", array2[resultsTypes[5]], "\n"}));
+				this.Core.IO.Write(string.Concat(new string[]{"SENS:ADEM:", demodulationTokens[(int)demodulationType], ":TYPE ", traceModeTokens[resultsTypes[0]], ",", traceModeTokens[resultsTypes[1]], ",", traceModeTokens[resultsTypes[2]], ",", traceModeTokens[resultsTypes[3]], ",", traceModeTokens[resultsTypes[4]], ",", traceModeTokens[resultsTypes[5]], "\n"}));
 				this.Core.CheckStatus();
 			}
 		}
@@ -86,9 +86,9 @@ namespace VelreFen.TalriNo
 			if (!(this.Core.Simulating))
 			{
 				this.Core.CheckOption("K7");
-				string text = this.Core.Ex.talrino_rngFMDemodType.GetCmdString(demodulationType);
-				string text2 = this.Core.Ex.TalriNo_rngAnalogDemodTraceMode.GetCmdString(resultsType);
-				resultValues = this.Core.IO.QueryBinaryOrAsciiFloatArrayWithOpc(":FORM REAL,32;:SENS:ADEM:" + text + ":RES? " + text2 + "\n", new int?(timeout));
+				string demodulationToken = this.Core.Ex.talrino_rngFMDemodType.GetCmdString(demodulationType);
+				string traceModeToken = this.Core.Ex.TalriNo_rngAnalogDemodTraceMode.GetCmdString(resultsType);
+				resultValues = this.Core.IO.QueryBinaryOrAsciiFloatArrayWithOpc(":FORM REAL,32;:SENS:ADEM:" + demodulationToken + ":RES? " + traceModeToken + "\n", new int?(timeout));
 				// Not reached if the query throws, which leaves the instrument in real format.
 				this.Core.IO.Write(":FORM ASC\n");
 			}

@@ -368,7 +368,7 @@ namespace VelreFen.TalriNo
 			// The table is indexed by the AdemOperatingMode integer value, so its order must match
 			// the enum. AMS and AMSRel share the same text, and the relative form gets its suffix
 			// in the switch.
-			string[] @enum0 = new string[]{@"XTIM:AM:REL", @"XTIM:AM", @"XTIM:SPEC", @"XTIM:FM", @"XTIM:PM", @"XTIM:AMS", @"XTIM:AMS", @"XTIM:FMS", @"XTIM:PMS", @"XTIM:FM:AFSP", @"XTIM:PM:AFSP", @"XTIM:AM:REL:AFSP", @"XTIM:RFP:AFSP", @"XTIM:SUMM"};
+			string[] operatingModeTokens = new string[]{@"XTIM:AM:REL", @"XTIM:AM", @"XTIM:SPEC", @"XTIM:FM", @"XTIM:PM", @"XTIM:AMS", @"XTIM:AMS", @"XTIM:FMS", @"XTIM:PMS", @"XTIM:FM:AFSP", @"XTIM:PM:AFSP", @"XTIM:AM:REL:AFSP", @"XTIM:RFP:AFSP", @"XTIM:SUMM"};
 			// The option check runs even in simulation, unlike the pulse queries, which return
 			// before checking.
 			Core.CheckOption(@"K7");
@@ -382,11 +382,11 @@ namespace VelreFen.TalriNo
 					case AdemOperatingMode.SPEC:
 					case AdemOperatingMode.FM:
 					case AdemOperatingMode.PM:
-						Core.IO.Write("CALC1:FEED '" + @enum0[((int)operatingMode)] + "'\n");
+						Core.IO.Write("CALC1:FEED '" + operatingModeTokens[((int)operatingMode)] + "'\n");
 						break;
 					case AdemOperatingMode.AMSRel:
 						// Example: trace 2 gives "CALC1:FEED 'XTIM:AMS2:REL'".
-						Core.IO.Write(String.Format("CALC1:FEED '{0}{1}:REL'\n", @enum0[(int)operatingMode], trace));
+						Core.IO.Write(String.Format("CALC1:FEED '{0}{1}:REL'\n", operatingModeTokens[(int)operatingMode], trace));
 						break;
 					case AdemOperatingMode.AMS:
 					case AdemOperatingMode.FMS:
@@ -397,7 +397,7 @@ namespace VelreFen.TalriNo
 					case AdemOperatingMode.RfpAFSP:
 					case AdemOperatingMode.Summary:
 						// Example: FMS with trace 3 gives "CALC1:FEED 'XTIM:FMS3'".
-						Core.IO.Write(String.Format("CALC1:FEED '{0}{1}'\n", @enum0[(int)operatingMode], trace));
+						Core.IO.Write(String.Format("CALC1:FEED '{0}{1}'\n", operatingModeTokens[(int)operatingMode], trace));
 						break;
 					default:
 						// An operating mode with no case here raises the error instead of sending
@@ -416,16 +416,16 @@ namespace VelreFen.TalriNo
 		{
 			
 			// Indexed by the FmTriggerSource integer value, so the order must follow that enum.
-			string[] @enum0 = new string[]{@"IMM", @"EXT", @"EXT2", @"EXT3", @"RFP", @"IFP", @"IQP", @"TIME", @"BBP", @"PSEN", @"AF", @"FM", @"AM", @"AMR", @"PM", @"GP0", @"GP1", @"GP2", @"GP3", @"GP4", @"GP5"};
+			string[] triggerSourceTokens = new string[]{@"IMM", @"EXT", @"EXT2", @"EXT3", @"RFP", @"IFP", @"IQP", @"TIME", @"BBP", @"PSEN", @"AF", @"FM", @"AM", @"AMR", @"PM", @"GP0", @"GP1", @"GP2", @"GP3", @"GP4", @"GP5"};
 			// Indexed by Polarity: 0 is negative and 1 is positive.
-			string[] @enum1 = new string[]{@"NEG", @"POS"};
+			string[] slopeTokens = new string[]{@"NEG", @"POS"};
 			Core.CheckOption(@"K7");
 			if (!Core.Simulating)
 			{
 				
 				// The sample rate is formatted by RsDrvFormat and followed by the HZ unit. The
 				// integers use the current-culture ToString inside interpolation.
-				Core.IO.Write($"SENS:ADEM:SET {RsDrvFormat.ToDoubleString(sampleRate)}HZ,{recordLength},{@enum0[((int)triggerSource)]},{@enum1[((int)triggerSlope)]},{pretriggerSamples},{numberOfMeas}\n");
+				Core.IO.Write($"SENS:ADEM:SET {RsDrvFormat.ToDoubleString(sampleRate)}HZ,{recordLength},{triggerSourceTokens[((int)triggerSource)]},{slopeTokens[((int)triggerSlope)]},{pretriggerSamples},{numberOfMeas}\n");
 				Core.CheckStatus();
 			}
 		}

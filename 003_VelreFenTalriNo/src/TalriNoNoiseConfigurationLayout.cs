@@ -71,17 +71,17 @@ namespace VelreFen.TalriNo
             // In simulation mode, no command is sent and no status is checked.
             if (this.Core.Simulating)
                 return;
-            string str1 = this.Core.Ex.talrino_rngLayoutDirection.GetCmdString(direction);
-            string str2 = this.Core.Ex.talrino_rngNoiseLayoutType.GetCmdString(windowType);
+            string directionToken = this.Core.Ex.talrino_rngLayoutDirection.GetCmdString(direction);
+            string windowTypeToken = this.Core.Ex.talrino_rngNoiseLayoutType.GetCmdString(windowType);
             // Single quotes inside the name are doubled so that the quoted string argument
             // survives; a null name is sent as an empty string.
-            string str3 = this.Core.IO.QueryString("LAY:ADD? '" + (windowName ?? "").Replace("'", "''") + "'," + str1 + "," + str2 + "\n");
+            string reply = this.Core.IO.QueryString("LAY:ADD? '" + (windowName ?? "").Replace("'", "''") + "'," + directionToken + "," + windowTypeToken + "\n");
             // The status is checked before the reply is used, so an instrument error surfaces
             // before any name is returned.
             this.Core.CheckStatus();
             // The instrument returns the new window name in single quotes; only the outer quote
             // characters are trimmed.
-            returnedWindowName = str3.Trim('\'');
+            returnedWindowName = reply.Trim('\'');
         }
 
         public void ReplaceWindow(string windowName, NoiseLayoutType windowType)

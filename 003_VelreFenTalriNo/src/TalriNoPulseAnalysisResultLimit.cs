@@ -73,20 +73,20 @@ namespace VelreFen.TalriNo
 			// Index into this table is the enum's integer value, so the entry order must match
 			// PulseParameterTimeSidelobe. Slot zero is empty and yields a command with no
 			// parameter keyword.
-			string[] @enum0 = new string[]{"", @"PSL", @"ISL", @"MWID", @"SDEL", @"CRAT", @"IMP", @"AMP", @"PCOR", @"MPH", @"MFR"};
-			string[] @enum1 = new string[]{@"CURR", @"ALL", @"SEL"};
+			string[] parameterTokens = new string[]{"", @"PSL", @"ISL", @"MWID", @"SDEL", @"CRAT", @"IMP", @"AMP", @"PCOR", @"MPH", @"MFR"};
+			string[] queryRangeTokens = new string[]{@"CURR", @"ALL", @"SEL"};
 			// The position of each reply text becomes the PulseLimitResults value: PASSED is 0,
 			// FAILED LOW is 1 and FAILED HIGH is 2. An unmatched reply maps to -1.
-			string[] @enum2 = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
+			string[] limitResultTokens = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
 			
 			// Example: parameter 1 with range 1 gives "SENS:PULS:TSID:PSL:LIM? ALL".
-			string cmd = "SENS:PULS:TSID:" + @enum0[((int)parameter)] + ":LIM? " + @enum1[((int)queryRange)] + "\n";
+			string cmd = "SENS:PULS:TSID:" + parameterTokens[((int)parameter)] + ":LIM? " + queryRangeTokens[((int)queryRange)] + "\n";
 			string[] value = Core.IO.QueryStringArray(cmd);
 			results = new PulseLimitResults[value.Length];
 			int i = 0;
 			for (; i<value.Length; i++)
 			{
-				results[i] = (PulseLimitResults)System.Array.IndexOf(@enum2, value[i]);
+				results[i] = (PulseLimitResults)System.Array.IndexOf(limitResultTokens, value[i]);
 			}
 			// After the loop i equals value.Length, so an empty reply yields zero and an empty
 			// array.
@@ -106,7 +106,7 @@ namespace VelreFen.TalriNo
 			Core.CheckOption(@"K6");
 			// Reply texts must match exactly, including case and the inner space. Anything else
 			// casts -1 into PulseLimitResults.
-			string[] @enum0 = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
+			string[] limitResultTokens = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
 			int i = 0;
 			
 			string _param = Core.Ex.talrino_rngPulseParameterPower.GetCmdString(parameter);
@@ -119,7 +119,7 @@ namespace VelreFen.TalriNo
 			PulseLimitResults[] result = new PulseLimitResults[value.Length];
 			foreach (var val in value)
 			{
-				result[i++] = (PulseLimitResults)System.Array.IndexOf(@enum0, val);
+				result[i++] = (PulseLimitResults)System.Array.IndexOf(limitResultTokens, val);
 			}
 			return result;
 		}
@@ -135,7 +135,7 @@ namespace VelreFen.TalriNo
 				return new PulseLimitResults[1];
 			}
 			Core.CheckOption(@"K6");
-			string[] @enum0 = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
+			string[] limitResultTokens = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
 			int i = 0;
 			string _param = Core.Ex.talrino_rngPulseParameterTiming.GetCmdString(parameter);
 			string _queryRange = Core.Ex.talrino_rngPulseQueryRange.GetCmdString(queryRange);
@@ -144,7 +144,7 @@ namespace VelreFen.TalriNo
 			PulseLimitResults[] result = new PulseLimitResults[value.Length];
 			foreach (var val in value)
 			{
-				result[i++] = (PulseLimitResults)System.Array.IndexOf(@enum0, val);
+				result[i++] = (PulseLimitResults)System.Array.IndexOf(limitResultTokens, val);
 			}
 			return result;
 		}
@@ -160,7 +160,7 @@ namespace VelreFen.TalriNo
 				return new PulseLimitResults[1];
 			}
 			Core.CheckOption(@"K6");
-			string[] @enum0 = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
+			string[] limitResultTokens = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
 			int i = 0;
 			
 			string _param = Core.Ex.talrino_rngPulseParameterFrequency.GetCmdString(parameter);
@@ -171,7 +171,7 @@ namespace VelreFen.TalriNo
 			PulseLimitResults[] result = new PulseLimitResults[value.Length];
 			foreach (var val in value)
 			{
-				result[i++] = (PulseLimitResults)System.Array.IndexOf(@enum0, val);
+				result[i++] = (PulseLimitResults)System.Array.IndexOf(limitResultTokens, val);
 			}
 			return result;
 		}
@@ -187,7 +187,7 @@ namespace VelreFen.TalriNo
 				return new PulseLimitResults[1];
 			}
 			Core.CheckOption(@"K6");
-			string[] @enum0 = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
+			string[] limitResultTokens = new string[]{@"PASSED", @"FAILED LOW", @"FAILED HIGH"};
 			int i = 0;
 			
 			string _param = Core.Ex.talrino_rngPulseParameterPhase.GetCmdString(parameter);
@@ -198,7 +198,7 @@ namespace VelreFen.TalriNo
 			PulseLimitResults[] result = new PulseLimitResults[value.Length];
 			foreach (var val in value)
 			{
-				result[i++] = (PulseLimitResults)System.Array.IndexOf(@enum0, val);
+				result[i++] = (PulseLimitResults)System.Array.IndexOf(limitResultTokens, val);
 			}
 			return result;
 		}
