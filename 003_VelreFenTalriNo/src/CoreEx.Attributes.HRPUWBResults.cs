@@ -30,7 +30,7 @@ namespace VelreFen.TalriNo
 					// entries therefore pass a double, and the explicit (double) cast keeps that
 					// true even where a literal could otherwise be read as an integer. The
 					// "{Window}" part of the command is kept literally in this template.
-					case 0: return new Attr(7200, "HRP UWB Packet Data Rate PHR", AttrDataType.Real64, AttrAccess.ReadOnly, (double)27.20) { Command = "FETC{Window}:PACK:DATA:DATA:RATE:PHR?", InstrOptions = "(K149)" };
+					case 0: return new Attr(7200, "HRP UWB Packet Data Rate PHR", AttrDataType.Real64, AttrAccess.ReadOnly, 27.20) { Command = "FETC{Window}:PACK:DATA:DATA:RATE:PHR?", InstrOptions = "(K149)" };
 					// String results default to "00" and are read back as text, with no numeric
 					// conversion.
 					case 1: return new Attr(7201, "HRP UWB Packet Data C Burst", AttrDataType.String, AttrAccess.ReadOnly, "00") { Command = "FETC{Window}:PACK:DATA:CBUR?", InstrOptions = "(K149)" };
@@ -72,14 +72,14 @@ namespace VelreFen.TalriNo
 					// The correlated pulse results all share the "SUMM:XCOR" root. Main lobe peak,
 					// width and minimum width each form one block of four, and so do side lobe
 					// peak location and side lobe peak.
-					case 17: return new Attr(7217, "HRP UWB Result Center Frequency Offset PPM Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM?", InstrOptions = "(K149)" };
-					case 18: return new Attr(7218, "HRP UWB Result Center Frequency Offset PPM Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM:AVER?", InstrOptions = "(K149)" };
-					case 19: return new Attr(7219, "HRP UWB Result Center Frequency Offset PPM Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM:MIN?", InstrOptions = "(K149)" };
-					case 20: return new Attr(7220, "HRP UWB Result Center Frequency Offset PPM Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM:MAX?", InstrOptions = "(K149)" };
-					case 21: return new Attr(7221, "HRP UWB Result Frequency Chip Clock Error Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-20.04) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR?", InstrOptions = "(K149)" };
-					case 22: return new Attr(7222, "HRP UWB Result Frequency Chip Clock Error Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-20.04) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR:AVER?", InstrOptions = "(K149)" };
-					case 23: return new Attr(7223, "HRP UWB Result Frequency Chip Clock Error Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-20.04) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR:MIN?", InstrOptions = "(K149)" };
-					case 24: return new Attr(7224, "HRP UWB Result Frequency Chip Clock Error Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-20.05) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR:MAX?", InstrOptions = "(K149)" };
+					case 17: return new Attr(7217, "HRP UWB Result Center Frequency Offset PPM Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM?", InstrOptions = "(K149)" };
+					case 18: return new Attr(7218, "HRP UWB Result Center Frequency Offset PPM Average", AttrDataType.Real64, AttrAccess.ReadOnly, 21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM:AVER?", InstrOptions = "(K149)" };
+					case 19: return new Attr(7219, "HRP UWB Result Center Frequency Offset PPM Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM:MIN?", InstrOptions = "(K149)" };
+					case 20: return new Attr(7220, "HRP UWB Result Center Frequency Offset PPM Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 21.35) { Command = "FETC{Window}:SUMM:FREQ:OFFS:PPM:MAX?", InstrOptions = "(K149)" };
+					case 21: return new Attr(7221, "HRP UWB Result Frequency Chip Clock Error Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, -20.04) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR?", InstrOptions = "(K149)" };
+					case 22: return new Attr(7222, "HRP UWB Result Frequency Chip Clock Error Average", AttrDataType.Real64, AttrAccess.ReadOnly, -20.04) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR:AVER?", InstrOptions = "(K149)" };
+					case 23: return new Attr(7223, "HRP UWB Result Frequency Chip Clock Error Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, -20.04) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR:MIN?", InstrOptions = "(K149)" };
+					case 24: return new Attr(7224, "HRP UWB Result Frequency Chip Clock Error Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, -20.05) { Command = "FETC{Window}:SUMM:FREQ:CHIP:ERR:MAX?", InstrOptions = "(K149)" };
 					// Within this jitter block the four defaults are not all equal: 0.90, 0.83,
 					// 0.81 and 0.90. The Average and Minimum defaults are lower than the Sel
 					// Packet and Maximum ones. The chip jitter block below does the same.
@@ -91,18 +91,18 @@ namespace VelreFen.TalriNo
 					case 30: return new Attr(7230, "HRP UWB Result Chip Time Jitter RMS Average", AttrDataType.Real64, AttrAccess.ReadOnly, 5.4100) { Command = "FETC{Window}:SUMM:JITT:CHIP:AVER?", InstrOptions = "(K149)" };
 					case 31: return new Attr(7231, "HRP UWB Result Chip Time Jitter RMS Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 5.3800) { Command = "FETC{Window}:SUMM:JITT:CHIP:MIN?", InstrOptions = "(K149)" };
 					case 32: return new Attr(7232, "HRP UWB Result Chip Time Jitter RMS Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 5.4700) { Command = "FETC{Window}:SUMM:JITT:CHIP:MAX?", InstrOptions = "(K149)" };
-					case 33: return new Attr(7233, "HRP UWB Result Correlated Pulse NMSE Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE?", InstrOptions = "(K149)" };
-					case 34: return new Attr(7234, "HRP UWB Result Correlated Pulse NMSE Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE:AVER?", InstrOptions = "(K149)" };
-					case 35: return new Attr(7235, "HRP UWB Result Correlated Pulse NMSE Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE:MIN?", InstrOptions = "(K149)" };
-					case 36: return new Attr(7236, "HRP UWB Result Correlated Pulse NMSE Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE:MAX?", InstrOptions = "(K149)" };
-					case 37: return new Attr(7237, "HRP UWB Result Correlated Pulse Main Lobe Peak Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK?", InstrOptions = "(K149)" };
-					case 38: return new Attr(7238, "HRP UWB Result Correlated Pulse Main Lobe Peak Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK:AVER?", InstrOptions = "(K149)" };
-					case 39: return new Attr(7239, "HRP UWB Result Correlated Pulse Main Lobe Peak Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK:MIN?", InstrOptions = "(K149)" };
-					case 40: return new Attr(7240, "HRP UWB Result Correlated Pulse Main Lobe Peak Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK:MAX?", InstrOptions = "(K149)" };
-					case 41: return new Attr(7241, "HRP UWB Result Correlated Pulse Main Lobe Width Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT?", InstrOptions = "(K149)" };
-					case 42: return new Attr(7242, "HRP UWB Result Correlated Pulse Main Lobe Width Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT:AVER?", InstrOptions = "(K149)" };
-					case 43: return new Attr(7243, "HRP UWB Result Correlated Pulse Main Lobe Width Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT:MIN?", InstrOptions = "(K149)" };
-					case 44: return new Attr(7244, "HRP UWB Result Correlated Pulse Main Lobe Width Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT:MAX?", InstrOptions = "(K149)" };
+					case 33: return new Attr(7233, "HRP UWB Result Correlated Pulse NMSE Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, -23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE?", InstrOptions = "(K149)" };
+					case 34: return new Attr(7234, "HRP UWB Result Correlated Pulse NMSE Average", AttrDataType.Real64, AttrAccess.ReadOnly, -23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE:AVER?", InstrOptions = "(K149)" };
+					case 35: return new Attr(7235, "HRP UWB Result Correlated Pulse NMSE Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, -23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE:MIN?", InstrOptions = "(K149)" };
+					case 36: return new Attr(7236, "HRP UWB Result Correlated Pulse NMSE Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, -23.81) { Command = "FETC{Window}:SUMM:XCOR:NMSE:MAX?", InstrOptions = "(K149)" };
+					case 37: return new Attr(7237, "HRP UWB Result Correlated Pulse Main Lobe Peak Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK?", InstrOptions = "(K149)" };
+					case 38: return new Attr(7238, "HRP UWB Result Correlated Pulse Main Lobe Peak Average", AttrDataType.Real64, AttrAccess.ReadOnly, 99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK:AVER?", InstrOptions = "(K149)" };
+					case 39: return new Attr(7239, "HRP UWB Result Correlated Pulse Main Lobe Peak Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK:MIN?", InstrOptions = "(K149)" };
+					case 40: return new Attr(7240, "HRP UWB Result Correlated Pulse Main Lobe Peak Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 99.79) { Command = "FETC{Window}:SUMM:XCOR:MLOB:PEAK:MAX?", InstrOptions = "(K149)" };
+					case 41: return new Attr(7241, "HRP UWB Result Correlated Pulse Main Lobe Width Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT?", InstrOptions = "(K149)" };
+					case 42: return new Attr(7242, "HRP UWB Result Correlated Pulse Main Lobe Width Average", AttrDataType.Real64, AttrAccess.ReadOnly, 1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT:AVER?", InstrOptions = "(K149)" };
+					case 43: return new Attr(7243, "HRP UWB Result Correlated Pulse Main Lobe Width Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT:MIN?", InstrOptions = "(K149)" };
+					case 44: return new Attr(7244, "HRP UWB Result Correlated Pulse Main Lobe Width Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 1.35) { Command = "FETC{Window}:SUMM:XCOR:MLOB:WIDT:MAX?", InstrOptions = "(K149)" };
 					// Pass/fail entries use the enum overload with PassFailStatus, and every one
 					// defaults to Pass. The command ends in ":PASS" before any statistic suffix.
 					// The Average, Minimum and Maximum variants therefore go through the same enum
@@ -114,20 +114,20 @@ namespace VelreFen.TalriNo
 					// Monotonic and rise time checks carry no ":PASS" in their command, yet they
 					// are still typed as PassFailStatus. A change to the data type here must match
 					// what the instrument returns for these queries.
-					case 49: return new Attr(7249, "HRP UWB Result Correlated Pulse Main Lobe Min Width Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT?", InstrOptions = "(K149)" };
-					case 50: return new Attr(7250, "HRP UWB Result Correlated Pulse Main Lobe Min Width Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT:AVER?", InstrOptions = "(K149)" };
-					case 51: return new Attr(7251, "HRP UWB Result Correlated Pulse Main Lobe Min Width Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT:MIN?", InstrOptions = "(K149)" };
-					case 52: return new Attr(7252, "HRP UWB Result Correlated Pulse Main Lobe Min Width Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT:MAX?", InstrOptions = "(K149)" };
+					case 49: return new Attr(7249, "HRP UWB Result Correlated Pulse Main Lobe Min Width Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT?", InstrOptions = "(K149)" };
+					case 50: return new Attr(7250, "HRP UWB Result Correlated Pulse Main Lobe Min Width Average", AttrDataType.Real64, AttrAccess.ReadOnly, 0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT:AVER?", InstrOptions = "(K149)" };
+					case 51: return new Attr(7251, "HRP UWB Result Correlated Pulse Main Lobe Min Width Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT:MIN?", InstrOptions = "(K149)" };
+					case 52: return new Attr(7252, "HRP UWB Result Correlated Pulse Main Lobe Min Width Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 0.50) { Command = "FETC{Window}:SUMM:XCOR:MLOB:MIN:WIDT:MAX?", InstrOptions = "(K149)" };
 					// This block and the rise time block share the "PULS:RISE" root. They are told
 					// apart only by the ":TIME" segment and, in the next block, by ":PASS".
-					case 53: return new Attr(7253, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC?", InstrOptions = "(K149)" };
-					case 54: return new Attr(7254, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC:AVER?", InstrOptions = "(K149)" };
-					case 55: return new Attr(7255, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC:MIN?", InstrOptions = "(K149)" };
-					case 56: return new Attr(7256, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)-2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC:MAX?", InstrOptions = "(K149)" };
-					case 57: return new Attr(7257, "HRP UWB Result Correlated Pulse Side Lobe Peak Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK?", InstrOptions = "(K149)" };
-					case 58: return new Attr(7258, "HRP UWB Result Correlated Pulse Side Lobe Peak Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:AVER?", InstrOptions = "(K149)" };
-					case 59: return new Attr(7259, "HRP UWB Result Correlated Pulse Side Lobe Peak Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:MIN?", InstrOptions = "(K149)" };
-					case 60: return new Attr(7260, "HRP UWB Result Correlated Pulse Side Lobe Peak Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:MAX?", InstrOptions = "(K149)" };
+					case 53: return new Attr(7253, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, -2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC?", InstrOptions = "(K149)" };
+					case 54: return new Attr(7254, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Average", AttrDataType.Real64, AttrAccess.ReadOnly, -2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC:AVER?", InstrOptions = "(K149)" };
+					case 55: return new Attr(7255, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, -2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC:MIN?", InstrOptions = "(K149)" };
+					case 56: return new Attr(7256, "HRP UWB Result Correlated Pulse Side Lobe Peak Location Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, -2.74) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:LOC:MAX?", InstrOptions = "(K149)" };
+					case 57: return new Attr(7257, "HRP UWB Result Correlated Pulse Side Lobe Peak Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK?", InstrOptions = "(K149)" };
+					case 58: return new Attr(7258, "HRP UWB Result Correlated Pulse Side Lobe Peak Average", AttrDataType.Real64, AttrAccess.ReadOnly, 14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:AVER?", InstrOptions = "(K149)" };
+					case 59: return new Attr(7259, "HRP UWB Result Correlated Pulse Side Lobe Peak Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:MIN?", InstrOptions = "(K149)" };
+					case 60: return new Attr(7260, "HRP UWB Result Correlated Pulse Side Lobe Peak Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 14.83) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:MAX?", InstrOptions = "(K149)" };
 					// Pulse location checks come in three blocks, SFD, STS and SYNC, in that
 					// order. All of them are pass/fail results.
 					case 61: return new Attr(7261, "HRP UWB Result Correlated Pulse Side Lobe Peak Passed Sel Packet", AttrAccess.ReadOnly, TalriNo_rngPassFailStatus.Generic, PassFailStatus.Pass) { Command = "FETC{Window}:SUMM:XCOR:SLOB:PEAK:PASS?", InstrOptions = "(K149)" };
@@ -167,15 +167,15 @@ namespace VelreFen.TalriNo
 					case 90: return new Attr(7290, "HRP UWB Result Pulse Location SYNC Average", AttrAccess.ReadOnly, TalriNo_rngPassFailStatus.Generic, PassFailStatus.Pass) { Command = "FETC{Window}:SUMM:PULS:LOC:SYNC:AVER?", InstrOptions = "(K149)" };
 					case 91: return new Attr(7291, "HRP UWB Result Pulse Location SYNC Minimum", AttrAccess.ReadOnly, TalriNo_rngPassFailStatus.Generic, PassFailStatus.Pass) { Command = "FETC{Window}:SUMM:PULS:LOC:SYNC:MIN?", InstrOptions = "(K149)" };
 					case 92: return new Attr(7292, "HRP UWB Result Pulse Location SYNC Maximum", AttrAccess.ReadOnly, TalriNo_rngPassFailStatus.Generic, PassFailStatus.Pass) { Command = "FETC{Window}:SUMM:PULS:LOC:SYNC:MAX?", InstrOptions = "(K149)" };
-					case 93: return new Attr(7293, "HRP UWB Result EVM SHR NRMSE Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.77) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS?", InstrOptions = "(K149)" };
-					case 94: return new Attr(7294, "HRP UWB Result EVM SHR NRMSE Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.78) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS:AVER?", InstrOptions = "(K149)" };
-					case 95: return new Attr(7295, "HRP UWB Result EVM SHR NRMSE Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.77) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS:MIN?", InstrOptions = "(K149)" };
-					case 96: return new Attr(7296, "HRP UWB Result EVM SHR NRMSE Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0.79) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS:MAX?", InstrOptions = "(K149)" };
-					case 97: return new Attr(7297, "HRP UWB Result EVM PHR NRMSE Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.23) { Command = "FETC{Window}:SUMM:EVM:PHR:NRMS?", InstrOptions = "(K149)" };
-					case 98: return new Attr(7298, "HRP UWB Result EVM PHR NRMSE Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.19) { Command = "FETC{Window}:SUMM:EVM:PHR:NRMS:AVER?", InstrOptions = "(K149)" };
+					case 93: return new Attr(7293, "HRP UWB Result EVM SHR NRMSE Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 0.77) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS?", InstrOptions = "(K149)" };
+					case 94: return new Attr(7294, "HRP UWB Result EVM SHR NRMSE Average", AttrDataType.Real64, AttrAccess.ReadOnly, 0.78) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS:AVER?", InstrOptions = "(K149)" };
+					case 95: return new Attr(7295, "HRP UWB Result EVM SHR NRMSE Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 0.77) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS:MIN?", InstrOptions = "(K149)" };
+					case 96: return new Attr(7296, "HRP UWB Result EVM SHR NRMSE Maximum", AttrDataType.Real64, AttrAccess.ReadOnly, 0.79) { Command = "FETC{Window}:SUMM:EVM:SHR:NRMS:MAX?", InstrOptions = "(K149)" };
+					case 97: return new Attr(7297, "HRP UWB Result EVM PHR NRMSE Sel Packet", AttrDataType.Real64, AttrAccess.ReadOnly, 1.23) { Command = "FETC{Window}:SUMM:EVM:PHR:NRMS?", InstrOptions = "(K149)" };
+					case 98: return new Attr(7298, "HRP UWB Result EVM PHR NRMSE Average", AttrDataType.Real64, AttrAccess.ReadOnly, 1.19) { Command = "FETC{Window}:SUMM:EVM:PHR:NRMS:AVER?", InstrOptions = "(K149)" };
 					// 7299 is the highest id this method serves. The next id in sequence, 7300,
 					// fails the range guard and is thrown on.
-					case 99: return new Attr(7299, "HRP UWB Result EVM PHR NRMSE Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, (double)1.17) { Command = "FETC{Window}:SUMM:EVM:PHR:NRMS:MIN?", InstrOptions = "(K149)" };
+					case 99: return new Attr(7299, "HRP UWB Result EVM PHR NRMSE Minimum", AttrDataType.Real64, AttrAccess.ReadOnly, 1.17) { Command = "FETC{Window}:SUMM:EVM:PHR:NRMS:MIN?", InstrOptions = "(K149)" };
 					default: break;
 				}
 			}

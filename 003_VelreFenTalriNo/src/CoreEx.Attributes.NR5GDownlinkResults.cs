@@ -136,23 +136,23 @@ namespace VelreFen.TalriNo
                             { Command = "NR5G:SUBF:SEL ALL", InstrOptions = "(K144)" };
             // This is the single-value form of the "SUBF:SEL ALL" entry above and uses the same
             // command header. The value 1 is sent in place of ALL.
-            case  1: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Subframe", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)1)
+            case  1: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Subframe", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                             { Command = "NR5G:SUBF:SEL", InstrOptions = "(K144)" };
             // Same value-less pattern as the subframe "ALL" entry. It is paired with the Int32
             // symbol selector that follows.
             case  2: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Symbol All", IVINET.Internal.AttrDataType.None)
                             { Command = "NR5G:SYMB:SEL ALL", InstrOptions = "(K144)" };
-            case  3: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Symbol", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)1)
+            case  3: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Symbol", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                             { Command = "NR5G:SYMB:SEL", InstrOptions = "(K144)" };
-            case  4: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Segment", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)1)
+            case  4: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Segment", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                             { Command = "NR5G:SEGM:SEL", InstrOptions = "(K144)" };
             // The default here is 1000, not the 1 used by the neighbouring selectors. Keep it
             // distinct when copying entries.
-            case  5: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Beamforming Reference AP", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)1000)
+            case  5: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Beamforming Reference AP", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1000)
                             { Command = "NR5G:RAP", InstrOptions = "(K144)" };
             // The default is 1001, which differs from both the reference antenna port entry and
             // the other selectors.
-            case  6: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Antenna", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)1001)
+            case  6: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Antenna", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1001)
                             { Command = "NR5G:ANT:SEL", InstrOptions = "(K144)" };
             // Enum-typed entries use a different constructor overload. The range table (Generic)
             // replaces the data type, and the default must be a member of the matching enum.
@@ -161,7 +161,7 @@ namespace VelreFen.TalriNo
             // Text in braces such as {cc} and {NR5GFrame} is a placeholder token inside the
             // command template. The spelling must match whatever expands it when the command is
             // sent.
-            case  8: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Beamforming Antenna Port", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)1)
+            case  8: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Evaluation Range Beamforming Antenna Port", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                             { Command = "CONF:NR5G:DL:CC{cc}:BF:AP", InstrOptions = "(K144)" };
             // This is the value-less "ALL" companion of the Int32 beamforming antenna port entry.
             // Both share the same command header and placeholder.
@@ -169,11 +169,11 @@ namespace VelreFen.TalriNo
                             { Command = "CONF:NR5G:DL:CC{cc}:BF:AP ALL", InstrOptions = "(K144)" };
             // A read-only string query whose default is the text "0", not a number. Callers
             // compare it as a string.
-            case 10: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Synchronization State", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, (string)"0")
+            case 10: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Synchronization State", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, "0")
                             { Command = "SYNC:CC{cc}?", InstrOptions = "(K144)" };
             // Read-only Int32 values are fetched with a query (trailing '?'). The default 0
             // applies only when no reading has been taken.
-            case 11: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Cell ID", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)0)
+            case 11: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Cell ID", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                             { Command = "FETCh:CC{cc}:PLC:CID?", InstrOptions = "(K144)" };
             // Across this block, the plain average readings query without the ISRC node, while the
             // matching Maximum and Minimum entries insert ISRC. Keep that split when adding a new
@@ -359,11 +359,11 @@ namespace VelreFen.TalriNo
                             { Command = "FETCh:CC{cc}:ISRC:FRAM{NR5GFrame}:SUMM:TPUT:MIN?", InstrOptions = "(K144)" };
             // From here on, several pass/fail results are plain Boolean read-only values with
             // default false, not the LimitCheckResult enum used by the earlier checks.
-            case 90: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Absolute Cumulative Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 90: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Absolute Cumulative Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:CAPF?", InstrOptions = "(K144)" };
-            case 91: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Overall Cumulative Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 91: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Overall Cumulative Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:CPF?", InstrOptions = "(K144)" };
-            case 92: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Relative Cummulative Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 92: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Relative Cummulative Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:CRPF?", InstrOptions = "(K144)" };
             // null is passed as the default, so these three Real64 readings carry no default
             // value.
@@ -375,15 +375,15 @@ namespace VelreFen.TalriNo
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:FOFF?", InstrOptions = "(K144)" };
             // These multi-carrier checks follow the Boolean pattern of the cumulative checks
             // above, with false as the default.
-            case 96: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Absolute MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 96: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Absolute MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:MAPF?", InstrOptions = "(K144)" };
-            case 97: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Relative MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 97: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Relative MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:MRPF?", InstrOptions = "(K144)" };
-            case 98: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Overall MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 98: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary ACLR Overall MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:MCPF?", InstrOptions = "(K144)" };
             // The last offset (99) in the block. Identifier 6400 falls outside this method and is
             // rejected by the first switch.
-            case 99: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary SEM MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)false)
+            case 99: return new IVINET.Internal.Attr(id, "5G NR DL Analysis Summary SEM MC Selected Limit Check", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                             { Command = "FETCh:CC{cc}:FRAM{NR5GFrame}:SUMM:MSPF?", InstrOptions = "(K144)" };
             // All 100 offsets from the first switch have a case here, so this branch is reached
             // only if a case above is removed.

@@ -49,7 +49,7 @@ namespace VelreFen.TalriNo
                 case 3:
                     // Integer entries for pulse index values (2403, 2424 to 2427 and 2431) default
                     // to 1, not 0.
-                    return new Attr(2403L, @"Pulse Reference Pulse-Pulse Measurements Value", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(1))
+                    return new Attr(2403L, @"Pulse Reference Pulse-Pulse Measurements Value", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:PULS:REF",
                         InstrOptions = "(K6)"
@@ -167,7 +167,7 @@ namespace VelreFen.TalriNo
                 case 19:
                     // The default of 1e-06 is written in exponent form. The result range length in
                     // 2437 uses 3e-05 in the same way.
-                    return new Attr(2419L, @"Pulse Time Sidelobe Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)(1e-06))
+                    return new Attr(2419L, @"Pulse Time Sidelobe Length", AttrDataType.Real64, AttrAccess.ReadWrite, 1e-06)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:TSR:LENG",
                         InstrOptions = "(K6S)"
@@ -176,14 +176,14 @@ namespace VelreFen.TalriNo
                 case 20:
                     // The Boolean keep-out AUTO flag defaults to true. The keep-out length in 2421
                     // has its own default of 1e-06.
-                    return new Attr(2420L, @"Pulse Time Sidelobe Keep Out Time", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(true))
+                    return new Attr(2420L, @"Pulse Time Sidelobe Keep Out Time", AttrDataType.Boolean, AttrAccess.ReadWrite, true)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:TSR:KOT:AUTO",
                         InstrOptions = "(K6S)"
                     };
 
                 case 21:
-                    return new Attr(2421L, @"Pulse Time Sidelobe Keep Out Time Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)(1e-06))
+                    return new Attr(2421L, @"Pulse Time Sidelobe Keep Out Time Length", AttrDataType.Real64, AttrAccess.ReadWrite, 1e-06)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:TSR:KOT:LENG",
                         InstrOptions = "(K6S)"
@@ -198,7 +198,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 23:
-                    return new Attr(2423L, @"Pulse Stability Burst Length", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(10))
+                    return new Attr(2423L, @"Pulse Stability Burst Length", AttrDataType.Int32, AttrAccess.ReadWrite, 10)
                     {
                         Command = "TRAC:MEAS:DEF:STAB:BLEN",
                         RangeTableRanged = TalriNo_rngPulseStabilityBurstLength,
@@ -207,7 +207,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 24:
-                    return new Attr(2424L, @"Pulse Stability Selected Pulse", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(1))
+                    return new Attr(2424L, @"Pulse Stability Selected Pulse", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = "TRAC:MEAS:DEF:STAB:SPOS",
                         InstrModels = "FSWP",
@@ -215,7 +215,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 25:
-                    return new Attr(2425L, @"Pulse Stability Reference Start", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(1))
+                    return new Attr(2425L, @"Pulse Stability Reference Start", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = "TRAC:MEAS:DEF:STAB:RST",
                         InstrModels = "FSWP",
@@ -223,7 +223,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 26:
-                    return new Attr(2426L, @"Pulse Stability Analysis Start", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(1))
+                    return new Attr(2426L, @"Pulse Stability Analysis Start", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = "TRAC:MEAS:DEF:STAB:AST",
                         InstrModels = "FSWP",
@@ -231,7 +231,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 27:
-                    return new Attr(2427L, @"Pulse Stability Pulse-Pulse Offset", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(1))
+                    return new Attr(2427L, @"Pulse Stability Pulse-Pulse Offset", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = "TRAC:MEAS:DEF:STAB:PPOF",
                         InstrModels = "FSWP",
@@ -250,21 +250,21 @@ namespace VelreFen.TalriNo
                     // This is a read-only query. The "?" and the CURR argument are part of the
                     // command string, and the default of 0 is only the descriptor's initial value.
                     // Entry 2430 differs from this one only by the ALL argument.
-                    return new Attr(2429L, @"Current Buffer Pulse Count", AttrDataType.Int32, AttrAccess.ReadOnly, (int)(0))
+                    return new Attr(2429L, @"Current Buffer Pulse Count", AttrDataType.Int32, AttrAccess.ReadOnly, 0)
                     {
                         Command = "PULS:COUN? CURR",
                         InstrOptions = "(K6)"
                     };
 
                 case 30:
-                    return new Attr(2430L, @"All Pulse Count", AttrDataType.Int32, AttrAccess.ReadOnly, (int)(0))
+                    return new Attr(2430L, @"All Pulse Count", AttrDataType.Int32, AttrAccess.ReadOnly, 0)
                     {
                         Command = "PULS:COUN? ALL",
                         InstrOptions = "(K6)"
                     };
 
                 case 31:
-                    return new Attr(2431L, @"Pulse Selection", AttrDataType.Int32, AttrAccess.ReadWrite, (int)(1))
+                    return new Attr(2431L, @"Pulse Selection", AttrDataType.Int32, AttrAccess.ReadWrite, 1)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:PULS:SEL",
                         InstrOptions = "(K6)"
@@ -282,7 +282,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 33:
-                    return new Attr(2433L, @"Pulse Result Automatic Range Scaling", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(true))
+                    return new Attr(2433L, @"Pulse Result Automatic Range Scaling", AttrDataType.Boolean, AttrAccess.ReadWrite, true)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:RRAN:AUTO",
                         InstrOptions = "(K6)"
@@ -310,7 +310,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 37:
-                    return new Attr(2437L, @"Pulse Result Range Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)(3e-05))
+                    return new Attr(2437L, @"Pulse Result Range Length", AttrDataType.Real64, AttrAccess.ReadWrite, 3e-05)
                     {
                         Command = "SENS:TRAC:MEAS:DEF:RRAN:LENG",
                         InstrOptions = "(K6)"
@@ -351,7 +351,7 @@ namespace VelreFen.TalriNo
                 case 42:
                     // RBW Auto defaults to false, which matches the fixed RBW default of 1000 in
                     // entry 2443.
-                    return new Attr(2442L, @"Pulse Result Range Spectrum RBW Auto", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2442L, @"Pulse Result Range Spectrum RBW Auto", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:RRSP:AUTO",
                         InstrOptions = "(K6)"
@@ -486,7 +486,7 @@ namespace VelreFen.TalriNo
                     };
 
                 case 59:
-                    return new Attr(2459L, @"Pulse Result Parameter Trend Display Limit Lines", AttrDataType.Boolean, AttrAccess.WriteOnly, (bool)(true))
+                    return new Attr(2459L, @"Pulse Result Parameter Trend Display Limit Lines", AttrDataType.Boolean, AttrAccess.WriteOnly, true)
                     {
                         Command = "CALC{Window}:TREN:LLIN",
                         InstrOptions = "(K6)"
@@ -496,84 +496,84 @@ namespace VelreFen.TalriNo
                     // The "ALL" table entries (2460, 2481, 2487, 2495) are WriteOnly Boolean
                     // switches. The single-column entries next to each of them are ReadWrite, and
                     // all of them default to false.
-                    return new Attr(2460L, @"Pulse Result Table Power All", AttrDataType.Boolean, AttrAccess.WriteOnly, (bool)(false))
+                    return new Attr(2460L, @"Pulse Result Table Power All", AttrDataType.Boolean, AttrAccess.WriteOnly, false)
                     {
                         Command = "CALC{Window}:TABL:POW:ALL",
                         InstrOptions = "(K6)"
                     };
 
                 case 61:
-                    return new Attr(2461L, @"Pulse Result Table Power Top", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2461L, @"Pulse Result Table Power Top", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:TOP",
                         InstrOptions = "(K6)"
                     };
 
                 case 62:
-                    return new Attr(2462L, @"Pulse Result Table Power Base", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2462L, @"Pulse Result Table Power Base", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:BASE",
                         InstrOptions = "(K6)"
                     };
 
                 case 63:
-                    return new Attr(2463L, @"Pulse Result Table Power Amplitude", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2463L, @"Pulse Result Table Power Amplitude", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:AMPL",
                         InstrOptions = "(K6)"
                     };
 
                 case 64:
-                    return new Attr(2464L, @"Pulse Result Table Power On", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2464L, @"Pulse Result Table Power On", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:ON",
                         InstrOptions = "(K6)"
                     };
 
                 case 65:
-                    return new Attr(2465L, @"Pulse Result Table Power Average", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2465L, @"Pulse Result Table Power Average", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:AVG",
                         InstrOptions = "(K6)"
                     };
 
                 case 66:
-                    return new Attr(2466L, @"Pulse Result Table Power Min", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2466L, @"Pulse Result Table Power Min", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:MIN",
                         InstrOptions = "(K6)"
                     };
 
                 case 67:
-                    return new Attr(2467L, @"Pulse Result Table Power Max", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2467L, @"Pulse Result Table Power Max", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:MAX",
                         InstrOptions = "(K6)"
                     };
 
                 case 68:
-                    return new Attr(2468L, @"Pulse Result Table Power Power On", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2468L, @"Pulse Result Table Power Power On", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:PON",
                         InstrOptions = "(K6)"
                     };
 
                 case 69:
-                    return new Attr(2469L, @"Pulse Result Table Power Power Average", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2469L, @"Pulse Result Table Power Power Average", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:PAVG",
                         InstrOptions = "(K6)"
                     };
 
                 case 70:
-                    return new Attr(2470L, @"Pulse Result Table Power Power Min", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2470L, @"Pulse Result Table Power Power Min", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:PMIN",
                         InstrOptions = "(K6)"
                     };
 
                 case 71:
-                    return new Attr(2471L, @"Pulse Result Table Power ADR", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2471L, @"Pulse Result Table Power ADR", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:ADR",
                         InstrOptions = "(K6)"
@@ -582,196 +582,196 @@ namespace VelreFen.TalriNo
                 case 72:
                     // Each entry ending in ":DB" shares the header of the entry before it plus
                     // that suffix. Entries 2472, 2474 and 2476 follow this rule.
-                    return new Attr(2472L, @"Pulse Result Table Power ADDB", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2472L, @"Pulse Result Table Power ADDB", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:ADR:DB",
                         InstrOptions = "(K6)"
                     };
 
                 case 73:
-                    return new Attr(2473L, @"Pulse Result Table Power RPER", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2473L, @"Pulse Result Table Power RPER", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:RIPP",
                         InstrOptions = "(K6)"
                     };
 
                 case 74:
-                    return new Attr(2474L, @"Pulse Result Table Power RDB", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2474L, @"Pulse Result Table Power RDB", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:RIPP:DB",
                         InstrOptions = "(K6)"
                     };
 
                 case 75:
-                    return new Attr(2475L, @"Pulse Result Table Power OVER", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2475L, @"Pulse Result Table Power OVER", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:OVER",
                         InstrOptions = "(K6)"
                     };
 
                 case 76:
-                    return new Attr(2476L, @"Pulse Result Table Power OVERDB", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2476L, @"Pulse Result Table Power OVERDB", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:OVER:DB",
                         InstrOptions = "(K6)"
                     };
 
                 case 77:
-                    return new Attr(2477L, @"Pulse Result Table Power Point", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2477L, @"Pulse Result Table Power Point", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:POIN",
                         InstrOptions = "(K6)"
                     };
 
                 case 78:
-                    return new Attr(2478L, @"Pulse Result Table Power PPR", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2478L, @"Pulse Result Table Power PPR", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:PPR",
                         InstrOptions = "(K6)"
                     };
 
                 case 79:
-                    return new Attr(2479L, @"Pulse Result Table Power Amplitude I", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2479L, @"Pulse Result Table Power Amplitude I", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:AMPL:I",
                         InstrOptions = "(K6)"
                     };
 
                 case 80:
-                    return new Attr(2480L, @"Pulse Result Table Power Amplitude Q", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2480L, @"Pulse Result Table Power Amplitude Q", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:POW:AMPL:Q",
                         InstrOptions = "(K6)"
                     };
 
                 case 81:
-                    return new Attr(2481L, @"Pulse Result Table Phase All", AttrDataType.Boolean, AttrAccess.WriteOnly, (bool)(false))
+                    return new Attr(2481L, @"Pulse Result Table Phase All", AttrDataType.Boolean, AttrAccess.WriteOnly, false)
                     {
                         Command = "CALC{Window}:TABL:PHAS:ALL",
                         InstrOptions = "(K6)"
                     };
 
                 case 82:
-                    return new Attr(2482L, @"Pulse Result Table Phase Point", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2482L, @"Pulse Result Table Phase Point", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:PHAS:POIN",
                         InstrOptions = "(K6)"
                     };
 
                 case 83:
-                    return new Attr(2483L, @"Pulse Result Table Phase Pulse Pulse", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2483L, @"Pulse Result Table Phase Pulse Pulse", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:PHAS:PPPH",
                         InstrOptions = "(K6)"
                     };
 
                 case 84:
-                    return new Attr(2484L, @"Pulse Result Table Phase RMS", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2484L, @"Pulse Result Table Phase RMS", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:PHAS:RERR",
                         InstrOptions = "(K6)"
                     };
 
                 case 85:
-                    return new Attr(2485L, @"Pulse Result Table Phase Peak", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2485L, @"Pulse Result Table Phase Peak", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:PHAS:PERR",
                         InstrOptions = "(K6)"
                     };
 
                 case 86:
-                    return new Attr(2486L, @"Pulse Result Table Phase Deviation", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2486L, @"Pulse Result Table Phase Deviation", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:PHAS:DEV",
                         InstrOptions = "(K6)"
                     };
 
                 case 87:
-                    return new Attr(2487L, @"Pulse Result Table Time Sidelobe All", AttrDataType.Boolean, AttrAccess.WriteOnly, (bool)(false))
+                    return new Attr(2487L, @"Pulse Result Table Time Sidelobe All", AttrDataType.Boolean, AttrAccess.WriteOnly, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:ALL",
                         InstrOptions = "(K6S)"
                     };
 
                 case 88:
-                    return new Attr(2488L, @"Pulse Result Table Time Sidelobe Peak To Sidelobe Level", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2488L, @"Pulse Result Table Time Sidelobe Peak To Sidelobe Level", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:PSL",
                         InstrOptions = "(K6S)"
                     };
 
                 case 89:
-                    return new Attr(2489L, @"Pulse Result Table Time Sidelobe Integrated Sidelobe Level", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2489L, @"Pulse Result Table Time Sidelobe Integrated Sidelobe Level", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:ISL",
                         InstrOptions = "(K6S)"
                     };
 
                 case 90:
-                    return new Attr(2490L, @"Pulse Result Table Time Sidelobe Compression Ratio", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2490L, @"Pulse Result Table Time Sidelobe Compression Ratio", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:CRAT",
                         InstrOptions = "(K6S)"
                     };
 
                 case 91:
-                    return new Attr(2491L, @"Pulse Result Table Time Sidelobe Integrated Mainlobe Power", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2491L, @"Pulse Result Table Time Sidelobe Integrated Mainlobe Power", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:IMP",
                         InstrOptions = "(K6S)"
                     };
 
                 case 92:
-                    return new Attr(2492L, @"Pulse Result Table Time Sidelobe Average Mainlobe Power", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2492L, @"Pulse Result Table Time Sidelobe Average Mainlobe Power", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:AMP",
                         InstrOptions = "(K6S)"
                     };
 
                 case 93:
-                    return new Attr(2493L, @"Pulse Result Table Time Sidelobe Peak Correlation", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2493L, @"Pulse Result Table Time Sidelobe Peak Correlation", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:PCOR",
                         InstrOptions = "(K6S)"
                     };
 
                 case 94:
-                    return new Attr(2494L, @"Pulse Result Table Time Sidelobe Mainlobe Phase", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2494L, @"Pulse Result Table Time Sidelobe Mainlobe Phase", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:TSID:MPH",
                         InstrOptions = "(K6S)"
                     };
 
                 case 95:
-                    return new Attr(2495L, @"Pulse Result Table Envelope Model All", AttrDataType.Boolean, AttrAccess.WriteOnly, (bool)(false))
+                    return new Attr(2495L, @"Pulse Result Table Envelope Model All", AttrDataType.Boolean, AttrAccess.WriteOnly, false)
                     {
                         Command = "CALC{Window}:TABL:EMOD:ALL",
                         InstrOptions = "(K6)"
                     };
 
                 case 96:
-                    return new Attr(2496L, @"Pulse Result Table Envelope Model Fall Base Point Time", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2496L, @"Pulse Result Table Envelope Model Fall Base Point Time", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:EMOD:FBPT",
                         InstrOptions = "(K6)"
                     };
 
                 case 97:
-                    return new Attr(2497L, @"Pulse Result Table Envelope Model Fall High Point Level", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2497L, @"Pulse Result Table Envelope Model Fall High Point Level", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:EMOD:FHPL",
                         InstrOptions = "(K6)"
                     };
 
                 case 98:
-                    return new Attr(2498L, @"Pulse Result Table Envelope Model Fall High Point Time", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2498L, @"Pulse Result Table Envelope Model Fall High Point Time", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:EMOD:FHPT",
                         InstrOptions = "(K6)"
                     };
 
                 case 99:
-                    return new Attr(2499L, @"Pulse Result Table Envelope Model Fall Low Point Level", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)(false))
+                    return new Attr(2499L, @"Pulse Result Table Envelope Model Fall Low Point Level", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC{Window}:TABL:EMOD:FLPL",
                         InstrOptions = "(K6)"

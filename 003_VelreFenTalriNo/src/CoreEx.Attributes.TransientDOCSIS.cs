@@ -51,7 +51,7 @@ using System.Collections.Generic;
                         Command = "CALC:CHRD:PDEV:OFFS:END", InstrOptions = "(K60)"
                     };
                 case 5705/*TransientChirpCOMPChirpRateDeviation(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5705, "Transient Chirp Compensate Chirp Rate Deviation", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(false))
+                    return new IVINET.Internal.Attr(5705, "Transient Chirp Compensate Chirp Rate Deviation", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC:CHRD:COMP", InstrOptions = "(K60)"
                     };
@@ -118,12 +118,12 @@ using System.Collections.Generic;
                     // read-write and write-only entries give the bare header. Keep the suffix in
                     // step with the access mode when either is changed. The default of 0 here is
                     // only the initial value held before anything has been read.
-                    return new IVINET.Internal.Attr(5716, "Transient FFT Window Length", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5716, "Transient FFT Window Length", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "SWE:FFT:WIND:LENG?", InstrOptions = "(K60)"
                     };
                 case 5717/*TransientDigitalIQ40GEnabled(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5717, "Transient Digital IQ 40G Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(false))
+                    return new IVINET.Internal.Attr(5717, "Transient Digital IQ 40G Enabled", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = "OUTP:IQHS", InstrOptions = "(K60)"
                     };
@@ -133,12 +133,12 @@ using System.Collections.Generic;
                         Command = "OUTP:IQHS:SRAT?", InstrOptions = "(K60)"
                     };
                 case 5719/*TransientDigitalIQ40GConnectedDevice(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5719, "Transient Digital IQ 40G Connected Device", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, (string)("device"))
+                    return new IVINET.Internal.Attr(5719, "Transient Digital IQ 40G Connected Device", IVINET.Internal.AttrDataType.String, IVINET.Internal.AttrAccess.ReadOnly, "device")
                     {
                         Command = "OUTP:IQHS:CDEV?", InstrOptions = "(K60)"
                     };
                 case 5720/*TransientResultAutomaticRangeScaling(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5720, "Transient Result Automatic Range Scaling", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5720, "Transient Result Automatic Range Scaling", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:RES:RANG:AUTO", InstrOptions = "(K60)"
                     };
@@ -159,7 +159,7 @@ using System.Collections.Generic;
                     };
                 case 5724/*TransientResultRangeLength(TalriNo)*/:
                     // 0.00003 is 30e-6, written as a plain decimal literal.
-                    return new IVINET.Internal.Attr(5724, "Transient Result Range Length", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, (double)(0.00003))
+                    return new IVINET.Internal.Attr(5724, "Transient Result Range Length", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.00003)
                     {
                         Command = "CALC:RES:LENG", InstrOptions = "(K60)"
                     };
@@ -167,64 +167,64 @@ using System.Collections.Generic;
                     // This "all" switch is write-only, unlike the per-column power switches that
                     // follow, which are read-write. A caller can therefore set every column at
                     // once but cannot read this entry back.
-                    return new IVINET.Internal.Attr(5725, "Transient Hop Result Table Power All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.WriteOnly, (bool)(true))
+                    return new IVINET.Internal.Attr(5725, "Transient Hop Result Table Power All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.WriteOnly, true)
                     {
                         Command = "CALC:HOPD:TABL:POW:ALL", InstrOptions = "(K60)"
                     };
                 case 5726/*TransientHopResultTablePowerAverage(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5726, "Transient Hop Result Table Power Average", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5726, "Transient Hop Result Table Power Average", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:HOPD:TABL:POW:AVEP", InstrOptions = "(K60)"
                     };
                 case 5727/*TransientHopResultTablePowerMaximum(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5727, "Transient Hop Result Table Power Maximum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5727, "Transient Hop Result Table Power Maximum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:HOPD:TABL:POW:MAXP", InstrOptions = "(K60)"
                     };
                 case 5728/*TransientHopResultTablePowerMinimum(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5728, "Transient Hop Result Table Power Minimum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5728, "Transient Hop Result Table Power Minimum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:HOPD:TABL:POW:MINP", InstrOptions = "(K60)"
                     };
                 case 5729/*TransientHopResultTablePowerRipple(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5729, "Transient Hop Result Table Power Ripple", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5729, "Transient Hop Result Table Power Ripple", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:HOPD:TABL:POW:PWRR", InstrOptions = "(K60)"
                     };
                 case 5730/*TransientHopResultTableStateAll(TalriNo)*/:
                     // The command for the state "all" switch ends in an extra :STAT node, unlike
                     // the power "all" command in the entry before.
-                    return new IVINET.Internal.Attr(5730, "Transient Hop Result Table State All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.WriteOnly, (bool)(true))
+                    return new IVINET.Internal.Attr(5730, "Transient Hop Result Table State All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.WriteOnly, true)
                     {
                         Command = "CALC:HOPD:TABL:STAT:ALL:STAT", InstrOptions = "(K60)"
                     };
                 case 5731/*TransientHopResultTableStateIndex(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5731, "Transient Hop Result Table State Index", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5731, "Transient Hop Result Table State Index", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:HOPD:TABL:STAT:IND", InstrOptions = "(K60)"
                     };
                 case 5732/*TransientChirpResultTablePowerAll(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5732, "Transient Chirp Result Table Power All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.WriteOnly, (bool)(true))
+                    return new IVINET.Internal.Attr(5732, "Transient Chirp Result Table Power All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.WriteOnly, true)
                     {
                         Command = "CALC:CHRD:TABL:POW:ALL", InstrOptions = "(K60)"
                     };
                 case 5733/*TransientChirpResultTablePowerAverage(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5733, "Transient Chirp Result Table Power Average", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5733, "Transient Chirp Result Table Power Average", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:CHRD:TABL:POW:AVEP", InstrOptions = "(K60)"
                     };
                 case 5734/*TransientChirpResultTablePowerMaximum(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5734, "Transient Chirp Result Table Power Maximum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5734, "Transient Chirp Result Table Power Maximum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:CHRD:TABL:POW:MAXP", InstrOptions = "(K60)"
                     };
                 case 5735/*TransientChirpResultTablePowerMinimum(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5735, "Transient Chirp Result Table Power Minimum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5735, "Transient Chirp Result Table Power Minimum", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:CHRD:TABL:POW:MINP", InstrOptions = "(K60)"
                     };
                 case 5736/*TransientChirpResultTablePowerRipple(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5736, "Transient Chirp Result Table Power Ripple", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5736, "Transient Chirp Result Table Power Ripple", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:CHRD:TABL:POW:PWRR", InstrOptions = "(K60)"
                     };
@@ -232,27 +232,27 @@ using System.Collections.Generic;
                     // This entry is read-write, while the hop table's matching "all" switch is
                     // write-only, and its command has no trailing :STAT. The two table families do
                     // not share one pattern here.
-                    return new IVINET.Internal.Attr(5737, "Transient Chirp Result Table State All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5737, "Transient Chirp Result Table State All", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:CHRD:TABL:STAT:ALL", InstrOptions = "(K60)"
                     };
                 case 5738/*TransientChirpResultTableStateIndex(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5738, "Transient Chirp Result Table State Index", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5738, "Transient Chirp Result Table State Index", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:CHRD:TABL:STAT:IND", InstrOptions = "(K60)"
                     };
                 case 5739/*TransientChirpResultTableFrequencyINLAverage(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5739, "Transient Chirp Result Table Frequency INL Average", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(false))
+                    return new IVINET.Internal.Attr(5739, "Transient Chirp Result Table Frequency INL Average", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC:CHRD:TABL:FREQ:AVGN", InstrOptions = "(K60)"
                     };
                 case 5740/*TransientChirpResultTableFrequencyINLPeak(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5740, "Transient Chirp Result Table Frequency INL Peak", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(false))
+                    return new IVINET.Internal.Attr(5740, "Transient Chirp Result Table Frequency INL Peak", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC:CHRD:TABL:FREQ:MAXN", InstrOptions = "(K60)"
                     };
                 case 5741/*TransientChirpResultTableFrequencyINLRMS(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5741, "Transient Chirp Result Table Frequency INL RMS", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(false))
+                    return new IVINET.Internal.Attr(5741, "Transient Chirp Result Table Frequency INL RMS", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false)
                     {
                         Command = "CALC:CHRD:TABL:FREQ:RMSN", InstrOptions = "(K60)"
                     };
@@ -261,7 +261,7 @@ using System.Collections.Generic;
                     // instrument models as well as the option. The "|" separates alternatives, so
                     // either listed model qualifies. The default of 1 has to lie inside
                     // TalriNo_rngTransientParameterDistributionHistogramBins.
-                    return new IVINET.Internal.Attr(5742, "Transient Parameter Distribution Histogram Bins", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(1))
+                    return new IVINET.Internal.Attr(5742, "Transient Parameter Distribution Histogram Bins", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = "CALC{Window}:DIST:NBIN", RangeTableRanged = TalriNo_rngTransientParameterDistributionHistogramBins, InstrModels = "FSW|FPS", InstrOptions = "(K60)"
                     };
@@ -286,7 +286,7 @@ using System.Collections.Generic;
                         Command = "CALC{Window}:TREN:Y?", InstrOptions = "(K60)"
                     };
                 case 5747/*TransientAutoGridScaling(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5747, "Transient Auto Grid Scaling", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5747, "Transient Auto Grid Scaling", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "DISP:WIND{Window}:TRAC:Y:AUTO", InstrOptions = "(K60)"
                     };
@@ -303,7 +303,7 @@ using System.Collections.Generic;
                 case 5750/*TransientScalingDisplayRange(TalriNo)*/:
                     // This is the only command in the block written with the long header form
                     // "DISPlay" instead of "DISP".
-                    return new IVINET.Internal.Attr(5750, "Transient Scaling Display Range", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, (double)(0.001))
+                    return new IVINET.Internal.Attr(5750, "Transient Scaling Display Range", IVINET.Internal.AttrDataType.Real64, IVINET.Internal.AttrAccess.ReadWrite, 0.001)
                     {
                         Command = "DISPlay:WIND{Window}:TRAC:Y", InstrOptions = "(K60)"
                     };
@@ -320,12 +320,12 @@ using System.Collections.Generic;
                 case 5753/*TransientHopSelection(TalriNo)*/:
                     // The hop and chirp selections default to 1, so the first result is picked
                     // before any selection is written.
-                    return new IVINET.Internal.Attr(5753, "Transient Hop Selection", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(1))
+                    return new IVINET.Internal.Attr(5753, "Transient Hop Selection", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = "CALC:HOPD:SEL", InstrOptions = "(K60)"
                     };
                 case 5754/*TransientChirpSelection(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5754, "Transient Chirp Selection", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(1))
+                    return new IVINET.Internal.Attr(5754, "Transient Chirp Selection", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = "CALC:CHRD:SEL", InstrOptions = "(K60)"
                     };
@@ -336,7 +336,7 @@ using System.Collections.Generic;
                     };
                 case 5756/*TransientTraceMaximumPoints(TalriNo)*/:
                     // The default limit is 2000 trace points.
-                    return new IVINET.Internal.Attr(5756, "Transient Trace Maximum Points", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(2000))
+                    return new IVINET.Internal.Attr(5756, "Transient Trace Maximum Points", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 2000)
                     {
                         Command = "MEAS:POIN", InstrOptions = "(K60)"
                     };
@@ -351,7 +351,7 @@ using System.Collections.Generic;
                         Command = "STAT{Window}:TYPE", InstrOptions = "(K60)"
                     };
                 case 5759/*TransientTraceLength(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5759, "Transient Trace Length", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5759, "Transient Trace Length", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "DISP:WIND{Window}:TRAC{Trace}:LENG?", InstrOptions = "(K60)"
                     };
@@ -370,12 +370,12 @@ using System.Collections.Generic;
                         Command = "WIND{Window}:SPEC:DET:FUNC", InstrOptions = "(K60)"
                     };
                 case 5762/*TransientLinkedMarker(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5762, "Transient Linked Marker", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5762, "Transient Linked Marker", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:MARK:LINK", InstrOptions = "(K60)"
                     };
                 case 5763/*TransientLinkedDeltamarker(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5763, "Transient Linked Deltamarker", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5763, "Transient Linked Deltamarker", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CALC:DELT{Marker}:LINK", InstrOptions = "(K60)"
                     };
@@ -388,22 +388,22 @@ using System.Collections.Generic;
                         Command = "MMEM:STOR:TA:MEAS", InstrOptions = "(K60)"
                     };
                 case 5765/*TransientTotalHops(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5765, "Transient Total Hops", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5765, "Transient Total Hops", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "CALC:HOPD:TOT?", InstrOptions = "(K60)"
                     };
                 case 5766/*TransientTotalHopsInCaptureBuffer(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5766, "Transient Total Hops In Capture Buffer", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5766, "Transient Total Hops In Capture Buffer", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "CALC:HOPD:TABL:TOT?", InstrOptions = "(K60)"
                     };
                 case 5767/*TransientTotalChirps(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5767, "Transient Total Chirps", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5767, "Transient Total Chirps", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "CALC:CHRD:TOT?", InstrOptions = "(K60)"
                     };
                 case 5768/*TransientTotalChirpsInCaptureBuffer(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5768, "Transient Total Chirps In Capture Buffer", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5768, "Transient Total Chirps In Capture Buffer", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "CALC:CHRD:TABL:TOT?", InstrOptions = "(K60)"
                     };
@@ -445,17 +445,17 @@ using System.Collections.Generic;
                     // This entry lists no required option, unlike the other DOCSIS entries. Its
                     // allowed values come only from TalriNo_rngDOCSISTimeInterleavingDepth, and
                     // the default of 16 must lie inside that table.
-                    return new IVINET.Internal.Attr(5775, "DOCSIS Time Interleaving Depth", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(16))
+                    return new IVINET.Internal.Attr(5775, "DOCSIS Time Interleaving Depth", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 16)
                     {
                         Command = "CONF:DS:CHAN:TID", RangeTableRanged = TalriNo_rngDOCSISTimeInterleavingDepth
                     };
                 case 5776/*DOCSISPLCStartIndexL(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5776, "DOCSIS PLC Start Index L", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(148))
+                    return new IVINET.Internal.Attr(5776, "DOCSIS PLC Start Index L", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 148)
                     {
                         Command = "CONF:DS:CHAN:PLC:IND", RangeTableRanged = TalriNo_rngDOCSISPLCStartIndex, InstrOptions = "(K192)"
                     };
                 case 5777/*DOCSISPLCStartIndexLAuto(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5777, "DOCSIS PLC Start Index L Auto", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, (bool)(true))
+                    return new IVINET.Internal.Attr(5777, "DOCSIS PLC Start Index L Auto", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, true)
                     {
                         Command = "CONF:DS:CHAN:PLC:IND:AUTO", InstrOptions = "(K192)"
                     };
@@ -465,7 +465,7 @@ using System.Collections.Generic;
                         Command = "CONF:DS:CHAN:PLC:MOD?", InstrOptions = "(K192)"
                     };
                 case 5779/*DOCSISPLCNumberOfSubcarriers(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5779, "DOCSIS PLC Number of Subcarriers", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(8))
+                    return new IVINET.Internal.Attr(5779, "DOCSIS PLC Number of Subcarriers", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 8)
                     {
                         Command = "CONF:DS:CHAN:PLC:CARR?", InstrOptions = "(K192)"
                     };
@@ -484,7 +484,7 @@ using System.Collections.Generic;
                 case 5782/*DOCSISContinuousPilotsAndExcludedNumberOfEntries(TalriNo)*/:
                     // The default of -1 sits outside any count the query can return. It lets a
                     // caller tell "not read yet" apart from a real count of 0.
-                    return new IVINET.Internal.Attr(5782, "DOCSIS Continuous Pilots And Excluded Number Of Entries", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(-1))
+                    return new IVINET.Internal.Attr(5782, "DOCSIS Continuous Pilots And Excluded Number Of Entries", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, -1)
                     {
                         Command = "CONF:DS:CHAN:CPES:COUN?", InstrOptions = "(K192)"
                     };
@@ -515,12 +515,12 @@ using System.Collections.Generic;
                 case 5787/*DOCSISContinuousPilotsAndExcludedSubcarriersStop(TalriNo)*/:
                     // Defaults give a start of 0 and a stop of 2 with an increment of 1, which is
                     // a set of three subcarriers: 0, 1 and 2.
-                    return new IVINET.Internal.Attr(5787, "DOCSIS Continuous Pilots and Excluded Subcarrier Stop", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(2))
+                    return new IVINET.Internal.Attr(5787, "DOCSIS Continuous Pilots and Excluded Subcarrier Stop", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 2)
                     {
                         Command = "CONF:DS:CHAN:CPES{DOCSISSetIndex}:SUBC:STOP", InstrOptions = "(K192)"
                     };
                 case 5788/*DOCSISContinuousPilotsAndExcludedSubcarriersRangeIncrement(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5788, "DOCSIS Continuous Pilots and Excluded Subcarrier Range Increment", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(1))
+                    return new IVINET.Internal.Attr(5788, "DOCSIS Continuous Pilots and Excluded Subcarrier Range Increment", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1)
                     {
                         Command = "CONF:DS:CHAN:CPES{DOCSISSetIndex}:SUBC:INCR", InstrOptions = "(K192)"
                     };
@@ -539,7 +539,7 @@ using System.Collections.Generic;
                 case 5791/*DOCSISProfileConfigurationNumberOfEntries(TalriNo)*/:
                     // The range table named here is TalriNo_rngDOCSISSetIndex, the same name used
                     // for set indexes, even though this entry only returns a count.
-                    return new IVINET.Internal.Attr(5791, "DOCSIS Profile Configuration Number Of Entries", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, (int)(0))
+                    return new IVINET.Internal.Attr(5791, "DOCSIS Profile Configuration Number Of Entries", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadOnly, 0)
                     {
                         Command = "CONF:DS:CHAN:PCON:COUN?", RangeTableRanged = TalriNo_rngDOCSISSetIndex, InstrOptions = "(K192)"
                     };
@@ -549,7 +549,7 @@ using System.Collections.Generic;
                         Command = "CONF:DS:CHAN:PCON:DEL", InstrOptions = "(K192)"
                     };
                 case 5793/*DOCSISProfileQueryState(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5793, "DOCSIS Profile Query State", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, (bool)(false))
+                    return new IVINET.Internal.Attr(5793, "DOCSIS Profile Query State", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadOnly, false)
                     {
                         Command = "CONF:DS:CHAN:PCON:STAT?", InstrOptions = "(K192)"
                     };
@@ -562,17 +562,17 @@ using System.Collections.Generic;
                     // The defaults start at 10, stop at 100 and step by 10, which gives 10
                     // subcarriers: 10, 20 and so on up to 100. Start and stop each have their own
                     // range table, but the increment in 5797 has none.
-                    return new IVINET.Internal.Attr(5795, "DOCSIS Modulation Subcarrier Start", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(10))
+                    return new IVINET.Internal.Attr(5795, "DOCSIS Modulation Subcarrier Start", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 10)
                     {
                         Command = "CONF:DS:CHAN:PCON{DOCSISSetIndex}:SUBC:STAR", RangeTableRanged = TalriNo_rngDOCSISSubcarrierSeriesStart, InstrOptions = "(K192)"
                     };
                 case 5796/*DOCSISModulationSubcarrierStop(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5796, "DOCSIS Modulation Subcarrier Stop", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(100))
+                    return new IVINET.Internal.Attr(5796, "DOCSIS Modulation Subcarrier Stop", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 100)
                     {
                         Command = "CONF:DS:CHAN:PCON{DOCSISSetIndex}:SUBC:STOP", RangeTableRanged = TalriNo_rngDOCSISSubcarrierSeriesStop, InstrOptions = "(K192)"
                     };
                 case 5797/*DOCSISModulationSubcarrierIncrement(TalriNo)*/:
-                    return new IVINET.Internal.Attr(5797, "DOCSIS Modulation Subcarrier Increment", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)(10))
+                    return new IVINET.Internal.Attr(5797, "DOCSIS Modulation Subcarrier Increment", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 10)
                     {
                         Command = "CONF:DS:CHAN:PCON{DOCSISSetIndex}:SUBC:INCR", InstrOptions = "(K192)"
                     };

@@ -354,7 +354,7 @@ namespace VelreFen.TalriNo
                     // 0.00035 s. Values written here should stay below the maximum, or the timing
                     // window is empty. This limit is only applied while timing auto mode (5638) is
                     // false.
-                    return new Attr(5639, "Transient Hop Timing Minimum", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.000000052)
+                    return new Attr(5639, "Transient Hop Timing Minimum", AttrDataType.Real64, AttrAccess.ReadWrite, 0.000000052)
                     {
                         Command = "CALC:HOPD:DWEL:MIN",
                         InstrOptions = "(K60)",
@@ -364,7 +364,7 @@ namespace VelreFen.TalriNo
                 case (40):
                     // The default maximum equals the default measurement time, so it does not cut
                     // off any part of the default capture.
-                    return new Attr(5640, "Transient Hop Timing Maximum", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.00035)
+                    return new Attr(5640, "Transient Hop Timing Maximum", AttrDataType.Real64, AttrAccess.ReadWrite, 0.00035)
                     {
                         Command = "CALC:HOPD:DWEL:MAX",
                         InstrOptions = "(K60)",
@@ -401,7 +401,7 @@ namespace VelreFen.TalriNo
                     // The default chirp minimum of 0.000001 s is larger than the hop minimum. The
                     // same rule holds: the minimum stays below the maximum, and the limit applies
                     // only while auto mode (5643) is false.
-                    return new Attr(5644, "Transient Chirp Timing Minimum", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.000001)
+                    return new Attr(5644, "Transient Chirp Timing Minimum", AttrDataType.Real64, AttrAccess.ReadWrite, 0.000001)
                     {
                         Command = "CALC:CHRD:LENG:MIN",
                         InstrOptions = "(K60)",
@@ -409,7 +409,7 @@ namespace VelreFen.TalriNo
                 #endregion
                 #region attr 45
                 case (45):
-                    return new Attr(5645, "Transient Chirp Timing Maximum", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.00035)
+                    return new Attr(5645, "Transient Chirp Timing Maximum", AttrDataType.Real64, AttrAccess.ReadWrite, 0.00035)
                     {
                         Command = "CALC:CHRD:LENG:MAX",
                         InstrOptions = "(K60)",
@@ -440,7 +440,7 @@ namespace VelreFen.TalriNo
                     // The default measurement time of 0.00035 s is the same value used as the
                     // default hop and chirp timing maximum and the default time gate length. With
                     // these defaults, the gate and the timing limits span the whole capture.
-                    return new Attr(5648, "Transient Measurement Time", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.00035)
+                    return new Attr(5648, "Transient Measurement Time", AttrDataType.Real64, AttrAccess.ReadWrite, 0.00035)
                     {
                         Command = "MTIM",
                         InstrOptions = "(K60)",
@@ -481,7 +481,7 @@ namespace VelreFen.TalriNo
                 case (52):
                     // The default gate length equals the default measurement time (0.00035 s), and
                     // the gate starts at 0. With these defaults, the gate covers the full record.
-                    return new Attr(5652, "Transient Time Gate Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.00035)
+                    return new Attr(5652, "Transient Time Gate Length", AttrDataType.Real64, AttrAccess.ReadWrite, 0.00035)
                     {
                         Command = "CALC:AR:TIME:LENG",
                         InstrOptions = "(K60)",
@@ -567,7 +567,7 @@ namespace VelreFen.TalriNo
                     // The value of 0.000001398 s is the default shown for the manual setting. It
                     // is only used when 5660 is set to Manual. In Auto, the instrument chooses the
                     // resolution itself.
-                    return new Attr(5661, "Transient Time Resolution", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.000001398)
+                    return new Attr(5661, "Transient Time Resolution", AttrDataType.Real64, AttrAccess.ReadWrite, 0.000001398)
                     {
                         Command = "CALC:SPEC:TRES",
                         InstrOptions = "(K60)",

@@ -98,7 +98,7 @@ namespace VelreFen.TalriNo
 				case 23: // WLAN HE PPDU Config MCS Index
 					// From here on the path also needs a user index. A user selector is therefore
 					// required in addition to segment, channel and RU.
-					return new IVINET.Internal.Attr(5323L, "WLAN HE PPDU Config MCS Index", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)0) { Command = "CONF:WLAN:RUC:SEGM{WLANaxSegment}:CHAN{WLANaxChannel}:RUL{WLANaxRUIndex}:USER{WLANaxUserIndex}:MCS", RangeTableRanged = TalriNo_rngWLANHEPPDUConfigMCSIndex, InstrOptions = "(K90|K91)" };
+					return new IVINET.Internal.Attr(5323L, "WLAN HE PPDU Config MCS Index", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = "CONF:WLAN:RUC:SEGM{WLANaxSegment}:CHAN{WLANaxChannel}:RUL{WLANaxRUIndex}:USER{WLANaxUserIndex}:MCS", RangeTableRanged = TalriNo_rngWLANHEPPDUConfigMCSIndex, InstrOptions = "(K90|K91)" };
 				case 24: // WLAN HE PPDU Config Nsts Per User
 					return new IVINET.Internal.Attr(5324L, "WLAN HE PPDU Config Nsts Per User", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 1) { Command = "CONF:WLAN:RUC:SEGM{WLANaxSegment}:CHAN{WLANaxChannel}:RUL{WLANaxRUIndex}:USER{WLANaxUserIndex}:NSTS", RangeTableRanged = TalriNo_rngWLANHEPPDUConfigNstsPerUser, InstrOptions = "(K90|K91)" };
 				case 25: // WLAN HE PPDU Config TX Beamforming
@@ -106,7 +106,7 @@ namespace VelreFen.TalriNo
 				case 26: // WLAN HE PPDU Config DCM
 					return new IVINET.Internal.Attr(5326L, "WLAN HE PPDU Config DCM", IVINET.Internal.AttrDataType.Boolean, IVINET.Internal.AttrAccess.ReadWrite, false) { Command = "CONF:WLAN:RUC:SEGM{WLANaxSegment}:CHAN{WLANaxChannel}:RUL{WLANaxRUIndex}:USER{WLANaxUserIndex}:DCM", InstrOptions = "(K90|K91)" };
 				case 27: // WLAN HE PPDU Config Coding
-					return new IVINET.Internal.Attr(5327L, "WLAN HE PPDU Config Coding", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)0) { Command = "CONF:WLAN:RUC:SEGM{WLANaxSegment}:CHAN{WLANaxChannel}:RUL{WLANaxRUIndex}:USER{WLANaxUserIndex}:COD", RangeTableRanged = TalriNo_rngWLANHEPPDUConfigCoding, InstrOptions = "(K90|K91)" };
+					return new IVINET.Internal.Attr(5327L, "WLAN HE PPDU Config Coding", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 0) { Command = "CONF:WLAN:RUC:SEGM{WLANaxSegment}:CHAN{WLANaxChannel}:RUL{WLANaxRUIndex}:USER{WLANaxUserIndex}:COD", RangeTableRanged = TalriNo_rngWLANHEPPDUConfigCoding, InstrOptions = "(K90|K91)" };
 				case 28: // WLAN PPDU Format To Measure 802.11be
 					return new IVINET.Internal.Attr(5328L, "WLAN PPDU Format To Measure 802.11be", IVINET.Internal.AttrAccess.ReadWrite, TalriNo_rngWLANPPDUFormatToMeasure80211be.Generic, WLANPPDUFormatToMeasure80211be.AIET) { Command = "DEM:FORM:BAN:BTYP:AUTO:TYPE", InstrOptions = "(K91)" };
 				case 29: // WLAN Channel Bandwidth To Measure 802.11be
@@ -271,7 +271,7 @@ namespace VelreFen.TalriNo
 				case 94: // WLAN Polynomial Degree
 					// The default is cast to int so that it matches the Int32 data type. The range
 					// table bounds the degree on write.
-					return new IVINET.Internal.Attr(5394L, "WLAN Polynomial Degree", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, (int)4) { Command = "CONF:BURS:AM:AM:POLY", RangeTableRanged = TalriNo_rngWLANPolynomialDegree };
+					return new IVINET.Internal.Attr(5394L, "WLAN Polynomial Degree", IVINET.Internal.AttrDataType.Int32, IVINET.Internal.AttrAccess.ReadWrite, 4) { Command = "CONF:BURS:AM:AM:POLY", RangeTableRanged = TalriNo_rngWLANPolynomialDegree };
 				case 95: // WLAN AM AM X Axis Autoscale Enabled
 					// Cases 95 to 99 take the window number from the {Window} selector instead of
 					// a fixed one. They have no option or model gating.

@@ -100,7 +100,7 @@ namespace VelreFen.TalriNo {
 				// string. OpcSync waits for the operation to finish, so later WiGig settings are
 				// not sent while the application is still switching.
 				case 0x03b: return new Attr(5559, "WIGIG Mode", AttrDataType.None) { Command = "INST:SEL WIGIG", OpcSync=true, InstrOptions = "(K95)" };
-				case 0x03c: return new Attr(5560, "WIGIG Auto Level", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)true) { Command = "CONF:POW:AUTO", InstrOptions = "(K95)" };
+				case 0x03c: return new Attr(5560, "WIGIG Auto Level", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "CONF:POW:AUTO", InstrOptions = "(K95)" };
 				// Sends the ONCE form of the same node as the setting above, so it is an action
 				// and holds no value.
 				case 0x03d: return new Attr(5561, "WIGIG Auto Level Once", AttrDataType.None) { Command = "CONF:POW:AUTO ONCE", InstrOptions = "(K95)" };
@@ -109,14 +109,14 @@ namespace VelreFen.TalriNo {
 				// the K95 entries.
 				case 0x03e: return new Attr(5562, "WIGIG Spectrum Emission Mask File", AttrDataType.String, AttrAccess.WriteOnly, "file") { Command = "MMEM:LOAD:SEM:STAT", WriteCallback = talrino_FileStateSpecialFormat_WriteCallback, InstrOptions = "(K91)" };
 				// Default chip rate of 1.76e+09, held in hertz as a double.
-				case 0x03f: return new Attr(5563, "EDMG Chip Rate", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1.76e+09) { Command = "CONF:EDMG:CRAT", InstrOptions = "(K95)" };
+				case 0x03f: return new Attr(5563, "EDMG Chip Rate", AttrDataType.Real64, AttrAccess.ReadWrite, 1.76e+09) { Command = "CONF:EDMG:CRAT", InstrOptions = "(K95)" };
 				// Ranged table: values outside the table are rejected instead of coerced, unlike
 				// the bitstream flag entry.
-				case 0x040: return new Attr(5564, "EDMG Contiguous Number", AttrDataType.Int32, AttrAccess.ReadWrite, (int)1) { Command = "CONF:EDMG:NCB", RangeTableRanged = TalriNo_rngEDGMContiguousNumber, InstrOptions = "(K95)" };
+				case 0x040: return new Attr(5564, "EDMG Contiguous Number", AttrDataType.Int32, AttrAccess.ReadWrite, 1) { Command = "CONF:EDMG:NCB", RangeTableRanged = TalriNo_rngEDGMContiguousNumber, InstrOptions = "(K95)" };
 				case 0x041: return new Attr(5565, "EDMG User Chip Rate", AttrAccess.ReadWrite, TalriNo_rngEDMGUserChipRate.Generic, (Enum) EDMGUserChipRate.Standard) { Command = "CONF:EDMG:UCR", InstrOptions = "(K95)" };
-				case 0x042: return new Attr(5566, "WIGIG Tracking Phase Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)true) { Command = "SENS:TRAC:PHAS", InstrOptions = "(K95)" };
-				case 0x043: return new Attr(5567, "WIGIG Tracking Timing Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false) { Command = "SENS:TRAC:TIME", InstrOptions = "(K95)" };
-				case 0x044: return new Attr(5568, "WIGIG Tracking Level Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false) { Command = "SENS:TRAC:LEV", InstrOptions = "(K95)" };
+				case 0x042: return new Attr(5566, "WIGIG Tracking Phase Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true) { Command = "SENS:TRAC:PHAS", InstrOptions = "(K95)" };
+				case 0x043: return new Attr(5567, "WIGIG Tracking Timing Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SENS:TRAC:TIME", InstrOptions = "(K95)" };
+				case 0x044: return new Attr(5568, "WIGIG Tracking Level Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SENS:TRAC:LEV", InstrOptions = "(K95)" };
 				case 0x045: return new Attr(5569, "WIGIG IQ Compensation Enabled", AttrAccess.ReadWrite, TalriNo_rngWIGIGIQCompensationEnabled.Generic, (Enum) WIGIGIQCompensationEnabled.Off) { Command = "TRACking:IQMC", InstrOptions = "(K95)" };
 				// OpcSync waits for the format change to complete before the driver continues, so
 				// bitstream data read afterwards uses the new format.
@@ -124,21 +124,21 @@ namespace VelreFen.TalriNo {
 				// Command-only recalculation with no option requirement, so it is sent on any
 				// model.
 				case 0x047: return new Attr(5571, "WIGIG Recalculate IQ Measurement Results", AttrDataType.None) { Command = "CALC:BURS" };
-				case 0x048: return new Attr(5572, "WIGIG Statistic Count Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false) { Command = "BURS:COUN:STAT", InstrOptions = "(K95)" };
+				case 0x048: return new Attr(5572, "WIGIG Statistic Count Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "BURS:COUN:STAT", InstrOptions = "(K95)" };
 				// The count applies together with the enable flag above; its default of 1 matches
 				// a single measurement.
-				case 0x049: return new Attr(5573, "WIGIG Statistic Count", AttrDataType.Int32, AttrAccess.ReadWrite, (int)1) { Command = "BURS:COUN", InstrOptions = "(K95)" };
-				case 0x04a: return new Attr(5574, "WIGIG PPDU to Analyze", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false) { Command = "SENS:BURS:SEL:STAT", InstrOptions = "(K95)" };
+				case 0x049: return new Attr(5573, "WIGIG Statistic Count", AttrDataType.Int32, AttrAccess.ReadWrite, 1) { Command = "BURS:COUN", InstrOptions = "(K95)" };
+				case 0x04a: return new Attr(5574, "WIGIG PPDU to Analyze", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SENS:BURS:SEL:STAT", InstrOptions = "(K95)" };
 				// The index selects which PPDU is analysed when selection is on; it starts at 1.
-				case 0x04b: return new Attr(5575, "WIGIG PPDU Index", AttrDataType.Int32, AttrAccess.ReadWrite, (int)1) { Command = "BURS:SEL", InstrOptions = "(K95)" };
-				case 0x04c: return new Attr(5576, "WIGIG Equal Burst Length Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false) { Command = "DEM:FORM:BAN:SYMB:EQU", InstrOptions = "(K95)" };
+				case 0x04b: return new Attr(5575, "WIGIG PPDU Index", AttrDataType.Int32, AttrAccess.ReadWrite, 1) { Command = "BURS:SEL", InstrOptions = "(K95)" };
+				case 0x04c: return new Attr(5576, "WIGIG Equal Burst Length Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "DEM:FORM:BAN:SYMB:EQU", InstrOptions = "(K95)" };
 				// Maximum and minimum both default to 64, so by default the accepted symbol range
 				// is a single length.
-				case 0x04d: return new Attr(5577, "WIGIG Number of Symbols Maximum", AttrDataType.Int32, AttrAccess.ReadWrite, (int)64) { Command = "DEM:FORM:BAN:SYMB:MAX", InstrOptions = "(K95)" };
-				case 0x04e: return new Attr(5578, "WIGIG Number of Symbols Minimum", AttrDataType.Int32, AttrAccess.ReadWrite, (int)64) { Command = "DEM:FORM:BAN:SYMB:MIN", InstrOptions = "(K95)" };
+				case 0x04d: return new Attr(5577, "WIGIG Number of Symbols Maximum", AttrDataType.Int32, AttrAccess.ReadWrite, 64) { Command = "DEM:FORM:BAN:SYMB:MAX", InstrOptions = "(K95)" };
+				case 0x04e: return new Attr(5578, "WIGIG Number of Symbols Minimum", AttrDataType.Int32, AttrAccess.ReadWrite, 64) { Command = "DEM:FORM:BAN:SYMB:MIN", InstrOptions = "(K95)" };
 				case 0x04f: return new Attr(5579, "WIGIG Fetch Burst Count", AttrDataType.Int32, AttrAccess.ReadOnly, (int).0) { Command = "FETC:BURS:COUN?", InstrOptions = "(K95)" };
 				// No option is listed, so this setting is offered without K95.
-				case 0x050: return new Attr(5580, "WIGIG Exporting Trace Results To ASCII File Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false) { Command = "FORM:DEXP:GRAP" };
+				case 0x050: return new Attr(5580, "WIGIG Exporting Trace Results To ASCII File Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "FORM:DEXP:GRAP" };
 				// From here the WiGig fetch entries list Average before Maximum and Minimum, the
 				// reverse of the WLAN block; the ids follow that order.
 				case 0x051: return new Attr(5581, "WIGIG Fetch Crest Factor Average", AttrDataType.Real64, AttrAccess.ReadOnly, (double).0) { Command = "FETC:CFAC:AVER?", InstrOptions = "(K95)" };

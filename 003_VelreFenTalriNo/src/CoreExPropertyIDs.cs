@@ -33,7 +33,7 @@ namespace VelreFen.TalriNo
                                            { Command = "TRIG:PORT{Instrument}" };
                 // Same level check as ID 410 and ID 429, which all share talrino_rngExtTrigLevel.
                 // This one adds the {Instrument} index in front of the port.
-                case 4: return new Attr( 404, "Instrument External Trigger Level Port", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1.4 )
+                case 4: return new Attr( 404, "Instrument External Trigger Level Port", AttrDataType.Real64, AttrAccess.ReadWrite, 1.4 )
                                            { Command = "TRIG:LEV{Instrument}:EXT{PortNumber}", RangeTableRanged = talrino_rngExtTrigLevel };
                 // IDs 405 to 409 all address the output trigger port by {PortNumber}, and all are
                 // limited to the FSW|FPS models.
@@ -43,7 +43,7 @@ namespace VelreFen.TalriNo
                                            { Command = "OUTP:TRIG{PortNumber}:OTYP", InstrModels = "FSW|FPS" };
                 case 7: return new Attr( 407, "Trigger Level", AttrAccess.ReadWrite, talrino_rngTriggerLevel.Generic, TriggerLevel.High )
                                            { Command = "OUTP:TRIG{PortNumber}:LEV", InstrModels = "FSW|FPS" };
-                case 8: return new Attr( 408, "Trigger Pulse Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1E-04 )
+                case 8: return new Attr( 408, "Trigger Pulse Length", AttrDataType.Real64, AttrAccess.ReadWrite, 1E-04 )
                                            { Command = "OUTP:TRIG{PortNumber}:PULS:LENG", InstrModels = "FSW|FPS" };
                 // AttrDataType.None with no access or default marks a command that is sent on its
                 // own and carries no value. IDs 442, 462 and 481 work the same way.
@@ -51,23 +51,23 @@ namespace VelreFen.TalriNo
                                            { Command = "OUTP:TRIG{PortNumber}:PULS:IMM", InstrModels = "FSW|FPS" };
                 // Nearly the same as ID 404, but with no {Instrument} index. It is limited by
                 // model, and the allowed models here also include FSWP.
-                case 10: return new Attr( 410, "External Trigger Level Port", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1.4 )
+                case 10: return new Attr( 410, "External Trigger Level Port", AttrDataType.Real64, AttrAccess.ReadWrite, 1.4 )
                                            { Command = "TRIG:LEVel:EXT{PortNumber}", RangeTableRanged = talrino_rngExtTrigLevel, InstrModels = "FSW|FPS|FSWP" };
                 // IDs 411 to 413 take both a {Trace} index and an {EGateRange} index. ID 414 has
                 // neither, so it is set once for all traces.
-                case 11: return new Attr( 411, "External Gate Trace State", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 11: return new Attr( 411, "External Gate Trace State", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "SWE:EGAT:TRAC{Trace}:STAT{EGateRange}" };
                 case 12: return new Attr( 412, "External Gate Trace Start", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "SWE:EGAT:TRAC{Trace}:STAR{EGateRange}" };
                 // The default stop is 0.001, which is after the default start of 0 and within the
                 // default period of 0.002 from ID 414.
-                case 13: return new Attr( 413, "External Gate Trace Stop", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.001 )
+                case 13: return new Attr( 413, "External Gate Trace Stop", AttrDataType.Real64, AttrAccess.ReadWrite, 0.001 )
                                            { Command = "SWE:EGAT:TRAC{Trace}:STOP{EGateRange}" };
-                case 14: return new Attr( 414, "External Gate Trace Period Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.002 )
+                case 14: return new Attr( 414, "External Gate Trace Period Length", AttrDataType.Real64, AttrAccess.ReadWrite, 0.002 )
                                            { Command = "SWE:EGAT:TRAC:PER" };
-                case 15: return new Attr( 415, "External Gate Trace Comment", AttrDataType.String, AttrAccess.ReadWrite, (string)"comment" )
+                case 15: return new Attr( 415, "External Gate Trace Comment", AttrDataType.String, AttrAccess.ReadWrite, "comment" )
                                            { Command = "SWE:EGAT:TRAC{Trace}:COMM" };
-                case 16: return new Attr( 416, "External Gate", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 16: return new Attr( 416, "External Gate", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "SWE:EGAT" };
                 case 17: return new Attr( 417, "External Gate Delay", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "SWE:EGAT:HOLD", RangeTableRanged = talrino_rngExtGateDelay };
@@ -75,27 +75,27 @@ namespace VelreFen.TalriNo
                                            { Command = "SWE:EGAT:TYPE" };
                 case 19: return new Attr( 419, "External Gate Polarity", AttrAccess.ReadWrite, talrino_rngPolarity.Generic, Polarity.Positive )
                                            { Command = "SWE:EGATe:POL" };
-                case 20: return new Attr( 420, "External Gate Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.0004 )
+                case 20: return new Attr( 420, "External Gate Length", AttrDataType.Real64, AttrAccess.ReadWrite, 0.0004 )
                                            { Command = "SWE:EGAT:LENG", RangeTableRanged = talrino_rngExtGateLength };
                 case 21: return new Attr( 421, "External Gate Signal Source", AttrAccess.ReadWrite, talrino_rngExtGateSource.Generic, ExtGateSource.IFPower )
                                            { Command = "SWE:EGAT:SOUR" };
-                case 22: return new Attr( 422, "External Gate Source Mode", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)true )
+                case 22: return new Attr( 422, "External Gate Source Mode", AttrDataType.Boolean, AttrAccess.ReadWrite, true )
                                            { Command = "SWE:EGAT:AUTO" };
                 // The count is Int32 and is checked against its own range table. The default is
                 // 100 periods.
                 case 23: return new Attr( 423, "External Gate Periods", AttrDataType.Int32, AttrAccess.ReadWrite, 100 )
                                            { Command = "SWE:EGAT:CONT:PCO", RangeTableRanged = TalriNo_rngExternalGatePeriods };
-                case 24: return new Attr( 424, "External Gate Period Length", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0.005 )
+                case 24: return new Attr( 424, "External Gate Period Length", AttrDataType.Real64, AttrAccess.ReadWrite, 0.005 )
                                            { Command = "SWE:EGAT:CONT:PLEN", RangeTableRanged = TalriNo_rngExternalGatePeriodLength };
-                case 25: return new Attr( 425, "External Gate Continuous Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 25: return new Attr( 425, "External Gate Continuous Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "SWE:EGAT:CONT" };
                 case 26: return new Attr( 426, "External Gate Level", AttrDataType.Real64, AttrAccess.ReadWrite, -20.0 )
                                            { Command = "SWE:EGAT:LEV:RFP" };
                 case 27: return new Attr( 427, "External Gate Level Intermediate", AttrDataType.Real64, AttrAccess.ReadWrite, -10.0 )
                                            { Command = "SWE:EGAT:LEV:IFP" };
-                case 28: return new Attr( 428, "External Gate External Level", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1.4 )
+                case 28: return new Attr( 428, "External Gate External Level", AttrDataType.Real64, AttrAccess.ReadWrite, 1.4 )
                                            { Command = "SWE:EGAT:LEVel:EXT{PortNumber}", RangeTableRanged = TalriNo_rngExternalGateLevel };
-                case 29: return new Attr( 429, "External Trigger Level", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1.4 )
+                case 29: return new Attr( 429, "External Trigger Level", AttrDataType.Real64, AttrAccess.ReadWrite, 1.4 )
                                            { Command = "TRIG:LEV", RangeTableRanged = talrino_rngExtTrigLevel };
                 // The range check uses the percent table, and the default of 50 sits in the middle
                 // of it.
@@ -103,7 +103,7 @@ namespace VelreFen.TalriNo
                                            { Command = "TRIG:LEV:VID", RangeTableRanged = talrino_rngPct };
                 case 31: return new Attr( 431, "Trigger IF Power Level", AttrDataType.Real64, AttrAccess.ReadWrite, -20.0 )
                                            { Command = "TRIG:LEV:IFP" };
-                case 32: return new Attr( 432, "Trigger IF Power Offset", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1.5E-07 )
+                case 32: return new Attr( 432, "Trigger IF Power Offset", AttrDataType.Real64, AttrAccess.ReadWrite, 1.5E-07 )
                                            { Command = "TRIG:IFP:HOLD", RangeTableRanged = talrino_rngIFPowOffset };
                 case 33: return new Attr( 433, "Trigger IF Power Hysteresis", AttrDataType.Real64, AttrAccess.ReadWrite, (double)3 )
                                            { Command = "TRIG:IFP:HYST", RangeTableRanged = talrino_rngIFPowHyst };
@@ -111,16 +111,16 @@ namespace VelreFen.TalriNo
                                            { Command = "TRIG:OSC:COUP" };
                 case 35: return new Attr( 435, "Time Interval", AttrDataType.Real64, AttrAccess.ReadWrite, (double)1 )
                                            { Command = "TRIG:TIME:RINT", RangeTableRanged = talrino_rngTriggerTimeInterval };
-                case 36: return new Attr( 436, "Frequency Mask Trigger Name", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 36: return new Attr( 436, "Frequency Mask Trigger Name", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "CALC:MASK:NAME", InstrModels = "FSW" };
-                case 37: return new Attr( 437, "Frequency Mask Trigger Comment", AttrDataType.String, AttrAccess.ReadWrite, (string)"comment" )
+                case 37: return new Attr( 437, "Frequency Mask Trigger Comment", AttrDataType.String, AttrAccess.ReadWrite, "comment" )
                                            { Command = "CALC:MASK:COMM" };
                 // The default is a fixed directory path. The instrument receives it as written.
                 case 38: return new Attr( 438, "Frequency Mask Trigger Directory", AttrDataType.String, AttrAccess.ReadWrite, (string)@"C:\SELDANOR\INSTR\FREQMASK" )
                                            { Command = "CALC:MASK:CDIR" };
                 // The only write-only entry in the block: it sends the mask name to delete, and
                 // there is no value to read back.
-                case 39: return new Attr( 439, "Frequency Mask Trigger Delete", AttrDataType.String, AttrAccess.WriteOnly, (string)"test" )
+                case 39: return new Attr( 439, "Frequency Mask Trigger Delete", AttrDataType.String, AttrAccess.WriteOnly, "test" )
                                            { Command = "CALC:MASK:DEL" };
                 case 40: return new Attr( 440, "Frequency Mask Trigger Condition", AttrAccess.ReadWrite, talrino_rngSpecMaskCondition.Generic, SpecMaskCondition.Inside )
                                            { Command = "TRIG:MASK:COND" };
@@ -128,9 +128,9 @@ namespace VelreFen.TalriNo
                                            { Command = "CALC:MASK:MODE" };
                 case 42: return new Attr( 442, "Frequency Mask Upper Auto", AttrDataType.None )
                                            { Command = "CALC:MASK:UPP:AUTO" };
-                case 43: return new Attr( 443, "Frequency Mask Lower State", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 43: return new Attr( 443, "Frequency Mask Lower State", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "CALC:MASK:LOW:STAT" };
-                case 44: return new Attr( 444, "Frequency Mask Upper State", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 44: return new Attr( 444, "Frequency Mask Upper State", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "CALC:MASK:UPP:STAT" };
                 case 45: return new Attr( 445, "Frequency Mask Shift Lower x", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "CALC:MASK:LOW:SHIF:X" };
@@ -146,17 +146,17 @@ namespace VelreFen.TalriNo
                 // IDs 465, 467 and 473 to 482 have no option condition.
                 case 50: return new Attr( 450, "External Mixer Conversion Loss Low", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "MIX:LOSS", InstrOptions = "(B21)" };
-                case 51: return new Attr( 451, "External Mixer Conversion Loss Table Low", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 51: return new Attr( 451, "External Mixer Conversion Loss Table Low", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "MIX:LOSS:TABL", InstrOptions = "(B21)" };
                 case 52: return new Attr( 452, "External Mixer Conversion Loss High", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "MIX:LOSS:HIGH", InstrOptions = "(B21)" };
-                case 53: return new Attr( 453, "External Mixer Conversion Loss Table High", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 53: return new Attr( 453, "External Mixer Conversion Loss Table High", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "MIX:LOSS:TABL:HIGH", InstrOptions = "(B21)" };
-                case 54: return new Attr( 454, "Conversion Loss Table Name", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 54: return new Attr( 454, "Conversion Loss Table Name", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "CORR:CVL:SEL" };
-                case 55: return new Attr( 455, "Conversion Loss Table Mixer", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 55: return new Attr( 455, "Conversion Loss Table Mixer", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "CORR:CVL:MIX" };
-                case 56: return new Attr( 456, "Conversion Loss Table Mixer Serial Number", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 56: return new Attr( 456, "Conversion Loss Table Mixer Serial Number", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "CORR:CVL:SNUM" };
                 case 57: return new Attr( 457, "Conversion Loss Table Waveguide Band", AttrAccess.ReadWrite, talrino_rngCvlBand.Generic, WaveguideBand.F )
                                            { Command = "CORR:CVL:BAND" };
@@ -166,7 +166,7 @@ namespace VelreFen.TalriNo
                                            { Command = "CORR:CVL:PORT", RangeTableRanged = talrino_rngCvlPortMixer };
                 case 60: return new Attr( 460, "Conversion Loss Table Bias Current", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "CORR:CVL:BIAS", RangeTableRanged = talrino_rngCvlBias };
-                case 61: return new Attr( 461, "Conversion Loss Table Comment", AttrDataType.String, AttrAccess.ReadWrite, (string)"test" )
+                case 61: return new Attr( 461, "Conversion Loss Table Comment", AttrDataType.String, AttrAccess.ReadWrite, "test" )
                                            { Command = "CORR:CVL:COMM" };
                 case 62: return new Attr( 462, "Conversion Loss Table Clear", AttrDataType.None )
                                            { Command = "CORR:CVL:CLE" };
@@ -176,7 +176,7 @@ namespace VelreFen.TalriNo
                                            { Command = "CORR:CVL:CAT?", DataTypeCollection = true };
                 case 64: return new Attr( 464, "External Mixer Harmonic Type", AttrAccess.ReadWrite, talrino_rngExtMixerHarmonicType.Generic, ExtMixerHarmonicType.Even )
                                            { Command = "MIX:HARM:TYPE", InstrOptions = "(B21)" };
-                case 65: return new Attr( 465, "External Mixer High Harmonic State", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 65: return new Attr( 465, "External Mixer High Harmonic State", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "MIX:HARM:HIGH:STAT" };
                 case 66: return new Attr( 466, "External Mixer Harmonic", AttrDataType.Int32, AttrAccess.ReadWrite, 2 )
                                            { Command = "MIX:HARM", RangeTableRanged = talrino_rngExtMixerHarmonic, InstrOptions = "(B21)" };
@@ -194,9 +194,9 @@ namespace VelreFen.TalriNo
                 // This entry uses RangeTableCoerced, not RangeTableRanged like the rest of the
                 // file. Out-of-range values here go through the coerced path instead of the ranged
                 // check.
-                case 71: return new Attr( 471, "External Mixer LO Power", AttrDataType.Real64, AttrAccess.ReadWrite, (double)15.5 )
+                case 71: return new Attr( 471, "External Mixer LO Power", AttrDataType.Real64, AttrAccess.ReadWrite, 15.5 )
                                            { Command = "MIX:LOP", RangeTableCoerced = talrino_rngExtMixerLoPower, InstrOptions = "(B21)" };
-                case 72: return new Attr( 472, "External Mixer State", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 72: return new Attr( 472, "External Mixer State", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "MIX", InstrOptions = "(B21)" };
                 case 73: return new Attr( 473, "External Mixer Intermediate Frequency", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0 )
                                            { Command = "MIX:IF?" };
@@ -212,30 +212,30 @@ namespace VelreFen.TalriNo
                                            { Command = "MIX:FREQ:STOP?" };
                 case 79: return new Attr( 479, "External Mixer Handover Frequency", AttrDataType.Real64, AttrAccess.ReadWrite, (double)0 )
                                            { Command = "MIX:FREQ:HAND" };
-                case 80: return new Attr( 480, "External Mixer RF Overrange", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false )
+                case 80: return new Attr( 480, "External Mixer RF Overrange", AttrDataType.Boolean, AttrAccess.ReadWrite, false )
                                            { Command = "MIX:RFOV:STAT" };
                 case 81: return new Attr( 481, "External Mixer Preset Band", AttrDataType.None )
                                            { Command = "MIX:HARM:BAND:PRES" };
-                case 82: return new Attr( 482, "External Mixer XCORR", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)true )
+                case 82: return new Attr( 482, "External Mixer XCORR", AttrDataType.Boolean, AttrAccess.ReadWrite, true )
                                            { Command = "MIX:XCOR", InstrModels = "FSWP" };
                 // Every external frontend entry from 483 to 498 requires option K553. ID 499 has
                 // no option condition.
-                case 83:return new Attr(483, "External Frontend Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false)
+                case 83:return new Attr(483, "External Frontend Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                                            { Command ="EFR", InstrOptions="(K553)" };
                 // RawString carries the default as written, with its embedded quotes, as one
                 // comma-separated argument list. The verbatim literal doubles each quote, so the
                 // value holds four quoted fields.
-                case 84:return new Attr(484, "Hidden External Frontend Connection Configuration", AttrDataType.RawString, AttrAccess.ReadWrite, (string)@"""Type"",""IPAddress"",""DeviceID"",""SymbolicName""")
+                case 84:return new Attr(484, "Hidden External Frontend Connection Configuration", AttrDataType.RawString, AttrAccess.ReadWrite, @"""Type"",""IPAddress"",""DeviceID"",""SymbolicName""")
                                            { Command ="EFR:CONN:CONF", InstrOptions="(K553)" };
-                case 85:return new Attr(485, "External Frontend Connection Firmware State", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)false)
+                case 85:return new Attr(485, "External Frontend Connection Firmware State", AttrDataType.Boolean, AttrAccess.ReadWrite, false)
                                            { Command ="EFR:CONN", InstrOptions="(K553)" };
                 // Read-only, because the command ends in '?'. The same holds for the other
                 // read-only query entries in this block.
-                case 86:return new Attr(486, "External Frontend Connection Physical State", AttrDataType.Boolean, AttrAccess.ReadOnly, (bool)false)
+                case 86:return new Attr(486, "External Frontend Connection Physical State", AttrDataType.Boolean, AttrAccess.ReadOnly, false)
                                            { Command ="EFR:CONN:CST?", InstrOptions="(K553)" };
                 // Also a raw argument list: two quoted fields followed by the bare token ON, which
                 // stays unquoted.
-                case 87:return new Attr(487, "Hidden External Frontend Network Configuration", AttrDataType.RawString, AttrAccess.ReadWrite, (string)@"""IP"",""Subnet"",ON")
+                case 87:return new Attr(487, "Hidden External Frontend Network Configuration", AttrDataType.RawString, AttrAccess.ReadWrite, @"""IP"",""Subnet"",ON")
                                            { Command ="EFR:NETW", InstrOptions="(K553)" };
                 // A null default means there is no value before the first query. The list entries
                 // 489 and 498 behave the same way.
@@ -243,9 +243,9 @@ namespace VelreFen.TalriNo
                                            { Command ="EFR:IDN?", InstrOptions="(K553)" };
                 case 89:return new Attr(489, "External Frontend Frequency Band Range List", AttrDataType.String, AttrAccess.ReadOnly, (string)null)
                                            { Command ="EFR:FREQ:BCON:LIST?", InstrOptions="(K553)" };
-                case 90:return new Attr(490, "External Frontend Frequency Band Range", AttrDataType.String, AttrAccess.ReadWrite, (string)"IF HIGH")
+                case 90:return new Attr(490, "External Frontend Frequency Band Range", AttrDataType.String, AttrAccess.ReadWrite, "IF HIGH")
                                            { Command ="EFR:FREQ:BCON:SEL", InstrOptions="(K553)" };
-                case 91:return new Attr(491, "External Frontend Frequency Band Auto Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, (bool)true)
+                case 91:return new Attr(491, "External Frontend Frequency Band Auto Enabled", AttrDataType.Boolean, AttrAccess.ReadWrite, true)
                                            { Command ="EFR:FREQ:BCON:AUTO", InstrOptions="(K553)" };
                 // This entry has no Command, so it sends nothing to the instrument. It only holds
                 // the band index that IDs 494 and 495 use. DontCheckStatus is set because no
@@ -267,7 +267,7 @@ namespace VelreFen.TalriNo
                                            { Command ="EFR:FREQ:BAND<FrequencyBand>:LOW?", ReadCallback = talrino_FormatFrequencyBandRepCapReal64_ReadCallback, WriteCallback = talrino_FormatFrequencyBandRepCapReal64_WriteCallback, InstrOptions="(K553)" };
                 // The default "USB" is a string, because this sideband setting is typed String and
                 // not an enum.
-                case 96:return new Attr(496, "External Frontend Intermediate Frequency Sideband", AttrDataType.String, AttrAccess.ReadOnly, (string)"USB")
+                case 96:return new Attr(496, "External Frontend Intermediate Frequency Sideband", AttrDataType.String, AttrAccess.ReadOnly, "USB")
                                            { Command ="EFR:FREQ:IFR:SID?", InstrOptions="(K553)" };
                 case 97:return new Attr(497, "External Frontend Intermediate Frequency", AttrDataType.Real64, AttrAccess.ReadOnly, (double)0)
                                            { Command ="EFR:FREQ:IFR?", InstrOptions="(K553)" };

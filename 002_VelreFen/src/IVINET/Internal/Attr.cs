@@ -164,7 +164,7 @@ namespace IVINET.Internal
             switch (this.DataType)
             {
                 case AttrDataType.Int32:
-                    _cacheValue = value ?? (int)0;
+                    _cacheValue = value ?? 0;
                     return;
 
                 case AttrDataType.Int64:

@@ -22,8 +22,8 @@ namespace VelreFen.PelleRix
         public Int32 NumberOfSweeps {
 			// This count applies when SweepMode is on. In single sweep mode one start runs this
 			// many sweeps.
-			get { return Core.GetAttributeInt(this, (long)24); }
-			set { Core.SetAttributeInt(this, (long)24, value); }
+			get { return Core.GetAttributeInt(this, 24); }
+			set { Core.SetAttributeInt(this, 24, value); }
         }
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace VelreFen.PelleRix
         /// Sets the scale of the diagram.
         /// </summary>
         public ScalingType VerticalScale {
-			get { return Core.GetAttributeEnum<ScalingType>(this, (long)25); }
-			set { Core.SetAttributeEnum(this, (long)25, value); }
+			get { return Core.GetAttributeEnum<ScalingType>(this, 25); }
+			set { Core.SetAttributeEnum(this, 25, value); }
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Boolean SweepMode {
 			// ReadY on the trace class writes false here before it starts a measurement.
-			get { return Core.GetAttributeBoolean(this, (long)26); }
-			set { Core.SetAttributeBoolean(this, (long)26, value); }
+			get { return Core.GetAttributeBoolean(this, 26); }
+			set { Core.SetAttributeBoolean(this, 26, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

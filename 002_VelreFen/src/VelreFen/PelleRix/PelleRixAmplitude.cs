@@ -22,8 +22,8 @@ namespace VelreFen.PelleRix
         public AmplitudeUnits AmplitudeUnits {
 			// The unit chosen here affects how the other power values are read and written,
 			// including ReferenceLevel and ReferenceLevelOffset.
-			get { return Core.GetAttributeEnum<AmplitudeUnits>(this, (long)16); }
-			set { Core.SetAttributeEnum(this, (long)16, value); }
+			get { return Core.GetAttributeEnum<AmplitudeUnits>(this, 16); }
+			set { Core.SetAttributeEnum(this, 16, value); }
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace VelreFen.PelleRix
         public Double Attenuation {
 			// The value passed here is only kept when AttenuationAuto is off. With it on, the
 			// instrument picks the value itself.
-			get { return Core.GetAttributeDouble(this, (long)17); }
-			set { Core.SetAttributeDouble(this, (long)17, value); }
+			get { return Core.GetAttributeDouble(this, 17); }
+			set { Core.SetAttributeDouble(this, 17, value); }
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace VelreFen.PelleRix
         /// Permits automatic or manual input attenuation setting, see 'Attenuation'.
         /// </summary>
         public Boolean AttenuationAuto {
-			get { return Core.GetAttributeBoolean(this, (long)18); }
-			set { Core.SetAttributeBoolean(this, (long)18, value); }
+			get { return Core.GetAttributeBoolean(this, 18); }
+			set { Core.SetAttributeBoolean(this, 18, value); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace VelreFen.PelleRix
         /// Defines the behavior of the 'Attenuation' parameter.
         /// </summary>
         public AmplAttenuationMode AttenuationMode {
-			get { return Core.GetAttributeEnum<AmplAttenuationMode>(this, (long)19); }
-			set { Core.SetAttributeEnum(this, (long)19, value); }
+			get { return Core.GetAttributeEnum<AmplAttenuationMode>(this, 19); }
+			set { Core.SetAttributeEnum(this, 19, value); }
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace VelreFen.PelleRix
         public Double ReferenceLevel {
 			// ReferenceLevelOffset is subtracted from this value. For example, 10 dBm with a 2 dB
 			// offset shows 8 dBm.
-			get { return Core.GetAttributeDouble(this, (long)20); }
-			set { Core.SetAttributeDouble(this, (long)20, value); }
+			get { return Core.GetAttributeDouble(this, 20); }
+			set { Core.SetAttributeDouble(this, 20, value); }
         }
 
         /// <summary>
@@ -73,8 +73,8 @@ namespace VelreFen.PelleRix
         /// <para>A positive value can be used to compensate for a gain while a negative value can be used for a loss.</para>
         /// </summary>
         public Double ReferenceLevelOffset {
-			get { return Core.GetAttributeDouble(this, (long)21); }
-			set { Core.SetAttributeDouble(this, (long)21, value); }
+			get { return Core.GetAttributeDouble(this, 21); }
+			set { Core.SetAttributeDouble(this, 21, value); }
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace VelreFen.PelleRix
         public Boolean PreamplifierEnabled {
 			// The value is sent as is. The switch delay described above belongs to the instrument,
 			// not to this driver.
-			get { return Core.GetAttributeBoolean(this, (long)22); }
-			set { Core.SetAttributeBoolean(this, (long)22, value); }
+			get { return Core.GetAttributeBoolean(this, 22); }
+			set { Core.SetAttributeBoolean(this, 22, value); }
         }
 
         /// <summary>
@@ -96,8 +96,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Double InputImpedance {
 			// This changes only how results are displayed, not the hardware input.
-			get { return Core.GetAttributeDouble(this, (long)23); }
-			set { Core.SetAttributeDouble(this, (long)23, value); }
+			get { return Core.GetAttributeDouble(this, 23); }
+			set { Core.SetAttributeDouble(this, 23, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

@@ -21,10 +21,10 @@ namespace VelreFen.PelleRix
         public MeasurementDomain MeasurementDomain {
 			// The number is the attribute id the core looks up. Ids run from 0 to 66 across these
 			// classes with no repeats, so reusing one sends the value to another setting.
-			get { return Core.GetAttributeEnum<MeasurementDomain>(this, (long)0); }
+			get { return Core.GetAttributeEnum<MeasurementDomain>(this, 0); }
 			// The setter passes this object so the core can resolve the repeated capability path
 			// before it writes the value.
-			set { Core.SetAttributeEnum(this, (long)0, value); }
+			set { Core.SetAttributeEnum(this, 0, value); }
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace VelreFen.PelleRix
         /// Selects the frequency input mode.
         /// </summary>
         public FrequencyInputMode InputMode {
-			get { return Core.GetAttributeEnum<FrequencyInputMode>(this, (long)1); }
-			set { Core.SetAttributeEnum(this, (long)1, value); }
+			get { return Core.GetAttributeEnum<FrequencyInputMode>(this, 1); }
+			set { Core.SetAttributeEnum(this, 1, value); }
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace VelreFen.PelleRix
         /// Sets the optional frequency offset of an external mixer.
         /// </summary>
         public Double Offset {
-			get { return Core.GetAttributeDouble(this, (long)2); }
-			set { Core.SetAttributeDouble(this, (long)2, value); }
+			get { return Core.GetAttributeDouble(this, 2); }
+			set { Core.SetAttributeDouble(this, 2, value); }
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace VelreFen.PelleRix
         /// Sets the start frequency.
         /// </summary>
         public Double Start {
-			get { return Core.GetAttributeDouble(this, (long)3); }
-			set { Core.SetAttributeDouble(this, (long)3, value); }
+			get { return Core.GetAttributeDouble(this, 3); }
+			set { Core.SetAttributeDouble(this, 3, value); }
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace VelreFen.PelleRix
         /// Sets the stop frequency.
         /// </summary>
         public Double Stop {
-			get { return Core.GetAttributeDouble(this, (long)4); }
-			set { Core.SetAttributeDouble(this, (long)4, value); }
+			get { return Core.GetAttributeDouble(this, 4); }
+			set { Core.SetAttributeDouble(this, 4, value); }
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace VelreFen.PelleRix
         /// Sets the center frequency.
         /// </summary>
         public Double Center {
-			get { return Core.GetAttributeDouble(this, (long)5); }
-			set { Core.SetAttributeDouble(this, (long)5, value); }
+			get { return Core.GetAttributeDouble(this, 5); }
+			set { Core.SetAttributeDouble(this, 5, value); }
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace VelreFen.PelleRix
         /// Sets the step size to be applied when the center frequency is changed using the rotary knob.
         /// </summary>
         public Double CenterFrequencyStep {
-			get { return Core.GetAttributeDouble(this, (long)6); }
-			set { Core.SetAttributeDouble(this, (long)6, value); }
+			get { return Core.GetAttributeDouble(this, 6); }
+			set { Core.SetAttributeDouble(this, 6, value); }
         }
 
         /// <summary>
@@ -86,8 +86,8 @@ namespace VelreFen.PelleRix
         /// Turns on/off the coupling of the step size to the center frequency, see 'Sweep Step Size'.
         /// </summary>
         public CouplingType CenterFrequencyCoupling {
-			get { return Core.GetAttributeEnum<CouplingType>(this, (long)7); }
-			set { Core.SetAttributeEnum(this, (long)7, value); }
+			get { return Core.GetAttributeEnum<CouplingType>(this, 7); }
+			set { Core.SetAttributeEnum(this, 7, value); }
         }
 
         /// <summary>
@@ -95,8 +95,8 @@ namespace VelreFen.PelleRix
         /// Sets the span to define the displayed frequency range.
         /// </summary>
         public Double Span {
-			get { return Core.GetAttributeDouble(this, (long)8); }
-			set { Core.SetAttributeDouble(this, (long)8, value); }
+			get { return Core.GetAttributeDouble(this, 8); }
+			set { Core.SetAttributeDouble(this, 8, value); }
         }
 
         /// <summary>
@@ -108,8 +108,8 @@ namespace VelreFen.PelleRix
         public Boolean SpanAuto {
 			// Setting true gives a zero span sweep, and setting false restores the span last set
 			// on the instrument. The Span property is not read or written here.
-			get { return Core.GetAttributeBoolean(this, (long)9); }
-			set { Core.SetAttributeBoolean(this, (long)9, value); }
+			get { return Core.GetAttributeBoolean(this, 9); }
+			set { Core.SetAttributeBoolean(this, 9, value); }
         }
 
         /// <summary>Sets the span to the full frequency range.</summary>
@@ -117,7 +117,7 @@ namespace VelreFen.PelleRix
 		{
 			// This is an event attribute. It carries no value and only fires the full span action
 			// under id 10.
-			Core.SetAttributeEvent (this, (long)10);
+			Core.SetAttributeEvent (this, 10);
         }
 
         /// <summary>
@@ -125,8 +125,8 @@ namespace VelreFen.PelleRix
         /// Sets the channel number.
         /// </summary>
         public Int32 ChannelNumber {
-			get { return Core.GetAttributeInt(this, (long)11); }
-			set { Core.SetAttributeInt(this, (long)11, value); }
+			get { return Core.GetAttributeInt(this, 11); }
+			set { Core.SetAttributeInt(this, 11, value); }
         }
 
         /// <summary>
@@ -140,8 +140,8 @@ namespace VelreFen.PelleRix
         public String ChannelTableDownlink {
 			// The setter is kept even though the summary describes a query. The same id serves
 			// both reading and writing.
-			get { return Core.GetAttributeString(this, (long)12); }
-			set { Core.SetAttributeString(this, (long)12, value); }
+			get { return Core.GetAttributeString(this, 12); }
+			set { Core.SetAttributeString(this, 12, value); }
         }
 
         /// <summary>
@@ -153,8 +153,8 @@ namespace VelreFen.PelleRix
         /// <para>[SENSe:]FREQuency:EXM:CTABle:DL|UL</para>
         /// </summary>
         public String ChannelTableUplink {
-			get { return Core.GetAttributeString(this, (long)13); }
-			set { Core.SetAttributeString(this, (long)13, value); }
+			get { return Core.GetAttributeString(this, 13); }
+			set { Core.SetAttributeString(this, 13, value); }
         }
 
         /// <summary>
@@ -162,8 +162,8 @@ namespace VelreFen.PelleRix
         /// Selects a channel table.
         /// </summary>
         public String ChannelTableSelect {
-			get { return Core.GetAttributeString(this, (long)14); }
-			set { Core.SetAttributeString(this, (long)14, value); }
+			get { return Core.GetAttributeString(this, 14); }
+			set { Core.SetAttributeString(this, 14, value); }
         }
 
         /// <summary>
@@ -173,8 +173,8 @@ namespace VelreFen.PelleRix
         /// <para>Additionally, unless you query a default channel table named 'Standard', you need to install a license for Universal EMC Frequency List Mask (FSW-K54).</para>
         /// </summary>
         public ChannelLinkDirection ChannelLinkDirection {
-			get { return Core.GetAttributeEnum<ChannelLinkDirection>(this, (long)15); }
-			set { Core.SetAttributeEnum(this, (long)15, value); }
+			get { return Core.GetAttributeEnum<ChannelLinkDirection>(this, 15); }
+			set { Core.SetAttributeEnum(this, 15, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

@@ -20,8 +20,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Double ResolutionBandwidth {
 			// A value written here is only kept when ResolutionBandwidthAuto is off.
-			get { return Core.GetAttributeDouble(this, (long)34); }
-			set { Core.SetAttributeDouble(this, (long)34, value); }
+			get { return Core.GetAttributeDouble(this, 34); }
+			set { Core.SetAttributeDouble(this, 34, value); }
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ namespace VelreFen.PelleRix
         /// Couples and decouples the RBW to the span.
         /// </summary>
         public Boolean ResolutionBandwidthAuto {
-			get { return Core.GetAttributeBoolean(this, (long)35); }
-			set { Core.SetAttributeBoolean(this, (long)35, value); }
+			get { return Core.GetAttributeBoolean(this, 35); }
+			set { Core.SetAttributeBoolean(this, 35, value); }
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace VelreFen.PelleRix
         public PrecisionTimeSpan SweepTime {
 			// The value is passed as a PrecisionTimeSpan, not a double, so the core converts the
 			// units.
-			get { return Core.GetAttributePrecisionTimeSpan(this, (long)36); }
-			set { Core.SetAttributePrecisionTimeSpan(this, (long)36, value); }
+			get { return Core.GetAttributePrecisionTimeSpan(this, 36); }
+			set { Core.SetAttributePrecisionTimeSpan(this, 36, value); }
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Boolean SweepTimeAuto {
 			// With this on, changing RBW, VBW, span or the detector can change SweepTime.
-			get { return Core.GetAttributeBoolean(this, (long)37); }
-			set { Core.SetAttributeBoolean(this, (long)37, value); }
+			get { return Core.GetAttributeBoolean(this, 37); }
+			set { Core.SetAttributeBoolean(this, 37, value); }
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace VelreFen.PelleRix
         public Int32 SweepPoints {
 			// This number sets the length of the arrays that FetchY and ReadY return on real
 			// hardware.
-			get { return Core.GetAttributeInt(this, (long)38); }
-			set { Core.SetAttributeInt(this, (long)38, value); }
+			get { return Core.GetAttributeInt(this, 38); }
+			set { Core.SetAttributeInt(this, 38, value); }
         }
 
         /// <summary>
@@ -70,8 +70,8 @@ namespace VelreFen.PelleRix
         /// Sets the video bandwidth (VBW).
         /// </summary>
         public Double VideoBandwidth {
-			get { return Core.GetAttributeDouble(this, (long)39); }
-			set { Core.SetAttributeDouble(this, (long)39, value); }
+			get { return Core.GetAttributeDouble(this, 39); }
+			set { Core.SetAttributeDouble(this, 39, value); }
         }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace VelreFen.PelleRix
         /// Couples and decouples the VBW, RBW and span.
         /// </summary>
         public Boolean VideoBandwidthAuto {
-			get { return Core.GetAttributeBoolean(this, (long)40); }
-			set { Core.SetAttributeBoolean(this, (long)40, value); }
+			get { return Core.GetAttributeBoolean(this, 40); }
+			set { Core.SetAttributeBoolean(this, 40, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

@@ -30,8 +30,8 @@ namespace VelreFen.PelleRix
         /// Selects the detector function.
         /// </summary>
         public DetectorType DetectorType {
-			get { return Core.GetAttributeEnum<DetectorType>(this, (long)51); }
-			set { Core.SetAttributeEnum(this, (long)51, value); }
+			get { return Core.GetAttributeEnum<DetectorType>(this, 51); }
+			set { Core.SetAttributeEnum(this, 51, value); }
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace VelreFen.PelleRix
         /// <para>'For a detailed description of the detector types see ""Selecting a Detector""'.</para>
         /// </summary>
         public Boolean DetectorTypeAuto {
-			get { return Core.GetAttributeBoolean(this, (long)52); }
-			set { Core.SetAttributeBoolean(this, (long)52, value); }
+			get { return Core.GetAttributeBoolean(this, 52); }
+			set { Core.SetAttributeBoolean(this, 52, value); }
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace VelreFen.PelleRix
         /// Displays/hides the trace on the screen.
         /// </summary>
         public Boolean Enabled {
-			get { return Core.GetAttributeBoolean(this, (long)53); }
-			set { Core.SetAttributeBoolean(this, (long)53, value); }
+			get { return Core.GetAttributeBoolean(this, 53); }
+			set { Core.SetAttributeBoolean(this, 53, value); }
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace VelreFen.PelleRix
         /// <para>Displays/hides the memory trace on the screen.</para>
         /// </summary>
         public Boolean MemoryTraceEnabled {
-			get { return Core.GetAttributeBoolean(this, (long)54); }
-			set { Core.SetAttributeBoolean(this, (long)54, value); }
+			get { return Core.GetAttributeBoolean(this, 54); }
+			set { Core.SetAttributeBoolean(this, 54, value); }
         }
 
         /// <summary>
@@ -71,8 +71,8 @@ namespace VelreFen.PelleRix
         /// For traces 1, 2 and 3, selects the trace mode.
         /// </summary>
         public TraceMode Type {
-			get { return Core.GetAttributeEnum<TraceMode>(this, (long)55); }
-			set { Core.SetAttributeEnum(this, (long)55, value); }
+			get { return Core.GetAttributeEnum<TraceMode>(this, 55); }
+			set { Core.SetAttributeEnum(this, 55, value); }
         }
 
         /// <summary>

@@ -31,8 +31,8 @@ namespace VelreFen.PelleRix
         /// After *RST only marker 1 is enabled.
         /// </summary>
         public Boolean Enabled {
-			get { return Core.GetAttributeBoolean(this, (long)62); }
-			set { Core.SetAttributeBoolean(this, (long)62, value); }
+			get { return Core.GetAttributeBoolean(this, 62); }
+			set { Core.SetAttributeBoolean(this, 62, value); }
         }
 
         /// <summary>Turns off all delta markers.</summary>
@@ -40,7 +40,7 @@ namespace VelreFen.PelleRix
 		{
 			// This is an event on a single delta marker instance, but it switches off every delta
 			// marker.
-			Core.SetAttributeEvent (this, (long)63);
+			Core.SetAttributeEvent (this, 63);
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace VelreFen.PelleRix
         public Double Position {
 			// Position and RelativePosition are separate ids, so writing one is read back through
 			// the other only as far as the instrument links them.
-			get { return Core.GetAttributeDouble(this, (long)64); }
-			set { Core.SetAttributeDouble(this, (long)64, value); }
+			get { return Core.GetAttributeDouble(this, 64); }
+			set { Core.SetAttributeDouble(this, 64, value); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace VelreFen.PelleRix
         /// Sets the frequency or time offset of the delta marker <m> relative to the reference marker.
         /// </summary>
         public Double RelativePosition {
-			get { return Core.GetAttributeDouble(this, (long)65); }
-			set { Core.SetAttributeDouble(this, (long)65, value); }
+			get { return Core.GetAttributeDouble(this, 65); }
+			set { Core.SetAttributeDouble(this, 65, value); }
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Double Amplitude {
 			// There is no setter, so this value is read-only.
-			get { return Core.GetAttributeDouble(this, (long)66); }
+			get { return Core.GetAttributeDouble(this, 66); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

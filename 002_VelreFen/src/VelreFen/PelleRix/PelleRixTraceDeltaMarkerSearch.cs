@@ -18,7 +18,7 @@ namespace VelreFen.PelleRix
 		{
 			// Each search is an event. It moves the delta marker of the parent path and takes no
 			// arguments.
-			Core.SetAttributeEvent (this, (long)59);
+			Core.SetAttributeEvent (this, 59);
         }
 
         /// <summary>Searches for the next lower peak on the trace.</summary>
@@ -26,13 +26,13 @@ namespace VelreFen.PelleRix
 		{
 			// This finds the next lower peak from the marker's current position, so it depends on
 			// running Maximum first.
-			Core.SetAttributeEvent (this, (long)60);
+			Core.SetAttributeEvent (this, 60);
         }
 
         /// <summary>Searches for the minimum value on the trace.</summary>
         public void Minimum () 
 		{
-			Core.SetAttributeEvent (this, (long)61);
+			Core.SetAttributeEvent (this, 61);
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

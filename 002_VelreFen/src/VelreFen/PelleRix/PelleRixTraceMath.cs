@@ -22,8 +22,8 @@ namespace VelreFen.PelleRix
         /// <para>Defines a trace math mathematical expression for trace-to-trace mathematics.</para>
         /// </summary>
         public MathExpression SubtractTraces {
-			get { return Core.GetAttributeEnum<MathExpression>(this, (long)56); }
-			set { Core.SetAttributeEnum(this, (long)56, value); }
+			get { return Core.GetAttributeEnum<MathExpression>(this, 56); }
+			set { Core.SetAttributeEnum(this, 56, value); }
         }
 
         /// <summary>
@@ -34,8 +34,8 @@ namespace VelreFen.PelleRix
         /// <para>Activates or deactivates the trace mathematics function for the selected trace.</para>
         /// </summary>
         public Boolean Enabled {
-			get { return Core.GetAttributeBoolean(this, (long)57); }
-			set { Core.SetAttributeBoolean(this, (long)57, value); }
+			get { return Core.GetAttributeBoolean(this, 57); }
+			set { Core.SetAttributeBoolean(this, 57, value); }
         }
 
         /// <summary>Name: TRACe<[1]|2>:MATH:MEMory</summary>
@@ -46,7 +46,7 @@ namespace VelreFen.PelleRix
 		{
 			// This is an event attribute that stores the current trace into memory without sending
 			// a value.
-			Core.SetAttributeEvent (this, (long)58);
+			Core.SetAttributeEvent (this, 58);
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

@@ -21,8 +21,8 @@ namespace VelreFen.PelleRix
         public Double Attenuation {
 			// The summary gives this as a power level, although the property is named Attenuation.
 			// It is kept apart from Power under its own id.
-			get { return Core.GetAttributeDouble(this, (long)27); }
-			set { Core.SetAttributeDouble(this, (long)27, value); }
+			get { return Core.GetAttributeDouble(this, 27); }
+			set { Core.SetAttributeDouble(this, 27, value); }
         }
 
         /// <summary>
@@ -31,8 +31,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Boolean ZeroSpanEnabled {
 			// While this is on, the generator output stays on whatever Enabled is set to.
-			get { return Core.GetAttributeBoolean(this, (long)28); }
-			set { Core.SetAttributeBoolean(this, (long)28, value); }
+			get { return Core.GetAttributeBoolean(this, 28); }
+			set { Core.SetAttributeBoolean(this, 28, value); }
         }
 
         /// <summary>
@@ -40,8 +40,8 @@ namespace VelreFen.PelleRix
         /// Performs an internal reception frequency adjustment of the tracking generator.
         /// </summary>
         public Boolean AutoFrequencyEnabled {
-			get { return Core.GetAttributeBoolean(this, (long)29); }
-			set { Core.SetAttributeBoolean(this, (long)29, value); }
+			get { return Core.GetAttributeBoolean(this, 29); }
+			set { Core.SetAttributeBoolean(this, 29, value); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace VelreFen.PelleRix
         public Double Frequency {
 			// Frequency and FrequencyOffset are two separate attributes. Which one applies depends
 			// on whether the offset is constant or variable.
-			get { return Core.GetAttributeDouble(this, (long)30); }
-			set { Core.SetAttributeDouble(this, (long)30, value); }
+			get { return Core.GetAttributeDouble(this, 30); }
+			set { Core.SetAttributeDouble(this, 30, value); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace VelreFen.PelleRix
         /// Sets the transmitter frequency of the tracking generator if the frequency offset between the input signal and the tracking generator is variable.
         /// </summary>
         public Double FrequencyOffset {
-			get { return Core.GetAttributeDouble(this, (long)31); }
-			set { Core.SetAttributeDouble(this, (long)31, value); }
+			get { return Core.GetAttributeDouble(this, 31); }
+			set { Core.SetAttributeDouble(this, 31, value); }
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace VelreFen.PelleRix
         /// Sets the output power of the tracking generator.
         /// </summary>
         public Double Power {
-			get { return Core.GetAttributeDouble(this, (long)32); }
-			set { Core.SetAttributeDouble(this, (long)32, value); }
+			get { return Core.GetAttributeDouble(this, 32); }
+			set { Core.SetAttributeDouble(this, 32, value); }
         }
 
         /// <summary>
@@ -81,8 +81,8 @@ namespace VelreFen.PelleRix
         public Boolean Enabled {
 			// Reading false from this does not mean there is no output while zero span mode is
 			// active.
-			get { return Core.GetAttributeBoolean(this, (long)33); }
-			set { Core.SetAttributeBoolean(this, (long)33, value); }
+			get { return Core.GetAttributeBoolean(this, 33); }
+			set { Core.SetAttributeBoolean(this, 33, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

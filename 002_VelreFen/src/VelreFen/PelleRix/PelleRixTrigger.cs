@@ -31,8 +31,8 @@ namespace VelreFen.PelleRix
         /// Sets the trigger source.
         /// </summary>
         public TriggerSource Source {
-			get { return Core.GetAttributeEnum<TriggerSource>(this, (long)41); }
-			set { Core.SetAttributeEnum(this, (long)41, value); }
+			get { return Core.GetAttributeEnum<TriggerSource>(this, 41); }
+			set { Core.SetAttributeEnum(this, 41, value); }
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Double Delay {
 			// This is in seconds, and it is a plain double rather than a PrecisionTimeSpan.
-			get { return Core.GetAttributeDouble(this, (long)42); }
-			set { Core.SetAttributeDouble(this, (long)42, value); }
+			get { return Core.GetAttributeDouble(this, 42); }
+			set { Core.SetAttributeDouble(this, 42, value); }
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace VelreFen.PelleRix
         /// Sets the repetition rate, for periodic trigger action.
         /// </summary>
         public Double Clock {
-			get { return Core.GetAttributeDouble(this, (long)43); }
-			set { Core.SetAttributeDouble(this, (long)43, value); }
+			get { return Core.GetAttributeDouble(this, 43); }
+			set { Core.SetAttributeDouble(this, 43, value); }
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace VelreFen.PelleRix
         /// Determines which slope of an external signal triggers the data acquisition.
         /// </summary>
         public Polarity Slope {
-			get { return Core.GetAttributeEnum<Polarity>(this, (long)44); }
-			set { Core.SetAttributeEnum(this, (long)44, value); }
+			get { return Core.GetAttributeEnum<Polarity>(this, 44); }
+			set { Core.SetAttributeEnum(this, 44, value); }
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Double Level {
 			// This level only matters when Source selects the external input.
-			get { return Core.GetAttributeDouble(this, (long)45); }
-			set { Core.SetAttributeDouble(this, (long)45, value); }
+			get { return Core.GetAttributeDouble(this, 45); }
+			set { Core.SetAttributeDouble(this, 45, value); }
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace VelreFen.PelleRix
         /// If external triggering is performed, sets the output level of the trigger signal at the I + j*Q / VIDEO connector for triggering the connected device.
         /// </summary>
         public Double IQTriggerLevel {
-			get { return Core.GetAttributeDouble(this, (long)46); }
-			set { Core.SetAttributeDouble(this, (long)46, value); }
+			get { return Core.GetAttributeDouble(this, 46); }
+			set { Core.SetAttributeDouble(this, 46, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>

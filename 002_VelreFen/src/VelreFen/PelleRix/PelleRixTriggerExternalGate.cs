@@ -20,8 +20,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Boolean Enabled {
 			// The gate settings below only take effect while this is on.
-			get { return Core.GetAttributeBoolean(this, (long)47); }
-			set { Core.SetAttributeBoolean(this, (long)47, value); }
+			get { return Core.GetAttributeBoolean(this, 47); }
+			set { Core.SetAttributeBoolean(this, 47, value); }
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ namespace VelreFen.PelleRix
         /// Defines the time by which the gate is to be shifted.
         /// </summary>
         public Double Delay {
-			get { return Core.GetAttributeDouble(this, (long)48); }
-			set { Core.SetAttributeDouble(this, (long)48, value); }
+			get { return Core.GetAttributeDouble(this, 48); }
+			set { Core.SetAttributeDouble(this, 48, value); }
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace VelreFen.PelleRix
         /// Defines the time period during which measurements are performed (gate length).
         /// </summary>
         public Double Length {
-			get { return Core.GetAttributeDouble(this, (long)49); }
-			set { Core.SetAttributeDouble(this, (long)49, value); }
+			get { return Core.GetAttributeDouble(this, 49); }
+			set { Core.SetAttributeDouble(this, 49, value); }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace VelreFen.PelleRix
         /// </summary>
         public Double Time {
 			// This is a double under its own id, apart from Delay and Length.
-			get { return Core.GetAttributeDouble(this, (long)50); }
-			set { Core.SetAttributeDouble(this, (long)50, value); }
+			get { return Core.GetAttributeDouble(this, 50); }
+			set { Core.SetAttributeDouble(this, 50, value); }
         }
 
         /// <summary>Gets and sets the repeated capability name.</summary>
