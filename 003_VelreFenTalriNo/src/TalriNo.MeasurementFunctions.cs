@@ -491,9 +491,8 @@ namespace VelreFen.TalriNo
 					"CFAC"
 				};
 				// For example, trace "1" with the second result type sends "CALC:STAT:RES1? PEAK".
-				double num = Core.IO.QueryDouble("CALC:STAT:RES" + repCapTrace + "? " + txt[(int)resultType] + "\n");
+				result = Core.IO.QueryDouble("CALC:STAT:RES" + repCapTrace + "? " + txt[(int)resultType] + "\n");
 				Core.CheckStatus();
-				result = num;
 			}
 			return result;
 		}
@@ -546,9 +545,8 @@ namespace VelreFen.TalriNo
 					"P10"
 				};
 				// For example, trace "2" with the third probability sends "CALC:STAT:CCDF:X2? P1".
-				double num = Core.IO.QueryDouble("CALC:STAT:CCDF:X" + repCapTrace + "? " + txt[(int)probability] + "\n");
+				result = Core.IO.QueryDouble("CALC:STAT:CCDF:X" + repCapTrace + "? " + txt[(int)probability] + "\n");
 				Core.CheckStatus();
-				result = num;
 			}
 			return result;
 		}
@@ -809,9 +807,8 @@ namespace VelreFen.TalriNo
 			{
 				// The length of the returned array is whatever the instrument sends back; no count
 				// is checked here.
-				double[] array = Core.IO.QueryAsciiDoubleArray("CALC:MARK:FUNC:HARM:LIST?\n", null);
+				result = Core.IO.QueryAsciiDoubleArray("CALC:MARK:FUNC:HARM:LIST?\n", null);
 				Core.CheckStatus();
-				result = array;
 			}
 			return result;
 		}
@@ -965,9 +962,8 @@ namespace VelreFen.TalriNo
 				});
 				// This is the query form of the sequence command. The timeout parameter applies
 				// to this query.
-				double[] array = Core.IO.QueryBinaryOrAsciiFloatArrayWithOpc(string.Format("SENS:MPOW:SEQ? {0}\n", arg), timeout.ToMilliseconds());
+				result = Core.IO.QueryBinaryOrAsciiFloatArrayWithOpc(string.Format("SENS:MPOW:SEQ? {0}\n", arg), timeout.ToMilliseconds());
 				Core.CheckStatus();
-				result = array;
 			}
 			return result;
 		}
@@ -991,9 +987,8 @@ namespace VelreFen.TalriNo
 			{
 				// Only reads the stored result list; it neither changes the mode nor starts a
 				// measurement.
-				double[] array = Core.IO.QueryAsciiDoubleArray("SENS:MPOW:RES:LIST?\n", null);
+				result = Core.IO.QueryAsciiDoubleArray("SENS:MPOW:RES:LIST?\n", null);
 				Core.CheckStatus();
-				result = array;
 			}
 			return result;
 		}
