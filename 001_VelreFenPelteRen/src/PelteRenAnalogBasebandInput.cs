@@ -17,12 +17,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value_local;
-                Core.GetAttribute(this, 1151538L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_INPUT_BALANCED, out value_local);
                 return value_local;
             }
             set
             {
-                Core.SetAttribute(this, 1151538L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_INPUT_BALANCED, value);
             }
         }
         public SignalPath BasebandInputSignalPath
@@ -30,12 +30,12 @@ namespace VelreFen.PelteRen
             get
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151539L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_INPUT_SIGNAL_PATH, out value_local);
                 return (SignalPath)value_local;
             }
             set
             {
-                Core.SetAttribute(this, 1151539L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_INPUT_SIGNAL_PATH, (Int32)value);
             }
         }
         public bool BasebandFullscaleMode
@@ -43,12 +43,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value_local;
-                Core.GetAttribute(this, 1151540L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_FULLSCALE_MODE, out value_local);
                 return value_local;
             }
             set
             {
-                Core.SetAttribute(this, 1151540L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_FULLSCALE_MODE, value);
             }
         }
         public double BasebandFullscaleLevel
@@ -56,12 +56,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value_local;
-                Core.GetAttribute(this, 1151541L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_FULLSCALE_LEVEL, out value_local);
                 return value_local;
             }
             set
             {
-                Core.SetAttribute(this, 1151541L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BB_FULLSCALE_LEVEL, value);
             }
         }
 

@@ -17,12 +17,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150293L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_NOISE_SOURCE_STATE, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150293L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_NOISE_SOURCE_STATE, value);
             }
         }
         public IFOutputSource Source 
@@ -30,12 +30,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150291L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_OUTPUT_SOURCE, out value_local);
                 return (IFOutputSource)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150291L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_OUTPUT_SOURCE, (Int32)value);
             }
         }
         public bool OutputLink 
@@ -43,12 +43,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1151324L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_LINK, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151324L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_LINK, value);
             }
         }
         public double Frequency 
@@ -56,12 +56,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151063L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_OUTPUT_FREQUENCY, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151063L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_OUTPUT_FREQUENCY, value);
             }
         }
         /// <summary>
@@ -73,7 +73,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151064L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_OUTPUT_SIDEBAND, out value_local);
                 return (IFOutputSideband)value_local;
             }
         }
@@ -82,12 +82,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151325L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_MODE, out value_local);
                 return (LinLog)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151325L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_MODE, (Int32)value);
             }
         }
         public LinLog GainMode 
@@ -95,12 +95,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151326L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_GAIN_MODE, out value_local);
                 return (LinLog)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151326L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_GAIN_MODE, (Int32)value);
             }
         }
         public double GainValue 
@@ -108,12 +108,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151327L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_GAIN_VALUE, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151327L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_GAIN_VALUE, value);
             }
         }
         public Coupling Coupling 
@@ -121,12 +121,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151328L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_COUPLING, out value_local);
                 return (Coupling)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151328L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_COUPLING, (Int32)value);
             }
         }
         public double Scale 
@@ -134,12 +134,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151329L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_SCALE, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151329L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_SCALE, value);
             }
         }
         public double ACCutoffFrequency 
@@ -147,12 +147,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151330L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_AC_CUTOFF_FREQUENCY, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151330L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_AC_CUTOFF_FREQUENCY, value);
             }
         }
         public bool LowPassFilterEnabled 
@@ -160,12 +160,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1151331L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_LOW_PASS_FILTER_ENABLED, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151331L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_LOW_PASS_FILTER_ENABLED, value);
             }
         }
         public double LowPassFilterFrequency 
@@ -173,12 +173,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151332L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_LOW_PASS_FILTER_FREQUENCY, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151332L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_LOW_PASS_FILTER_FREQUENCY, value);
             }
         }
         public bool PhonesEnabled 
@@ -186,12 +186,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1151333L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_PHONES_ENABLED, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151333L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_PHONES_ENABLED, value);
             }
         }
         public RC<IPelteRenBasicOperationOutputProbe> Probe 

@@ -14,12 +14,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1151335L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_PROBE_POWER_ENABLED, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151335L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_PROBE_POWER_ENABLED, value);
             }
         }
         public IRCValue Parent 

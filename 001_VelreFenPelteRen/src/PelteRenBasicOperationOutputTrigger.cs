@@ -15,12 +15,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151336L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_DIRECTION, out value_local);
                 return (OutputTriggerDirection)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151336L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_DIRECTION, (Int32)value);
             }
         }
         public OutputTriggerLevel Level 
@@ -28,12 +28,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151337L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_LEVEL, out value_local);
                 return (OutputTriggerLevel)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151337L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_LEVEL, (Int32)value);
             }
         }
         public OutputTriggerType Type 
@@ -41,12 +41,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1151338L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_TYPE, out value_local);
                 return (OutputTriggerType)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151338L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_TYPE, (Int32)value);
             }
         }
         /// <summary>
@@ -55,7 +55,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void Pulse()
         {
-            Core.SetAttribute(this, 1151339L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_PULSE, (string)null);
         }
         /// <summary>
         /// The pulse length that the Pulse action uses.
@@ -65,12 +65,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151340L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_PULSE_LENGTH, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1151340L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_OUTPUT_TRIGGER_PULSE_LENGTH, value);
             }
         }
         public IRCValue Parent 

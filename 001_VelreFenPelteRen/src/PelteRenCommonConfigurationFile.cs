@@ -75,7 +75,7 @@ namespace VelreFen.PelteRen
 		public void SaveNext()
 		{
 			// A null payload makes this an action rather than a value write.
-			Core.SetAttribute(this, 1150653, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_SAVE_NEXT, (string)null);
 		}
 
 		/// <summary>
@@ -84,7 +84,7 @@ namespace VelreFen.PelteRen
 		public void ClearAllDataSet()
 		{
 			// ClearAllDataSet is likewise an action with a null payload.
-			Core.SetAttribute(this, 1150655, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_DATA_CLEAR_ALL, (string)null);
 		}
 
 		/// <summary>
@@ -95,12 +95,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150656, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_EDIT_COMM, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150656, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_EDIT_COMM, value);
 			}
 		}
 
@@ -112,13 +112,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int data=default(int);
-				Core.GetAttribute(this, 1150657, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_DEC_SEPARATOR, out data);
 				// The int is cast to FileDecSeparator without validation.
 				return (FileDecSeparator)data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150657, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_DEC_SEPARATOR, (int)value);
 			}
 		}
 
@@ -269,13 +269,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150658, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_EDIT_PATH, out data);
 				return data;
 			}
 			set
 			{
 				// The path is sent through Core without any check.
-				Core.SetAttribute(this, 1150658, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_EDIT_PATH, value);
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace VelreFen.PelteRen
 			// is impossible.
 			set
 			{
-				Core.SetAttribute(this, 1150659, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_DELETE, value);
 			}
 		}
 
@@ -300,7 +300,7 @@ namespace VelreFen.PelteRen
 			set
 			{
 				// MakeDirectory is write-only: each assignment creates a directory.
-				Core.SetAttribute(this, 1150661, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_MAKE_DIR, value);
 			}
 		}
 
@@ -312,12 +312,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150662, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_EDIT_PATH_DEVICE, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150662, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_EDIT_PATH_DEVICE, value);
 			}
 		}
 
@@ -330,7 +330,7 @@ namespace VelreFen.PelteRen
 			{
 				// This is write-only. Assigning a name removes the directory along with everything
 				// in it.
-				Core.SetAttribute(this, 1150663, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_DELETE_DIR, value);
 			}
 		}
 
@@ -342,7 +342,7 @@ namespace VelreFen.PelteRen
 			set
 			{
 				// This is write-only. Each assignment acts immediately on the named directory.
-				Core.SetAttribute(this, 1150664, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_MANAGER_DELETE_IMMEDIATE, value);
 			}
 		}
 
@@ -392,12 +392,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1150666, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_TRAN, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150666, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_TRAN, value);
 			}
 		}
 
@@ -409,12 +409,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1150667, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_HWSETTINGS, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150667, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_HWSETTINGS, value);
 			}
 		}
 
@@ -426,12 +426,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1150668, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_TRAC, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150668, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_TRAC, value);
 			}
 		}
 
@@ -443,12 +443,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1150669, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_LINE, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150669, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SEL_LINE, value);
 			}
 		}
 
@@ -459,7 +459,7 @@ namespace VelreFen.PelteRen
 		{
 			// SaveRecallAll is an action with a null payload. The SaveRecallNone and
 			// SaveRecallDefault actions below work the same way.
-			Core.SetAttribute(this, 1150670, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_ALL, (string)null);
 		}
 
 		/// <summary>
@@ -467,7 +467,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void SaveRecallNone()
 		{
-			Core.SetAttribute(this, 1150671, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_NONE, (string)null);
 		}
 
 		/// <summary>
@@ -475,7 +475,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void SaveRecallDefault()
 		{
-			Core.SetAttribute(this, 1150672, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_DEFAULT, (string)null);
 		}
 
 		/// <summary>
@@ -486,13 +486,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int data=default(int);
-				Core.GetAttribute(this, 1151575, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DATA_SET_STORE_MODE, out data);
 				// The int is cast to DataSetStoreMode without validation.
 				return (DataSetStoreMode)data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151575, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DATA_SET_STORE_MODE, (int)value);
 			}
 		}
 
@@ -563,7 +563,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150685, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_UNUSED_NETWORK_DRIVES, out data);
 				// The drives come back as one comma-separated string, for example "G:,H:".
 				return data;
 			}

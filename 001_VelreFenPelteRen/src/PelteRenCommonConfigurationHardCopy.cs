@@ -52,7 +52,7 @@ namespace VelreFen.PelteRen
         {
             // An action attribute: it is set with a null value only to trigger the command, and no
             // value is stored.
-            Core.SetAttribute(this, 1150632L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_ABORT, null);
         }
 
         /// <summary> Selects the data format of the hardcopy output. </summary>
@@ -60,8 +60,8 @@ namespace VelreFen.PelteRen
         {
             // The instrument value is read as int and cast to the enum unchecked. An undefined
             // number passes through as an unnamed enum value.
-            get { int temp; Core.GetAttribute(this, 1150639L, out temp); return (HcopyDeviceLang) temp; }
-            set { Core.SetAttribute(this, 1150639L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_DEVICE_LANG_OUT_FORM, out temp); return (HcopyDeviceLang) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_DEVICE_LANG_OUT_FORM, (int) value); } 
         }
 
         /// <summary> Enables hardcopy output or print. </summary>
@@ -71,7 +71,7 @@ namespace VelreFen.PelteRen
         public void PrintScreen()
         {
             // This is also a null-valued action attribute; setting it starts the print.
-            Core.SetAttribute(this, 1150640L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT_SCREEN, null);
         }
 
         /// <summary> Selects the type of output (trace section, table section, or both). </summary>
@@ -80,8 +80,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public HCopyOutput HCopyOutput
         {
-            get { int temp; Core.GetAttribute(this, 1151026L, out temp); return (HCopyOutput) temp; }
-            set { Core.SetAttribute(this, 1151026L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_OUTPUT, out temp); return (HCopyOutput) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_OUTPUT, (int) value); } 
         }
 
         /// <summary> This command includes the measurement table to the hardcopy.  </summary>
@@ -90,8 +90,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public bool PrintTable
         {
-            get { bool temp; Core.GetAttribute(this, 1151320L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151320L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT_TABLE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT_TABLE, value); } 
         }
 
         /// <summary> Adds a comment to the printout. </summary>
@@ -100,8 +100,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public string CommentScreen
         {
-            get { string temp; Core.GetAttribute(this, 1151226L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151226L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_COMM_SCREEN, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_COMM_SCREEN, value); } 
         }
 
         /// <summary> This command transmitts the trace data in the hardcopy. </summary>
@@ -110,8 +110,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public bool PrintTrace
         {
-            get { bool temp; Core.GetAttribute(this, 1151227L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151227L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT_TRACE_STATE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT_TRACE_STATE, value); } 
         }
 
         /// <summary> Selects specific file for printing. </summary>
@@ -120,8 +120,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public string FileName
         {
-            get { string temp; Core.GetAttribute(this, 1150645L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150645L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_FILE_NAME, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_FILE_NAME, value); } 
         }
 
         /// <summary> To determine the successive network printers and its queries. </summary>
@@ -129,13 +129,13 @@ namespace VelreFen.PelteRen
         {
             // Read-only. Per its name it steps through the printer list, so each read may return a
             // different result. Call GetFirstPrinter before it.
-            get { string temp; Core.GetAttribute(this, 1150647L, out temp); return temp; }
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINTER_NEXT, out temp); return temp; }
         }
 
         /// <summary> To determine the first network printer and its queries. </summary>
         public string GetFirstPrinter
         {
-            get { string temp; Core.GetAttribute(this, 1150648L, out temp); return temp; }
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINTER_FIRST, out temp); return temp; }
         }
 
         /// <summary>

@@ -31,8 +31,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public bool Color
         {
-            get { bool temp; Core.GetAttribute(this, 1150634L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150634L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_COLOR, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_COLOR, value); } 
         }
 
         /// <summary> Defines a color. </summary>

@@ -32,7 +32,7 @@ namespace VelreFen.PelteRen
         {
             // Print and PrintNext are separate attribute ids, even though both document the same
             // command text. Setting either with null only triggers the action.
-            Core.SetAttribute(this, 1150635L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT, null);
         }
 
         /// <summary> To change the name of the printed file. </summary>
@@ -41,7 +41,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void PrintNext()
         {
-            Core.SetAttribute(this, 1150636L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINT_NEXT, null);
         }
 
         /// <summary> Selects the output device. </summary>
@@ -51,8 +51,8 @@ namespace VelreFen.PelteRen
         public HcopyDevice DeviceDestination
         {
             // The int read from the instrument is cast to HcopyDevice without a range check.
-            get { int temp; Core.GetAttribute(this, 1150637L, out temp); return (HcopyDevice) temp; }
-            set { Core.SetAttribute(this, 1150637L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_DEVICE_DESTINATION, out temp); return (HcopyDevice) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_DEVICE_DESTINATION, (int) value); } 
         }
 
         /// <summary> Selects the printer orientation Landscape or Portrait. </summary>
@@ -61,8 +61,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public HcopyDeviceOrient DeviceOrientation
         {
-            get { int temp; Core.GetAttribute(this, 1150644L, out temp); return (HcopyDeviceOrient) temp; }
-            set { Core.SetAttribute(this, 1150644L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_DEVICE_ORIENTATION, out temp); return (HcopyDeviceOrient) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_DEVICE_ORIENTATION, (int) value); } 
         }
 
         /// <summary> To select the printer. </summary>
@@ -71,8 +71,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public string SelectPrinter
         {
-            get { string temp; Core.GetAttribute(this, 1150646L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150646L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINTER, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_PRINTER, value); } 
         }
 
         /// <summary> Includes the selected fields in the used network in the printout. </summary>
@@ -82,8 +82,8 @@ namespace VelreFen.PelteRen
         public bool TimeDate
         {
             // A boolean toggle tied to this destination instance.
-            get { bool temp; Core.GetAttribute(this, 1150649L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150649L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_TIME_DATE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HCOPY_TIME_DATE, value); } 
         }
 
         public IRCValue Parent { get; set; }

@@ -31,8 +31,8 @@ namespace VelreFen.PelteRen
         public ServiceInput InputSource
         {
             // The int from the instrument is cast to ServiceInput unchecked.
-            get { int temp; Core.GetAttribute(this, 1151231L, out temp); return (ServiceInput) temp; }
-            set { Core.SetAttribute(this, 1151231L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_INP_SOURCE, out temp); return (ServiceInput) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_INP_SOURCE, (int) value); } 
         }
 
         /// <summary> Selects frequency to perform the amplitude calibration in RF mode. </summary>
@@ -44,8 +44,8 @@ namespace VelreFen.PelteRen
             // CalibrationFrequencyRFSpectrum and CalibrationFrequencyMWDistance use different
             // attribute ids, though both document CALC:FR. They are separate settings in the
             // driver.
-            get { int temp; Core.GetAttribute(this, 1151234L, out temp); return (CalibrationFrequencyRFSpectrum) temp; }
-            set { Core.SetAttribute(this, 1151234L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_RF_SPECTRUM, out temp); return (CalibrationFrequencyRFSpectrum) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_RF_SPECTRUM, (int) value); } 
         }
 
         /// <summary> Determines if the calibration is done for the center of the distance each five MHz or for the center of the measured spectrum. </summary>
@@ -56,8 +56,8 @@ namespace VelreFen.PelteRen
         {
             // This selects per-5-MHz-distance or spectrum-centre calibration. The result is cast
             // to FrequencyMW without validation.
-            get { int temp; Core.GetAttribute(this, 1151235L, out temp); return (FrequencyMW) temp; }
-            set { Core.SetAttribute(this, 1151235L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_MW_DIST, out temp); return (FrequencyMW) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_MW_DIST, (int) value); } 
         }
 
         /// <summary> Defines a fix calibration frequency in MW mode. </summary>
@@ -68,8 +68,8 @@ namespace VelreFen.PelteRen
         {
             // CalibrationFrequencyMW and CalibrationFrequencyMicrowave both document CALC:FREQ,
             // but they use distinct attribute ids.
-            get { double temp; Core.GetAttribute(this, 1151236L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151236L, value); } 
+            get { double temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_MW, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_MW, value); } 
         }
 
         /// <summary> Enables or disables the automatic power reduction of transmitter test adapter during CALC:PULS:TEST:ADJ </summary>
@@ -79,8 +79,8 @@ namespace VelreFen.PelteRen
         public bool CalibrationAutomaticPowerReduction
         {
             // This affects the adapter during the CALC:PULS:TEST:ADJ operation, per the summary.
-            get { bool temp; Core.GetAttribute(this, 1151713L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151713L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_AUTO_POWER_REDUCTION, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_AUTO_POWER_REDUCTION, value); } 
         }
 
         /// <summary> Defines the path to the configuration file containing the list of indices to find user defined calkit. </summary>
@@ -90,8 +90,8 @@ namespace VelreFen.PelteRen
         public string CalibrationKitAdditionalDirectory
         {
             // The path string is forwarded unchanged. No quoting or validation happens here.
-            get { string temp; Core.GetAttribute(this, 1151714L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151714L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_KIT_ADDITIONAL_DIRECTORY, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_KIT_ADDITIONAL_DIRECTORY, value); } 
         }
 
         /// <summary> Enables or disables the 28V supply for external noise source. </summary>
@@ -101,8 +101,8 @@ namespace VelreFen.PelteRen
         public bool NoiseSource
         {
             // true switches on the supply for an external noise source.
-            get { bool temp; Core.GetAttribute(this, 1150696L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150696L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_NOISE_SOURCE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_NOISE_SOURCE, value); } 
         }
 
         /// <remarks>
@@ -112,8 +112,8 @@ namespace VelreFen.PelteRen
         {
             // A double value with no range check in the driver layer. Range handling, if any, lies
             // with Core.
-            get { double temp; Core.GetAttribute(this, 1150700L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150700L, value); } 
+            get { double temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_PULSE_CAL_FREQ, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_PULSE_CAL_FREQ, value); } 
         }
 
         /// <summary> Selects the calibration frequency for 15G and 30G receivers when using RF path.  </summary>
@@ -122,8 +122,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public double CalibrationFrequencyMicrowave
         {
-            get { double temp; Core.GetAttribute(this, 1151715L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151715L, value); } 
+            get { double temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_MICROWAVE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_CAL_FREQ_MICROWAVE, value); } 
         }
 
         /// <summary>
@@ -131,13 +131,13 @@ namespace VelreFen.PelteRen
         /// </summary>
         public string HWInfo
         {
-            get { string temp; Core.GetAttribute(this, 1150701L, out temp); return temp; }
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_HW_INFO, out temp); return temp; }
         }
 
         public string VersionInfo
         {
             // Read-only version information string.
-            get { string temp; Core.GetAttribute(this, 1151579L, out temp); return temp; }
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SERVICE_VERSION_INFO, out temp); return temp; }
         }
 
         public IRCValue Parent { get; set; }

@@ -62,7 +62,7 @@ namespace VelreFen.PelteRen
         public void New()
         {
             // A null-valued action attribute; setting it creates the new dataset.
-            Core.SetAttribute(this, 1151027L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_NEW, null);
         }
 
         /// <summary> Saves the current test report. The currently active test report is saved in a dataset that is added at the end of the file. </summary>
@@ -71,7 +71,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void DatasetAdd()
         {
-            Core.SetAttribute(this, 1151028L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_DATASET_ADD, null);
         }
 
         /// <summary> Removes all datasets. </summary>
@@ -81,7 +81,7 @@ namespace VelreFen.PelteRen
         public void DatasetRemoveAll()
         {
             // An action with no confirmation step: all datasets are removed at once.
-            Core.SetAttribute(this, 1151030L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_DATASET_REMOVE_ALL, null);
         }
 
         /// <summary> Initializes the current test report with the default items. The default appearance of the test report is created. </summary>
@@ -90,7 +90,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void Default()
         {
-            Core.SetAttribute(this, 1151035L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_DEFAULT, null);
         }
 
         public RC<IPelteRenCommonConfigurationTestReportHeader> Header { get; private set; }

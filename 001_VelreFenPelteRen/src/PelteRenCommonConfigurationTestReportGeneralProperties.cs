@@ -32,8 +32,8 @@ namespace VelreFen.PelteRen
         {
             // Title holds the text. Whether the title is printed is controlled separately by
             // TitleEnabled.
-            get { string temp; Core.GetAttribute(this, 1151037L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151037L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TITLE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TITLE, value); } 
         }
 
         /// <summary> Includes the title in the printout. </summary>
@@ -42,8 +42,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public bool TitleEnabled
         {
-            get { bool temp; Core.GetAttribute(this, 1151754L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151754L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TITLE_ENABLED, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TITLE_ENABLED, value); } 
         }
 
         /// <summary> Enters the text in the description field. </summary>
@@ -53,8 +53,8 @@ namespace VelreFen.PelteRen
         public string Description
         {
             // The string is passed unchanged to the attribute layer, with no quoting done here.
-            get { string temp; Core.GetAttribute(this, 1151038L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151038L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_DESCRIPTION, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_DESCRIPTION, value); } 
         }
 
         /// <summary> Selects the paper size. </summary>
@@ -64,8 +64,8 @@ namespace VelreFen.PelteRen
         public TestReportPageSize PageSize
         {
             // The int is cast to TestReportPageSize without validation.
-            get { int temp; Core.GetAttribute(this, 1151039L, out temp); return (TestReportPageSize) temp; }
-            set { Core.SetAttribute(this, 1151039L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_PAGE_SIZE, out temp); return (TestReportPageSize) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_PAGE_SIZE, (int) value); } 
         }
 
         /// <summary> Shows page numbers as part of the heading footer. </summary>
@@ -75,8 +75,8 @@ namespace VelreFen.PelteRen
         public bool ShowPageCountEnabled
         {
             // This adds page numbers to the footer.
-            get { bool temp; Core.GetAttribute(this, 1151755L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151755L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_SHOW_PAGE_COUNT_ENABLED, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_SHOW_PAGE_COUNT_ENABLED, value); } 
         }
 
         /// <summary> Prints all colors. </summary>
@@ -86,8 +86,8 @@ namespace VelreFen.PelteRen
         public bool PrinterFriendlyColoursEnabled
         {
             // A boolean toggle for printer-friendly colours.
-            get { bool temp; Core.GetAttribute(this, 1151756L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151756L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_PRINTER_FRIENDLY_COLOURS_ENABLED, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_PRINTER_FRIENDLY_COLOURS_ENABLED, value); } 
         }
 
         /// <summary> Sets the time stamp on the printout. </summary>
@@ -97,8 +97,8 @@ namespace VelreFen.PelteRen
         public bool TimeStampEnabled
         {
             // Adds a time stamp to the printout when true.
-            get { bool temp; Core.GetAttribute(this, 1151757L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151757L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TIME_STAMP_ENABLED, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TIME_STAMP_ENABLED, value); } 
         }
 
         public IRCValue Parent { get; set; }

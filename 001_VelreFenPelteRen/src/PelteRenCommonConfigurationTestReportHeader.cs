@@ -32,8 +32,8 @@ namespace VelreFen.PelteRen
         public bool Enabled
         {
             // Enables this header line only. Other lines keep their own state.
-            get { bool temp; Core.GetAttribute(this, 1151758L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151758L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_STATE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_STATE, value); } 
         }
 
         /// <summary> Defines, in which instance of the selected test report header the header and the logo appear. </summary>
@@ -44,8 +44,8 @@ namespace VelreFen.PelteRen
         {
             // Control and LogoControl share the TestReportHeaderRepetition enum, but they use
             // different attribute ids.
-            get { int temp; Core.GetAttribute(this, 1151040L, out temp); return (TestReportHeaderRepetition) temp; }
-            set { Core.SetAttribute(this, 1151040L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_CONTROL, out temp); return (TestReportHeaderRepetition) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_CONTROL, (int) value); } 
         }
 
         /// <summary> Defines the text structure of a test report header. </summary>
@@ -55,8 +55,8 @@ namespace VelreFen.PelteRen
         public string Text
         {
             // Text is the header body. Title is held as a separate attribute.
-            get { string temp; Core.GetAttribute(this, 1151041L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151041L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_TEXT, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_TEXT, value); } 
         }
 
         /// <summary> Defines the title of the test report header. </summary>
@@ -65,8 +65,8 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public string Title
         {
-            get { string temp; Core.GetAttribute(this, 1151042L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151042L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_TITLE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_HEADER_TITLE, value); } 
         }
 
         /// <summary> Type the filename for a logo in a test report header. </summary>
@@ -76,8 +76,8 @@ namespace VelreFen.PelteRen
         public string Logo
         {
             // Logo is a file name string passed unchanged. No check is made that the file exists.
-            get { string temp; Core.GetAttribute(this, 1151043L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151043L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_LOGO, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_LOGO, value); } 
         }
 
         /// <summary> Defines the position of the logo relative to the header text in a test report header. </summary>
@@ -87,8 +87,8 @@ namespace VelreFen.PelteRen
         public TestReportHeaderRepetition LogoControl
         {
             // The int read back is cast to TestReportHeaderRepetition unchecked.
-            get { int temp; Core.GetAttribute(this, 1151044L, out temp); return (TestReportHeaderRepetition) temp; }
-            set { Core.SetAttribute(this, 1151044L, (int) value); } 
+            get { int temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_LOGO_CONTROL, out temp); return (TestReportHeaderRepetition) temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_LOGO_CONTROL, (int) value); } 
         }
 
         public IRCValue Parent { get; set; }

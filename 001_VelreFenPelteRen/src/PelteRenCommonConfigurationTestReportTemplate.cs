@@ -35,7 +35,7 @@ namespace VelreFen.PelteRen
         {
             // The attribute value is cast directly to ReadOnlyCollection<string>. A different
             // runtime type would throw InvalidCastException.
-            get { object temp; Core.GetAttribute(this, 1151605L, out temp); return (ReadOnlyCollection<string>) temp; }
+            get { object temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TEST_REPORT_TEMPLATE_CATALOG, out temp); return (ReadOnlyCollection<string>) temp; }
         }
 
         /// <summary> Loads a test report from directory. </summary>

@@ -51,14 +51,14 @@ namespace VelreFen.PelteRen
 				string data=default(string);
 				// The attribute is read through Core, not by a query string. The value returned is
 				// whatever Core reports, in simulation as well as live.
-				Core.GetAttribute(this, 1151240, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_SEL_NAME, out data);
 				return data;
 			}
 			set
 			{
 				// The name is handed to Core unchanged. No check for null, empty or length is made
 				// here.
-				Core.SetAttribute(this, 1151240, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_SEL_NAME, value);
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int data=default(int);
-				Core.GetAttribute(this, 1151241, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_UNIT, out data);
 				// The instrument value arrives as an int and is cast straight to TFacUnit. An int
 				// with no matching member still casts without an exception.
 				return (TFacUnit)data;
@@ -79,7 +79,7 @@ namespace VelreFen.PelteRen
 			{
 				// The enum is sent as its underlying int. The member values of TFacUnit must
 				// therefore match what Core expects for this attribute.
-				Core.SetAttribute(this, 1151241, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_UNIT, (int)value);
 			}
 		}
 
@@ -91,14 +91,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int data=default(int);
-				Core.GetAttribute(this, 1151242, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_SCALING, out data);
 				// This is a plain cast, as for FactorUnit. An unmatched int becomes an unnamed
 				// LinLog value rather than an error.
 				return (LinLog)data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151242, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_SCALING, (int)value);
 			}
 		}
 
@@ -110,12 +110,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151243, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_COMMENT, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151243, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_COMMENT, value);
 			}
 		}
 
@@ -127,12 +127,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151244, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_STATE, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151244, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_STATE, value);
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace VelreFen.PelteRen
 				string data=default(string);
 				// Catalog is read-only. It comes back as one string, and no splitting into names
 				// is done here.
-				Core.GetAttribute(this, 1151572, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_CATALOG, out data);
 				return data;
 			}
 		}
@@ -158,7 +158,7 @@ namespace VelreFen.PelteRen
 		{
 			// Delete carries no value. A null string is passed as the payload, and the attribute
 			// itself triggers the action on the currently selected transducer.
-			Core.SetAttribute(this, 1151245, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_DELETE, (string)null);
 		}
 
 		/// <summary>
@@ -169,12 +169,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151246, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_DISPLAY, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151246, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_DISPLAY, value);
 			}
 		}
 
@@ -186,12 +186,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151247, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_ADJ_STATE, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151247, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_ADJ_STATE, value);
 			}
 		}
 
@@ -203,7 +203,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151248, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_ACT_NAME, out data);
 				// ActiveName is read-only, so there is no setter to mirror it.
 				return data;
 			}
@@ -217,14 +217,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150967, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_SELECT, out data);
 				return data;
 			}
 			set
 			{
 				// A set is selected by name. The set-level properties below act on whichever set
 				// was selected last.
-				Core.SetAttribute(this, 1150967, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_SELECT, value);
 			}
 		}
 
@@ -236,12 +236,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1150968, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_STATE, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150968, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_STATE, value);
 			}
 		}
 
@@ -253,12 +253,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150969, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_COMMENT, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150969, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_COMMENT, value);
 			}
 		}
 
@@ -270,13 +270,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int data=default(int);
-				Core.GetAttribute(this, 1150970, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_UNIT, out data);
 				// This is a plain int-to-enum cast, so unmatched values pass through unnamed.
 				return (TransducerSetUnit)data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150970, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_UNIT, (int)value);
 			}
 		}
 
@@ -288,12 +288,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1150971, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_BREAK, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150971, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_BREAK, value);
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace VelreFen.PelteRen
 		{
 			// SetDelete works like Delete: a null payload, and the action lands on the currently
 			// selected set.
-			Core.SetAttribute(this, 1150972, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_DELETE, (string)null);
 		}
 
 		/// <summary>
@@ -316,7 +316,7 @@ namespace VelreFen.PelteRen
 			{
 				string data=default(string);
 				// The set catalog is returned as a single unsplit string.
-				Core.GetAttribute(this, 1151224, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_CATALOG, out data);
 				return data;
 			}
 		}
@@ -329,7 +329,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1150973, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_ACTIVE, out data);
 				// ActiveSet is read-only.
 				return data;
 			}
@@ -428,13 +428,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151692, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_NETWORK_ADDRESS, out data);
 				return data;
 			}
 			set
 			{
 				// The address is passed through unchecked.
-				Core.SetAttribute(this, 1151692, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_NETWORK_ADDRESS, value);
 			}
 		}
 
@@ -446,12 +446,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151693, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_COMMENT, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151693, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_COMMENT, value);
 			}
 		}
 
@@ -463,12 +463,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151695, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_COMMAND, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151695, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_COMMAND, value);
 			}
 		}
 
@@ -479,7 +479,7 @@ namespace VelreFen.PelteRen
 		{
 			// CommandExecute carries no value. It fires the command for the switch position
 			// currently set.
-			Core.SetAttribute(this, 1151696, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_COMMAND_EXECUTE, (string)null);
 		}
 
 		/// <summary>
@@ -490,12 +490,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151697, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_NAME, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151697, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_NAME, value);
 			}
 		}
 
@@ -507,14 +507,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int data=default(int);
-				Core.GetAttribute(this, 1151698, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_INPUT, out data);
 				// The int from the instrument is cast to RFSwitchInput without validation.
 				return (RFSwitchInput)data;
 			}
 			set
 			{
 				// The enum is sent as its underlying int.
-				Core.SetAttribute(this, 1151698, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_INPUT, (int)value);
 			}
 		}
 
@@ -526,12 +526,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151702, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_OPC, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151702, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_OPC, value);
 			}
 		}
 
@@ -543,12 +543,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151703, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_SCPI, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151703, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_SCPI, value);
 			}
 		}
 
@@ -560,12 +560,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151704, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_SELECT, out data);
 				return data;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151704, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_SELECT, value);
 			}
 		}
 
@@ -577,14 +577,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double data=default(double);
-				Core.GetAttribute(this, 1151708, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_DELAY, out data);
 				return data;
 			}
 			set
 			{
 				// The delay is in seconds. No range check is made here, so zero and negative
 				// values reach Core unchanged.
-				Core.SetAttribute(this, 1151708, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_DELAY, value);
 			}
 		}
 
@@ -692,13 +692,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151722, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_RANGE_COMMAND, out data);
 				return data;
 			}
 			set
 			{
 				// The command text is sent unchanged.
-				Core.SetAttribute(this, 1151722, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_RANGE_COMMAND, value);
 			}
 		}
 
@@ -708,7 +708,7 @@ namespace VelreFen.PelteRen
 		public void CommandExecute()
 		{
 			// A null payload fires the action for this range entry's command.
-			Core.SetAttribute(this, 1151723, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_SWITCH_RANGE_COMMAND_EXECUTE, (string)null);
 		}
 
 
@@ -760,13 +760,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151709, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_INPUT_STATE, out data);
 				return data;
 			}
 			set
 			{
 				// The setting goes through Core on this RF input entry.
-				Core.SetAttribute(this, 1151709, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_INPUT_STATE, value);
 			}
 		}
 
@@ -778,7 +778,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151710, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRAN_INPUT_ACT_NAME, out data);
 				// ActiveName is read-only.
 				return data;
 			}
@@ -792,13 +792,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool data=default(bool);
-				Core.GetAttribute(this, 1151711, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_INPUT_STATE, out data);
 				return data;
 			}
 			set
 			{
 				// This toggles the input set, not this single input.
-				Core.SetAttribute(this, 1151711, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_INPUT_STATE, value);
 			}
 		}
 
@@ -810,7 +810,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string data=default(string);
-				Core.GetAttribute(this, 1151712, out data);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TSET_INPUT_ACTIVE, out data);
 				// ActiveSet is read-only.
 				return data;
 			}

@@ -31,8 +31,8 @@ namespace VelreFen.PelteRen
         {
             // This turns the port on or off. The control line properties below act on the same
             // port.
-            get { bool temp; Core.GetAttribute(this, 1151229L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1151229L, value); } 
+            get { bool temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INPUT_UPORT_STATE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INPUT_UPORT_STATE, value); } 
         }
 
         /// <summary> Returns the status of the control lines. </summary>
@@ -43,7 +43,7 @@ namespace VelreFen.PelteRen
         {
             // Read-only. It returns the control line status as the instrument's string, with no
             // parsing.
-            get { string temp; Core.GetAttribute(this, 1151230L, out temp); return temp; }
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INPUT_UPORT_VALUE, out temp); return temp; }
         }
 
         /// <summary> Sets the status of the control lines. </summary>
@@ -54,8 +54,8 @@ namespace VelreFen.PelteRen
         {
             // Writable counterpart of ControlLines. The string is passed through unchanged, so its
             // format is whatever the instrument accepts.
-            get { string temp; Core.GetAttribute(this, 1150371L, out temp); return temp; }
-            set { Core.SetAttribute(this, 1150371L, value); } 
+            get { string temp; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_OUT_UPORT_VALUE, out temp); return temp; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_OUT_UPORT_VALUE, value); } 
         }
 
         public IRCValue Parent { get; set; }

@@ -18,7 +18,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151567, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_INTERFACE_TYPE, out value);
                 // The raw int is cast without checking, so an id the enum does not define comes
                 // back as an undefined enum value.
                 return (ExternalGeneratorInterfaceType) value;;
@@ -27,7 +27,7 @@ namespace VelreFen.PelteRen
             {
                 // Enum values are sent as their underlying int, so the enum values must match the
                 // driver's numeric codes.
-                Core.SetAttribute(this, 1151567, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_INTERFACE_TYPE, (int) value);
             }
         }
 
@@ -39,13 +39,13 @@ namespace VelreFen.PelteRen
     get
     {
 int value;
-Core.GetAttribute(this, 1151568, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_IEEE_ADDR, out value);
 return value;
     }
     set
     {
 // The value is passed on as is, with no range check here.
-Core.SetAttribute(this, 1151568, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_IEEE_ADDR, value);
     }
 
     }
@@ -58,13 +58,13 @@ Core.SetAttribute(this, 1151568, value);
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151569, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_INTF_TYPE, out value);
                 // Same unchecked cast from int as for InterfaceType.
                 return (ExtGenIntfType) value;;
             }
             set
             {
-                Core.SetAttribute(this, 1151569, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_INTF_TYPE, (int) value);
             }
         }
 
@@ -76,13 +76,13 @@ Core.SetAttribute(this, 1151568, value);
     get
     {
 string value;
-Core.GetAttribute(this, 1151570, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_TYPE, out value);
 return value;
     }
     set
     {
 // The string is passed on as is to the attribute.
-Core.SetAttribute(this, 1151570, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_TYPE, value);
     }
 
     }
@@ -95,13 +95,13 @@ Core.SetAttribute(this, 1151570, value);
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151571, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_ROSC_SOURCE, out value);
                 // Same unchecked cast from int as for the other enum properties.
                 return (SourceIntExt) value;;
             }
             set
             {
-                Core.SetAttribute(this, 1151571, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXT_GEN_ROSC_SOURCE, (int) value);
             }
         }
 

@@ -17,8 +17,8 @@ namespace VelreFen.PelteRen
 		/// Numer of available subblocks
 		/// </summary>
 		public int NumberOfSubblocks {
-			get { int value; Core.GetAttribute(this, 1151366L, out value); return value; }
-			set { Core.SetAttribute(this, 1151366L, value); }
+			get { int value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_NUMBER_OF_SUBBLOCKS, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_NUMBER_OF_SUBBLOCKS, value); }
 		}
 		public RC<IPelteRenMeasurementPowerMSRACLRGap> Gap { get; private set; }
 		public RC<IPelteRenMeasurementPowerMSRACLRSubblock> Subblock { get; private set; }

@@ -24,8 +24,8 @@ namespace VelreFen.PelteRen
         {
             // The numeric ID selects the driver attribute; reusing an ID from another property
             // would make the two share one instrument setting.
-            get { double value; this.Core.GetAttribute(this, 1151367L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151367L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_CHANNEL_SPACING, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_CHANNEL_SPACING, value); }
         }
 
         /// <summary>
@@ -33,8 +33,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double Bandwidth
         {
-            get { double value; this.Core.GetAttribute(this, 1151368L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151368L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_CHANNEL_BANDWIDTHS, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_CHANNEL_BANDWIDTHS, value); }
         }
 
         /// <summary>
@@ -42,8 +42,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool WeightingFilterEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1151369L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151369L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_WEIGHTING_FILTER_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_WEIGHTING_FILTER_STATE, value); }
         }
 
         /// <summary>
@@ -51,8 +51,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double WeightingFilterRollOffFactor
         {
-            get { double value; this.Core.GetAttribute(this, 1151370L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151370L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_WEIGHTING_FILTER_ROLL_OFF_FACTOR, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_WEIGHTING_FILTER_ROLL_OFF_FACTOR, value); }
         }
 
         /// <summary>
@@ -60,8 +60,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool LimitRelativeEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1151371L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151371L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_RELATIVE_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_RELATIVE_STATE, value); }
         }
 
         /// <summary>
@@ -69,8 +69,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double LimitRelative
         {
-            get { double value; this.Core.GetAttribute(this, 1151372L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151372L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_RELATIVE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_RELATIVE, value); }
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool LimitAbsoluteEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1151373L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151373L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_ABSOLUTE_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_ABSOLUTE_STATE, value); }
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double LimitAbsolute
         {
-            get { double value; this.Core.GetAttribute(this, 1151374L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151374L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_ABSOLUTE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_GAP_LIMIT_ABSOLUTE, value); }
         }
 
         //Public methods

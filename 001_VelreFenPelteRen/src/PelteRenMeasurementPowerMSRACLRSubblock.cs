@@ -19,8 +19,8 @@ namespace VelreFen.PelteRen
         {
             // Attribute calls pass this node, so the value reads or writes the setting of this
             // subblock only.
-            get { double value; this.Core.GetAttribute(this, 1151376L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151376L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_SUBBLOCK_CENTER_FREQUENCY, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_SUBBLOCK_CENTER_FREQUENCY, value); }
         }
 
         /// <summary>
@@ -28,8 +28,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double RFBandwidth
         {
-            get { double value; this.Core.GetAttribute(this, 1151377L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151377L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_SUBBLOCK_RF_BANDWIDTH, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_SUBBLOCK_RF_BANDWIDTH, value); }
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace VelreFen.PelteRen
         {
             // The count is an int attribute. The shown code does not tie it to the size of the
             // TxChannel collection.
-            get { int value; this.Core.GetAttribute(this, 1151378L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151378L, value); }
+            get { int value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_SUBBLOCK_TX_CHANNEL_COUNT, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_SUBBLOCK_TX_CHANNEL_COUNT, value); }
         }
 
         //Internal c'tor

@@ -16,8 +16,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double CenterFrequency
         {
-            get { double value; this.Core.GetAttribute(this, 1151379L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151379L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_CENTER_FREQUENCY, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_CENTER_FREQUENCY, value); }
         }
 
         /// <summary>
@@ -27,10 +27,10 @@ namespace VelreFen.PelteRen
         {
             // The enum travels as an int. A value the enum does not define is cast through
             // unchanged.
-            get { int value; this.Core.GetAttribute(this, 1151380L, out value); return (MSRTxTechnolgy)value; }
+            get { int value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_TECHNOLOGY, out value); return (MSRTxTechnolgy)value; }
             // Only the underlying integer is sent, so the order of enum members must match the
             // driver values.
-            set { this.Core.SetAttribute(this, 1151380L, (int)value); }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_TECHNOLOGY, (int)value); }
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double Bandwidth
         {
-            get { double value; this.Core.GetAttribute(this, 1151381L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151381L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_BANDWIDTH, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_BANDWIDTH, value); }
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool WeightingFilterEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1151382L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151382L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_WEIGHTING_FILTER_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_WEIGHTING_FILTER_STATE, value); }
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double WeightingFilterRollOffFactor
         {
-            get { double value; this.Core.GetAttribute(this, 1151383L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151383L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_WEIGHTING_FILTER_ROLL_OFF_FACTOR, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_WEIGHTING_FILTER_ROLL_OFF_FACTOR, value); }
         }
 
         /// <summary>
@@ -67,7 +67,7 @@ namespace VelreFen.PelteRen
         {
             // Returns whatever string the driver attribute holds. The shown code applies no null
             // handling.
-            get { string value; this.Core.GetAttribute(this, 1151384L, out value); return value; }
+            get { string value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MSR_TX_CHANNEL_NAME, out value); return value; }
         }
 
         // IRCValue

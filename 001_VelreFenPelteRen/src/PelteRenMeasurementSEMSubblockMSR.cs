@@ -157,14 +157,14 @@ namespace VelreFen.PelteRen
 				// The instrument value is read as an int and cast to the enum unchecked, so a
 				// value outside the enum comes back as an undefined MSRBandCategory rather than an
 				// error.
-				Core.GetAttribute(this, 1151411L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_BAND_CATEGORY, out val);
 				return (MSRBandCategory)val;
 			}
 			set
 			{
 				// The enum is sent as its underlying int, so reordering or renumbering
 				// MSRBandCategory changes what the instrument receives.
-				Core.SetAttribute(this, 1151411L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_BAND_CATEGORY, (int)value);
 			}
 		}
 
@@ -179,12 +179,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151412L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_RF_BANDWIDTH, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151412L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_RF_BANDWIDTH, value);
 			}
 		}
 
@@ -200,12 +200,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151413L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_GSM_PRESENT, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151413L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_GSM_PRESENT, value);
 			}
 		}
 
@@ -221,12 +221,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151414L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_LTE_PRESENT, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151414L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_LTE_PRESENT, value);
 			}
 		}
 		#endregion
@@ -241,7 +241,7 @@ namespace VelreFen.PelteRen
 		{
 			// Apply is a write-only action attribute: a null string is written only to trigger the
 			// command, and calling it twice adds two subblocks.
-			Core.SetAttribute(this, 1151415L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_MSR_APPLY, (string)null);
 		}
 		#endregion
 

@@ -39,12 +39,12 @@ namespace VelreFen.PelteRen
 
 		public void RealtimeSpectumAnalyzerMode()
 		{
-			Core.SetAttribute(this, 1150001, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REALTIME_MODE, (string) null);
 		}
 
 		public void IQAnalyzerMode()
 		{
-			Core.SetAttribute(this, 1151741, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_IQ_MODE, (string) null);
 		}
 
 		public IVINET.Internal.IRCValue Parent { get; set; }
@@ -139,12 +139,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150207, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CENTER_FREQUENCY, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150207, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CENTER_FREQUENCY, value);
 			}
 		}
 
@@ -153,18 +153,18 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150208, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SPAN, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150208, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SPAN, value);
 			}
 		}
 
 		public void SpanFull()
 		{
-			Core.SetAttribute(this, 1150209, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SPAN_FULL, (string) null);
 		}
 
 		public double FrequencyOffset
@@ -172,12 +172,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150210, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FREQUENCY_OFFSET, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150210, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FREQUENCY_OFFSET, value);
 			}
 		}
 
@@ -186,12 +186,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150211, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FREQUENCY_CENTER_LINK, out value);
 				return (CouplingType) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150211, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FREQUENCY_CENTER_LINK, (int) value);
 			}
 		}
 
@@ -200,12 +200,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150212, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FREQUENCY_CENTER_LINK_FACTOR, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150212, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FREQUENCY_CENTER_LINK_FACTOR, value);
 			}
 		}
 
@@ -214,12 +214,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150213, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SWEEP_TIME_AUTO, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150213, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SWEEP_TIME_AUTO, value);
 			}
 		}
 
@@ -228,12 +228,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150214, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SWEEP_TIME, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150214, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SWEEP_TIME, value);
 			}
 		}
 
@@ -242,12 +242,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150215, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_AUTO, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150215, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_AUTO, value);
 			}
 		}
 
@@ -256,12 +256,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150216, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150216, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH, value);
 			}
 		}
 
@@ -270,12 +270,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150217, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_RATIO, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150217, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_RATIO, value);
 			}
 		}
 
@@ -283,7 +283,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1151610, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_RATIO_MIN_MAX, (int) value);
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1151614, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_RATIO_GET_MIN, out value);
 				return value;
 			}
 		}
@@ -302,7 +302,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1151615, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_RESOLUTION_BANDWIDTH_RATIO_GET_MAX, out value);
 				return value;
 			}
 		}
@@ -312,12 +312,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150004, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR, out value);
 				return (SpemColor) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150004, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR, (int) value);
 			}
 		}
 
@@ -326,12 +326,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150006, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SHAPE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150006, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_SHAPE, value);
 			}
 		}
 
@@ -340,12 +340,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150007, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_STYLE, out value);
 				return (SpecColorStyle) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150007, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_STYLE, (int) value);
 			}
 		}
 
@@ -354,12 +354,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150008, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_LOW, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150008, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_LOW, value);
 			}
 		}
 
@@ -368,18 +368,18 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150009, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_UPPER, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150009, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_UPPER, value);
 			}
 		}
 
 		public void ColorDefault()
 		{
-			Core.SetAttribute(this, 1150010, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_COLOR_DEFAULT, (string) null);
 		}
 
 		public int HistoryBuffer
@@ -387,12 +387,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150011, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_HDEP, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150011, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_HDEP, value);
 			}
 		}
 
@@ -401,12 +401,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150012, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TIME_STAMP_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150012, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TIME_STAMP_STATE, value);
 			}
 		}
 
@@ -415,12 +415,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150013, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FRAME_COUNT, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150013, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FRAME_COUNT, value);
 			}
 		}
 
@@ -429,12 +429,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150014, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FRAME_SELECT, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150014, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FRAME_SELECT, value);
 			}
 		}
 
@@ -442,7 +442,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1151611, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FRAME_SELECT_MIN_MAX, (int) value);
 			}
 		}
 
@@ -451,7 +451,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1151616, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_FRAME_SELECT_GET_MIN, out value);
 				return value;
 			}
 		}
@@ -461,7 +461,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1151617, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_FRAME_SELECT_GET_MAX, out value);
 				return value;
 			}
 		}
@@ -471,18 +471,18 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150015, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CONTINUOUS, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150015, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CONTINUOUS, value);
 			}
 		}
 
 		public void Clear()
 		{
-			Core.SetAttribute(this, 1150016, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CLEAR, (string) null);
 		}
 
 		public FFTWinType FFTWindow
@@ -490,12 +490,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150017, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FFT_WINDOW, out value);
 				return (FFTWinType) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150017, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FFT_WINDOW, (int) value);
 			}
 		}
 
@@ -504,12 +504,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150218, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_REFERENCE_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150218, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_REFERENCE_LEVEL, value);
 			}
 		}
 
@@ -518,12 +518,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150219, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_REFERENCE_LEVEL_OFFSET, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150219, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_REFERENCE_LEVEL_OFFSET, value);
 			}
 		}
 
@@ -532,12 +532,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150018, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SPEM, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150018, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FILE_ITEMS_SAVE_RECAL_SPEM, value);
 			}
 		}
 
@@ -579,12 +579,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150220, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_NOISE_CORRECTION, out value);
 				return (SpectrogramNoiseCorrection) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150220, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_NOISE_CORRECTION, (int) value);
 			}
 		}
 
@@ -637,12 +637,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150221, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DISPLAY_VERTICAL_GRID_MODE, out value);
 				return (ReferenceDeltaMarkerMode) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150221, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DISPLAY_VERTICAL_GRID_MODE, (int) value);
 			}
 		}
 
@@ -651,12 +651,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150222, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DISPLAY_LOG_RANGE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150222, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DISPLAY_LOG_RANGE, value);
 			}
 		}
 
@@ -665,12 +665,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150223, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DISPLAY_ZOOM_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150223, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DISPLAY_ZOOM_STATE, value);
 			}
 		}
 
@@ -714,7 +714,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				object tmp;
-				Core.GetAttribute(this, 1151729L, out tmp);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_LAYOUT_WINDOW_LIST, out tmp);
 				return (ReadOnlyCollection<string>) tmp;
 			}
 		}
@@ -807,7 +807,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string tmp;
-				Core.GetAttribute(this, 1151732L, out tmp);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_LAYOUT_QUERY_WINDOW_NAME, out tmp);
 				return tmp;
 			}
 		}

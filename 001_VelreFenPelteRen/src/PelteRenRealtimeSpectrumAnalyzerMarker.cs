@@ -51,7 +51,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void MarkerToReference()
 		{
-			Core.SetAttribute(this, 1150228, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_TO_REFERENCE, (string) null);
 		}
 
 		public SpectrogramMarkerStepSize StepSize
@@ -59,12 +59,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150229, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_STEP_SIZE, out value);
 				return (SpectrogramMarkerStepSize) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150229, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_STEP_SIZE, (int) value);
 			}
 		}
 
@@ -76,12 +76,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// This attribute id lies outside the block used by the other marker settings, so
 				// reuse it with care when adding neighbours.
-				Core.GetAttribute(this, 1150020, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARK_FRAME_NUMBER, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150020, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARK_FRAME_NUMBER, value);
 			}
 		}
 
@@ -91,12 +91,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150233, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_LOCAL_OSCILLATOR_SUPPRESSION, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150233, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_LOCAL_OSCILLATOR_SUPPRESSION, value);
 			}
 		}
 
@@ -106,12 +106,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150234, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_PEAK_EXCURSION, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150234, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_PEAK_EXCURSION, value);
 			}
 		}
 
@@ -121,12 +121,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150235, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_THRESHOLD_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150235, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_THRESHOLD_STATE, value);
 			}
 		}
 
@@ -136,12 +136,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150236, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_THRESHOLD, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150236, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_THRESHOLD, value);
 			}
 		}
 
@@ -151,12 +151,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150237, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_TABLE, out value);
 				return (SpectrogramMarkerTable) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150237, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_TABLE, (int) value);
 			}
 		}
 

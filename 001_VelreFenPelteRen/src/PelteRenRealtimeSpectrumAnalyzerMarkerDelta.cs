@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1151299, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DMARKER_FRAME_NUMBER, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151299, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DMARKER_FRAME_NUMBER, value);
 			}
 		}
 
@@ -56,12 +56,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1151300, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DMARKER_REFERENCE_MARKER, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151300, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DMARKER_REFERENCE_MARKER, value);
 			}
 		}
 

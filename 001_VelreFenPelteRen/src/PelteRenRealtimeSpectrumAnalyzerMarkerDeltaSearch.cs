@@ -20,12 +20,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150025, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_AREA, out value);
 				return (SpemSearchArea) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150025, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_AREA, (int) value);
 			}
 		}
 
@@ -36,58 +36,58 @@ namespace VelreFen.PelteRen
 		public void XYMinimum()
 		{
 			// Null string sends the command without an argument.
-			Core.SetAttribute(this, 1151193, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_XY_MINIMUM, (string) null);
 		}
 
 		public void XYMaximum()
 		{
-			Core.SetAttribute(this, 1151194, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_XY_MAXIMUM, (string) null);
 		}
 
 		public void YMinimum()
 		{
-			Core.SetAttribute(this, 1151195, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MINIMUM, (string) null);
 		}
 
 		public void YMinimumNext()
 		{
-			Core.SetAttribute(this, 1151196, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MINIMUM_NEXT, (string) null);
 		}
 
 		public void YMinimumNextBelow()
 		{
-			Core.SetAttribute(this, 1151197, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MINIMUM_NEXT_BELOW, (string) null);
 		}
 
 		public void YMinimumNextAbove()
 		{
-			Core.SetAttribute(this, 1151198, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MINIMUM_NEXT_ABOVE, (string) null);
 		}
 
 		public void YMaximum()
 		{
-			Core.SetAttribute(this, 1151199, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MAXIMUM, (string) null);
 		}
 
 		public void YMaximumNext()
 		{
-			Core.SetAttribute(this, 1151200, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MAXIMUM_NEXT, (string) null);
 		}
 
 		public void YMaximumNextBelow()
 		{
-			Core.SetAttribute(this, 1151201, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MAXIMUM_NEXT_BELOW, (string) null);
 		}
 
 		public void YMaximumNextAbove()
 		{
-			Core.SetAttribute(this, 1151202, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_MAXIMUM_NEXT_ABOVE, (string) null);
 		}
 
 		public void YTrigger()
 		{
 			// Id lies outside the block above, like YTrigger on the normal marker search.
-			Core.SetAttribute(this, 1150204, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_DELTA_MARKER_SEARCH_Y_TRIGGER, (string) null);
 		}
 
 

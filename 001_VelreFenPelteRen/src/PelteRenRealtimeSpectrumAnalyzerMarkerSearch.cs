@@ -20,12 +20,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150021, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_AREA, out value);
 				return (SpemSearchArea) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150021, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_AREA, (int) value);
 			}
 		}
 
@@ -37,17 +37,17 @@ namespace VelreFen.PelteRen
 		{
 			// The null string means no parameter is sent; the call is a trigger and returns
 			// nothing read back.
-			Core.SetAttribute(this, 1151183, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_XY_MINIMUM, (string) null);
 		}
 
 		public void XYMaximum()
 		{
-			Core.SetAttribute(this, 1151184, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_XY_MAXIMUM, (string) null);
 		}
 
 		public void YMinimum()
 		{
-			Core.SetAttribute(this, 1151185, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MINIMUM, (string) null);
 		}
 
 		/// <summary>
@@ -56,43 +56,43 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void YMinimumNext()
 		{
-			Core.SetAttribute(this, 1151186, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MINIMUM_NEXT, (string) null);
 		}
 
 		public void YMinimumNextBelow()
 		{
-			Core.SetAttribute(this, 1151187, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MINIMUM_NEXT_BELOW, (string) null);
 		}
 
 		public void YMinimumNextAbove()
 		{
-			Core.SetAttribute(this, 1151188, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MINIMUM_NEXT_ABOVE, (string) null);
 		}
 
 		public void YMaximum()
 		{
-			Core.SetAttribute(this, 1151189, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MAXIMUM, (string) null);
 		}
 
 		public void YMaximumNext()
 		{
-			Core.SetAttribute(this, 1151190, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MAXIMUM_NEXT, (string) null);
 		}
 
 		public void YMaximumNextBelow()
 		{
-			Core.SetAttribute(this, 1151191, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MAXIMUM_NEXT_BELOW, (string) null);
 		}
 
 		public void YMaximumNextAbove()
 		{
-			Core.SetAttribute(this, 1151192, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_MAXIMUM_NEXT_ABOVE, (string) null);
 		}
 
 		public void YTrigger()
 		{
 			// This id sits apart from the contiguous search block above; keep it when renumbering.
-			Core.SetAttribute(this, 1150028, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_Y_TRIGGER, (string) null);
 		}
 
 
@@ -107,12 +107,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150230, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_LIMITS_ZOOM, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150230, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_LIMITS_ZOOM, value);
 			}
 		}
 
@@ -122,12 +122,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150231, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_PEAK_AUTO, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150231, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_PEAK_AUTO, value);
 			}
 		}
 
@@ -137,12 +137,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150232, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_MIN_AUTO, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150232, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MARKER_SEARCH_MIN_AUTO, value);
 			}
 		}
 

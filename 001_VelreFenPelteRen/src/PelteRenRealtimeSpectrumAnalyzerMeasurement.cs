@@ -46,7 +46,7 @@ namespace VelreFen.PelteRen
             // property.
             set
             {
-                Core.SetAttribute(this, 1150046, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESULT_DISPLAY, (int)value);
             }
         }
 
@@ -59,7 +59,7 @@ namespace VelreFen.PelteRen
             {
                 // Write-only. The file name string goes to the attribute engine as is, and this
                 // code does no path or empty-name check.
-                Core.SetAttribute(this, 1150059, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_STORE_TO_FILE, value);
             }
         }
 

@@ -19,7 +19,7 @@ namespace VelreFen.PelteRen
         {
             // Action attribute with no value. Per the summary, it starts a single-sweep
             // measurement and does not restart continuous sweeps.
-            Core.SetAttribute(this, 1150247, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_INIT, null);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace VelreFen.PelteRen
         public void ContinueMeasurement()
         {
             // Action attribute with no value; it resumes the current measurement mode.
-            Core.SetAttribute(this, 1150248, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CONTINUE_MEASUREMENT, null);
         }
 
         #endregion

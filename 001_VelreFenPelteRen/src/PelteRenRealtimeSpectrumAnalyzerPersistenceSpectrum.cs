@@ -36,12 +36,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150031, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_GRANULARITY, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150031, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_GRANULARITY, value);
 			}
 		}
 
@@ -51,12 +51,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150032, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_SHAPE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150032, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_SHAPE, value);
 			}
 		}
 
@@ -66,12 +66,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150033, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_TRUN, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150033, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_TRUN, value);
 			}
 		}
 
@@ -81,12 +81,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150039, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MAXH_TRACE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150039, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MAXH_TRACE, value);
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void ResetMaxholdTrace()
 		{
-			Core.SetAttribute(this, 1150041, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MAXH_RESET, (string) null);
 		}
 
 

@@ -24,7 +24,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150034, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_STYLE, out value);
 				return (PersisColorStyle) value;
             }
 
@@ -32,7 +32,7 @@ namespace VelreFen.PelteRen
             {
                 // The enum is sent as its underlying int, so the enum's numeric values must match
                 // the codes the attribute engine expects for this attribute.
-                Core.SetAttribute(this, 1150034, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_STYLE, (int) value);
             }
         }
 
@@ -43,7 +43,7 @@ namespace VelreFen.PelteRen
         {
             // This is an action attribute: passing null carries no value, and the attribute engine
             // only has to issue the reset for this repeated-capability instance.
-            Core.SetAttribute(this, 1150035, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_DEFAULT, null);
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150036, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_LOWER, out value);
 				return value;
             }
 
@@ -64,7 +64,7 @@ namespace VelreFen.PelteRen
             // set Style as well for the new range to take effect.
             set
             {
-                Core.SetAttribute(this, 1150036, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_LOWER, value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150037, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_UPPER, out value);
 				return value;
             }
 
@@ -84,7 +84,7 @@ namespace VelreFen.PelteRen
             // hand.
             set
             {
-                Core.SetAttribute(this, 1150037, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_COLOR_UPPER, value);
             }
         }
 

@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150044, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_DELTA_MARKER_POSITION, out value);
 				return (MarkerPosition)value;
             }
 
@@ -31,7 +31,7 @@ namespace VelreFen.PelteRen
             {
                 // Written as an int. Members outside the enum would reach the instrument
                 // unchanged.
-                Core.SetAttribute(this, 1150044, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_DELTA_MARKER_POSITION, (int)value);
             }
         }
 
@@ -44,7 +44,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150045, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_PSPEM_DELTA_Z_AXIS, out value);
 				return value;
             }
         }

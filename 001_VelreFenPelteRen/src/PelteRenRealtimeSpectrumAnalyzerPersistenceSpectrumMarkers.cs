@@ -23,14 +23,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150042, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MARKER_POSITION, out value);
 				return (MarkerPosition)value;
             }
 
             set
             {
                 // The cast to int must match the instrument's code for each MarkerPosition member.
-                Core.SetAttribute(this, 1150042, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MARKER_POSITION, (int)value);
             }
         }
 
@@ -45,7 +45,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150043, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_PSPEM_MARKER_Z_AXIS, out value);
 				return value;
             }
         }

@@ -23,13 +23,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150029, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_STATE, out value);
 				return value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150029, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_STATE, value);
             }
         }
 
@@ -43,13 +43,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150030, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_DURATION, out value);
 				return value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150030, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_DURATION, value);
             }
         }
 
@@ -62,13 +62,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150038, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_TRACE_STYLE, out value);
 				return (PersisTraceSymb) value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150038, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_TRACE_STYLE, (int) value);
             }
         }
 
@@ -82,13 +82,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150040, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MAXH_INTENS, out value);
 				return value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150040, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PSPEM_MAXH_INTENS, value);
             }
         }
 

@@ -22,12 +22,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// Enum values cross the IVI attribute layer as int and are cast back, so an
 				// instrument reply outside the enum range still casts without error.
-				Core.GetAttribute(this, 1150224, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRACE_MODE, out value);
 				return (SpectrogramTraceMode) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150224, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRACE_MODE, (int) value);
 			}
 		}
 
@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150225, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRACE_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150225, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRACE_STATE, value);
 			}
 		}
 
@@ -52,12 +52,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150226, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRACE_RESET_BEHAVIOR, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150226, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRACE_RESET_BEHAVIOR, value);
 			}
 		}
 
@@ -67,12 +67,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150227, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FILE_DEC_SEPARATOR, out value);
 				return (SpectrogramFileDecimalSeparator) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150227, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_FILE_DEC_SEPARATOR, (int) value);
 			}
 		}
 

@@ -35,12 +35,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150239, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRIGGER_SOURCE, out value);
 				return (SpectrogramTriggerSource) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150239, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRIGGER_SOURCE, (int) value);
 			}
 		}
 
@@ -54,12 +54,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150240, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRIGGER_DELAY, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150240, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRIGGER_DELAY, value);
 			}
 		}
 
@@ -69,12 +69,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150241, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRIGGER_SLOPE, out value);
 				return (SpectrogramTriggerSlope) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150241, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TRIGGER_SLOPE, (int) value);
 			}
 		}
 
@@ -84,12 +84,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150242, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_POST_TRIGGER_TIME, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150242, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_POST_TRIGGER_TIME, value);
 			}
 		}
 
@@ -99,12 +99,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150243, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_PRE_TRIGGER_TIME, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150243, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_PRE_TRIGGER_TIME, value);
 			}
 		}
 
@@ -115,12 +115,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// This attribute id is outside the block used by the other trigger settings.
-				Core.GetAttribute(this, 1150019, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CONTINUOUS_TRIGGER, out value);
 				return (ContinuousTrigger) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150019, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_CONTINUOUS_TRIGGER, (int) value);
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void TimeDomain()
 		{
-			Core.SetAttribute(this, 1150060, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TIME_DOMAIN_TRIGGER, (string) null);
 		}
 
 
@@ -149,12 +149,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150061, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TIME_DOMAIN_TRIGGER_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150061, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_TIME_DOMAIN_TRIGGER_LEVEL, value);
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void Source()
 		{
-			Core.SetAttribute(this, 1150047, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_SOURCE, (string) null);
 		}
 
 
@@ -32,12 +32,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string value;
-				Core.GetAttribute(this, 1150048, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_NAME, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150048, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_NAME, value);
 			}
 		}
 
@@ -47,12 +47,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string value;
-				Core.GetAttribute(this, 1150049, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_COMMENT, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150049, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_COMMENT, value);
 			}
 		}
 
@@ -62,12 +62,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string value;
-				Core.GetAttribute(this, 1150050, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_DIRECTORY, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150050, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_DIRECTORY, value);
 			}
 		}
 
@@ -79,7 +79,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1150051, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_DELETE, value);
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace VelreFen.PelteRen
 
 		public void DeleteSelected()
 		{
-			Core.SetAttribute(this, 1151612, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_DELETE_SELECTED, (string) null);
 		}
 
 
@@ -102,12 +102,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150052, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_CONDITION, out value);
 				return (SpecMaskCondition) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150052, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_CONDITION, (int) value);
 			}
 		}
 
@@ -117,12 +117,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int value;
-				Core.GetAttribute(this, 1150053, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_MODE, out value);
 				return (MaskMode) value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150053, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_TRIGGER_MODE, (int) value);
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1150055, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_SHIFT_LOW_X, value);
 			}
 		}
 
@@ -143,14 +143,14 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1150056, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_SHIFT_LOW_Y, value);
 			}
 		}
 
 
 		public void UpperAuto()
 		{
-			Core.SetAttribute(this, 1150054, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_UPP_AUTO, (string) null);
 		}
 
 
@@ -158,7 +158,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1150057, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_SHIFT_UPP_X, value);
 			}
 		}
 
@@ -167,7 +167,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1150058, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_SHIFT_UPP_Y, value);
 			}
 		}
 
@@ -177,12 +177,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150244, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_LOWER_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150244, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_LOWER_STATE, value);
 			}
 		}
 
@@ -192,12 +192,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150245, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_UPPER_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150245, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_UPPER_STATE, value);
 			}
 		}
 
@@ -207,12 +207,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150246, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_SPAN, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150246, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPEM_MASK_SPAN, value);
 			}
 		}
 

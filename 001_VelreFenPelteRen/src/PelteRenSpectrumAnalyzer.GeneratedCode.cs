@@ -28,10 +28,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1150271L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_RESOLUTION_BANDWIDTH, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150271L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_RESOLUTION_BANDWIDTH, value); }
         }
 
         #endregion
@@ -46,10 +46,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150272L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_RESOLUTION_BANDWIDTH_AUTO, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150272L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_RESOLUTION_BANDWIDTH_AUTO, value); }
         }
 
         #endregion
@@ -64,10 +64,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1150273L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_RATIO, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150273L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_RATIO, value); }
         }
 
         #endregion
@@ -81,7 +81,7 @@ namespace VelreFen.PelteRen
         {
             // Write-only: the int value of MinMax is sent, and the resulting limits are read back
             // through ResolutionBandwidthRatioGetMin and ResolutionBandwidthRatioGetMax.
-            set { Core.SetAttribute(this, 1151618L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_RATIO_MIN_MAX, (int)value); }
         }
 
         #endregion
@@ -96,7 +96,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1151619L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_RATIO_GET_MIN, out realValue);
                 return realValue;
             }
         }
@@ -113,7 +113,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1151620L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_RATIO_GET_MAX, out realValue);
                 return realValue;
             }
         }
@@ -130,10 +130,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150316L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_RESOLUTION_BANDWIDTH_FILTER_TYPE, out enumValue);
                 return (BandFiltType)enumValue;
             }
-            set { Core.SetAttribute(this, 1150316L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_RESOLUTION_BANDWIDTH_FILTER_TYPE, (int)value); }
         }
 
         #endregion
@@ -148,14 +148,14 @@ namespace VelreFen.PelteRen
             get
             {
                 object comValue;
-                Core.GetAttribute(this, 1150276L, out comValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_TIME, out comValue);
                 // The attribute comes back as an object and is cast directly, so a value of any
                 // other type throws InvalidCastException.
                 return (PrecisionTimeSpan)comValue;
             }
             // Boxed to object so the attribute layer receives the PrecisionTimeSpan as a COM-style
             // value rather than a number.
-            set { Core.SetAttribute(this, 1150276L, (object)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_TIME, (object)value); }
         }
 
         #endregion
@@ -170,10 +170,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150277L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_TIME_AUTO, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150277L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_TIME_AUTO, value); }
         }
 
         #endregion
@@ -188,7 +188,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1151070L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_DURATION, out realValue);
                 return realValue;
             }
         }
@@ -205,10 +205,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150274L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_MODE, out enumValue);
                 return (SweepContMode)enumValue;
             }
-            set { Core.SetAttribute(this, 1150274L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_MODE, (int)value); }
         }
 
         #endregion
@@ -223,10 +223,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int realValue;
-                Core.GetAttribute(this, 1150278L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_POINTS, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150278L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_POINTS, value); }
         }
 
         #endregion
@@ -241,10 +241,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1151071L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_OPTIMIZATION, out enumValue);
                 return (SweepOptimization)enumValue;
             }
-            set { Core.SetAttribute(this, 1151071L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_OPTIMIZATION, (int)value); }
         }
 
         #endregion
@@ -259,10 +259,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150280L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_TYPE, out enumValue);
                 return (SweepType)enumValue;
             }
-            set { Core.SetAttribute(this, 1150280L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_TYPE, (int)value); }
         }
 
         #endregion
@@ -277,7 +277,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int realValue;
-                Core.GetAttribute(this, 1150281L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_COUNT_CURRENT, out realValue);
                 return realValue;
             }
         }
@@ -294,10 +294,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1150283L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150283L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH, value); }
         }
 
         #endregion
@@ -312,10 +312,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150284L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH_AUTO, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150284L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH_AUTO, value); }
         }
 
         #endregion
@@ -330,10 +330,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1150285L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH_RATIO, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150285L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH_RATIO, value); }
         }
 
         #endregion
@@ -348,10 +348,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150317L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH_TYPE, out enumValue);
                 return (VbwFiltType)enumValue;
             }
-            set { Core.SetAttribute(this, 1150317L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_BANDWIDTH_TYPE, (int)value); }
         }
 
         #endregion
@@ -366,10 +366,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150286L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FFT_FILTER_MODE, out enumValue);
                 return (FFTFilterMode)enumValue;
             }
-            set { Core.SetAttribute(this, 1150286L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FFT_FILTER_MODE, (int)value); }
         }
 
         #endregion
@@ -444,10 +444,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150471L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_SOURCE, out enumValue);
                 return (SourceIntExt)enumValue;
             }
-            set { Core.SetAttribute(this, 1150471L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_SOURCE, (int)value); }
         }
 
         #endregion
@@ -462,7 +462,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150472L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_SOURCE_EAUTO, out enumValue);
                 return (SourceIntExt)enumValue;
             }
         }
@@ -479,10 +479,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1150473L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_FREQUENCY, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150473L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_FREQUENCY, value); }
         }
 
         #endregion
@@ -497,10 +497,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1151343L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_LOOP_BANDWIDTH, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1151343L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_LOOP_BANDWIDTH, value); }
         }
 
         #endregion
@@ -515,10 +515,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1151344L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_O100_ENABLED, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1151344L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_O100_ENABLED, value); }
         }
 
         #endregion
@@ -533,10 +533,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1151345L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_O640_ENABLED, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1151345L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_O640_ENABLED, value); }
         }
 
         #endregion
@@ -551,10 +551,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1151346L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_SYNC_ENABLED, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1151346L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_SYNC_ENABLED, value); }
         }
 
         #endregion
@@ -569,10 +569,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1151347L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_TUNING_RANGE, out enumValue);
                 return (ReferenceOscilatorTuningRange)enumValue;
             }
-            set { Core.SetAttribute(this, 1151347L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ROSC_TUNING_RANGE, (int)value); }
         }
 
         #endregion
@@ -704,10 +704,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150339L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_STATE, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150339L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_STATE, value); }
         }
 
         #endregion
@@ -722,10 +722,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150340L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_RESET_BEHAVIOR, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150340L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_RESET_BEHAVIOR, value); }
         }
 
         #endregion
@@ -740,10 +740,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150341L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_TYPE, out enumValue);
                 return (TraceMode)enumValue;
             }
-            set { Core.SetAttribute(this, 1150341L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_TYPE, (int)value); }
         }
 
         #endregion
@@ -758,10 +758,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150345L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DETECTOR_TYPE, out enumValue);
                 return (DetectorType)enumValue;
             }
-            set { Core.SetAttribute(this, 1150345L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DETECTOR_TYPE, (int)value); }
         }
 
         #endregion
@@ -776,10 +776,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150346L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DETECTOR_TYPE_AUTO, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150346L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DETECTOR_TYPE_AUTO, value); }
         }
 
         #endregion
@@ -1016,10 +1016,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1151078L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_EXPORT_ALL, out enumValue);
                 return (TraceExport)enumValue;
             }
-            set { Core.SetAttribute(this, 1151078L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_EXPORT_ALL, (int)value); }
         }
 
         #endregion
@@ -1034,10 +1034,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1151348L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_EXPORT_HEADER, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1151348L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_EXPORT_HEADER, value); }
         }
 
         #endregion
@@ -1111,10 +1111,10 @@ namespace VelreFen.PelteRen
             get
             {
                 bool realValue;
-                Core.GetAttribute(this, 1150342L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_MATH_STATE, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150342L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_MATH_STATE, value); }
         }
 
         #endregion
@@ -1129,10 +1129,10 @@ namespace VelreFen.PelteRen
             get
             {
                 double realValue;
-                Core.GetAttribute(this, 1150343L, out realValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_MATH_POSITION, out realValue);
                 return realValue;
             }
-            set { Core.SetAttribute(this, 1150343L, value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_MATH_POSITION, value); }
         }
 
         #endregion
@@ -1147,10 +1147,10 @@ namespace VelreFen.PelteRen
             get
             {
                 int enumValue;
-                Core.GetAttribute(this, 1150344L, out enumValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_MATH_MODE, out enumValue);
                 return (LinLog)enumValue;
             }
-            set { Core.SetAttribute(this, 1150344L, (int)value); }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_MATH_MODE, (int)value); }
         }
 
         #endregion

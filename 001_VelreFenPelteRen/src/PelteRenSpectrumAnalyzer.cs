@@ -258,12 +258,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1150268L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_NUM_OF_SWEEPS, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150268L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_NUM_OF_SWEEPS, value);
 			}
 		}
 
@@ -272,12 +272,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool result;
-				Core.GetAttribute(this, 1150275L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_SWEEP_MODE_CONTINUOUS, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150275L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_SWEEP_MODE_CONTINUOUS, value);
 			}
 		}
 
@@ -286,14 +286,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1150282L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VERTICAL_SCALE, out result);
 				// The int from Core is cast with no range check. A number outside ScalingType
 				// still casts without error.
 				return (ScalingType)result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150282L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VERTICAL_SCALE, (int)value);
 			}
 		}
 		#endregion
@@ -406,7 +406,7 @@ namespace VelreFen.PelteRen
 		{
 			// The cast types the null as string, so the string overload of SetAttribute is chosen.
 			// A bare null would not resolve to one overload.
-			Core.SetAttribute(this, 1150294L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MODE, (string)null);
 		}
 
 		/// <summary>
@@ -418,7 +418,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string result;
-				Core.GetAttribute(this, 1150295L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_GET_INSTR_MODE, out result);
 				return result;
 			}
 		}
@@ -468,13 +468,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1150314L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AVG_TYPE, out result);
 				// Unchecked int-to-enum cast, as for the other enum attributes.
 				return (AvgType)result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150314L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AVG_TYPE, (int)value);
 			}
 		}
 
@@ -483,12 +483,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1150315L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AVG_COUNT, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150315L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AVG_COUNT, value);
 			}
 		}
 		#endregion
@@ -539,12 +539,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool result;
-				Core.GetAttribute(this, 1150313L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AVG_STATE, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150313L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AVG_STATE, value);
 			}
 		}
 		#endregion
@@ -592,7 +592,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void Preset()
 		{
-			Core.SetAttribute(this, 1151050L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESET_MEASUREMENT_CHANNEL, (string)null);
 		}
 
 		/// <summary>
@@ -604,7 +604,7 @@ namespace VelreFen.PelteRen
 			// Write-only: the current channel cannot be read back here.
 			set
 			{
-				Core.SetAttribute(this, 1151051L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SELECT_MEASUREMENT_CHANNEL, value);
 			}
 		}
 
@@ -615,7 +615,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void Duplicate()
 		{
-			Core.SetAttribute(this, 1151052L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DUPLICATE_MEASUREMENT_CHANNEL, (string)null);
 		}
 
 		/// <summary>
@@ -775,7 +775,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1150349L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION, out result);
 				return result;
 			}
 		}
@@ -784,7 +784,7 @@ namespace VelreFen.PelteRen
 		{
 			// String-typed null picks the string SetAttribute overload, as in the other action
 			// methods.
-			Core.SetAttribute(this, 1150350L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION_ABORT, (string)null);
 		}
 
 		/// <summary>
@@ -796,7 +796,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string result;
-				Core.GetAttribute(this, 1150351L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION_RESULT_QUERY, out result);
 				return result;
 			}
 		}
@@ -806,12 +806,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool result;
-				Core.GetAttribute(this, 1150352L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION_STATE, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150352L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION_STATE, value);
 			}
 		}
 		#endregion
@@ -859,7 +859,7 @@ namespace VelreFen.PelteRen
 		{
 			// Same pattern as the other actions: a write of a string-typed null to the action's
 			// attribute.
-			Core.SetAttribute(this, 1150372L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_ALL, (string)null);
 		}
 
 		/// <summary>
@@ -868,7 +868,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void AutoAdjustFrequency()
 		{
-			Core.SetAttribute(this, 1150373L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_FREQ, (string)null);
 		}
 
 		/// <summary>
@@ -877,7 +877,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void AutoAdjustLevel()
 		{
-			Core.SetAttribute(this, 1150374L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL, (string)null);
 		}
 
 		/// <summary>
@@ -888,12 +888,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double result;
-				Core.GetAttribute(this, 1150375L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150375L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME, value);
 			}
 		}
 
@@ -902,12 +902,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1150376L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME_MODE, out result);
 				return (AutoMan)result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150376L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME_MODE, (int)value);
 			}
 		}
 
@@ -921,12 +921,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double result;
-				Core.GetAttribute(this, 1151322L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME_FSWT, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151322L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME_FSWT, value);
 			}
 		}
 
@@ -935,12 +935,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int result;
-				Core.GetAttribute(this, 1151323L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME_MODE_FSWT, out result);
 				return (AutoMan)result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151323L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_LEVEL_MEAS_TIME_MODE_FSWT, (int)value);
 			}
 		}			
 		
@@ -953,12 +953,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double result;
-				Core.GetAttribute(this, 1151058L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_HYSTERSIS_LOWER, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151058L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_HYSTERSIS_LOWER, value);
 			}
 		}
 
@@ -967,12 +967,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double result;
-				Core.GetAttribute(this, 1151059L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_HYSTERSIS_UPPER, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151059L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_HYSTERSIS_UPPER, value);
 			}
 		}
 
@@ -981,12 +981,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool result;
-				Core.GetAttribute(this, 1150378L, out result);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_TRIGGER_STATE, out result);
 				return result;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150378L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_ADJUST_TRIGGER_STATE, value);
 			}
 		}
 		#endregion

@@ -18,12 +18,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150252,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPLITUDE_UNITS,out attrValue);
                 return (VelreFen.PelteRen.AmplitudeUnits)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150252,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPLITUDE_UNITS,(int)value);
             }
         }
 
@@ -33,12 +33,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150253,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150253,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION,value);
             }
         }
 
@@ -50,7 +50,7 @@ namespace VelreFen.PelteRen
             // keeps no value to read back.
             set
             {
-                Core.SetAttribute(this, 1151634,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_MIN_MAX,(int)value);
             }
         }
 
@@ -62,7 +62,7 @@ namespace VelreFen.PelteRen
             // attenuation by one step instead of setting a level.
             set
             {
-                Core.SetAttribute(this, 1151635,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_UP_DOWN,(int)value);
             }
         }
 
@@ -73,7 +73,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151636,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_GET_MIN,out attrValue);
                 return attrValue;
             }
         }
@@ -84,7 +84,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151637,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_GET_MAX,out attrValue);
                 return attrValue;
             }
         }
@@ -95,14 +95,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150254,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_AUTO,out attrValue);
                 return attrValue;
             }
             // While this is on, values written to Attenuation may be replaced by the coupling to
             // the reference level.
             set
             {
-                Core.SetAttribute(this, 1150254,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_AUTO,value);
             }
         }
 
@@ -112,12 +112,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150255,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_MODE,out attrValue);
                 return (VelreFen.PelteRen.AmplAttenMode)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150255,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_MODE,(int)value);
             }
         }
 
@@ -127,12 +127,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151674,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_IF_AUTO,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151674,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_IF_AUTO,value);
             }
         }
 
@@ -142,12 +142,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151675,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_IF,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151675,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_IF,value);
             }
         }
 
@@ -157,12 +157,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151676,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_LIMITER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151676,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ATTENUATION_LIMITER,value);
             }
         }
 
@@ -172,12 +172,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1150269,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_LEVEL,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150269,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_LEVEL,value);
             }
         }
 
@@ -187,12 +187,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1150270,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_LEVEL_OFFSET,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150270,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_LEVEL_OFFSET,value);
             }
         }
 
@@ -202,12 +202,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150543,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_RF_COUPLING,out attrValue);
                 return (VelreFen.PelteRen.Coupling)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150543,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_RF_COUPLING,(int)value);
             }
         }
 
@@ -217,12 +217,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150544,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_EATT_STATE,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150544,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_EATT_STATE,value);
             }
         }
 
@@ -232,12 +232,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150545,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_EATT_AUTO,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150545,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_EATT_AUTO,value);
             }
         }
 
@@ -247,14 +247,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150546,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_EATT_VALUE,out attrValue);
                 return attrValue;
             }
             // The value is passed through unchecked; any rounding to the 5 dB resolution is left
             // to the instrument.
             set
             {
-                Core.SetAttribute(this, 1150546,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_EATT_VALUE,value);
             }
         }
 
@@ -264,12 +264,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150549,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_NOISE_INP_PRES_STAT,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150549,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_NOISE_INP_PRES_STAT,value);
             }
         }
 
@@ -279,12 +279,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151349,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_MODE,out attrValue);
                 return (VelreFen.PelteRen.AmplitudePreselectorMode)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151349,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_MODE,(int)value);
             }
         }
 
@@ -294,12 +294,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151350,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_ENABLED,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151350,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_ENABLED,value);
             }
         }
 
@@ -309,12 +309,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151351,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_TYPE,out attrValue);
                 return (VelreFen.PelteRen.AmplitudePreselectorFilterType)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151351,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_TYPE,(int)value);
             }
         }
 
@@ -324,12 +324,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1151352,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_LPAS_FREQ,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151352,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_LPAS_FREQ,value);
             }
         }
 
@@ -339,12 +339,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1151353,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_HPAS_FREQ,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151353,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_HPAS_FREQ,value);
             }
         }
 
@@ -354,12 +354,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151677,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_SPLIT_STATE,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151677,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_FILTER_SPLIT_STATE,value);
             }
         }
 
@@ -369,12 +369,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150550,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PREAMPLIFIER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150550,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PREAMPLIFIER,value);
             }
         }
 
@@ -384,12 +384,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151108,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PREAMPLIFIER_LEVEL,out attrValue);
                 return (VelreFen.PelteRen.PreampLevel)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151108,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PREAMPLIFIER_LEVEL,(int)value);
             }
         }
 
@@ -399,12 +399,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151678,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_LNA_PREAMPLIFIER_AUTO,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151678,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_LNA_PREAMPLIFIER_AUTO,value);
             }
         }
 
@@ -414,12 +414,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151679,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_LNA_PREAMPLIFIER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151679,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_LNA_PREAMPLIFIER,value);
             }
         }
 
@@ -427,7 +427,7 @@ namespace VelreFen.PelteRen
         public void ResetInputProtection()
         {
             // A null string write is used here as a command trigger with no argument.
-            Core.SetAttribute(this, 1151109, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PROTECTION_RESET, (string)null);
         }
 
         /// <summary>Turns protection of the RF input on or off.</summary>
@@ -436,12 +436,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151355,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PROTECTION_ENABLED,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151355,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_PROTECTION_ENABLED,value);
             }
         }
 
@@ -451,12 +451,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150553,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_YIG_FILTER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150553,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_YIG_FILTER,value);
             }
         }
 
@@ -466,12 +466,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151110,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_HIGHPASS_FILTER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151110,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_HIGHPASS_FILTER,value);
             }
         }
 
@@ -481,12 +481,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151111,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_RF_INPUT,out attrValue);
                 return (VelreFen.PelteRen.RFInputEnabled)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151111,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMPL_RF_INPUT,(int)value);
             }
         }
 
@@ -496,12 +496,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150267,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_INPUT_IMPEDANCE,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150267,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_INPUT_IMPEDANCE,value);
             }
         }
 
@@ -511,12 +511,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1151685,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DIRECT_PATH,out attrValue);
                 return (VelreFen.PelteRen.DirectPath)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1151685,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DIRECT_PATH,(int)value);
             }
         }
 

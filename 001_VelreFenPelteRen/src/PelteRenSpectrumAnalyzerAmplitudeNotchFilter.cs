@@ -16,14 +16,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1151718,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_NOTCH_FILTER_STATE,out attrValue);
                 return attrValue;
             }
             // The value is sent as given; whether the instrument accepts it depends on its
             // hardware fitting.
             set
             {
-                Core.SetAttribute(this, 1151718,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INP_PRESELECTOR_NOTCH_FILTER_STATE,value);
             }
         }
 

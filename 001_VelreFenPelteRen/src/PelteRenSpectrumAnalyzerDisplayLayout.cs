@@ -26,7 +26,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				object _val;
-				Core.GetAttribute(this, 1151127, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LAYOUT_WINDOW_LIST, out _val); ;
 				return (ReadOnlyCollection<string>)_val;
 			}
 		}
@@ -68,7 +68,7 @@ namespace VelreFen.PelteRen
 				// the order left, right, above, below; any other value throws
 				// IndexOutOfRangeException.
 				string[] valueTextArray0 = new string[] {"LEFT","RIGH","ABOV","BEL"};
-				Attr _attr = Core.GetAttribute(1151130);
+				Attr _attr = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_LAYOUT_QUERY_WINDOW_TYPE);
 				// The window type text is taken from the range table of the WindowType attribute,
 				// so this method and ReplaceWindow stay in step with the property.
 				string textWindowType = (string)_attr.rangeTable.GetCommand(_attr, windowType);
@@ -121,7 +121,7 @@ namespace VelreFen.PelteRen
 			if (!Core.Simulating())
 			{
 				// Uses the same range table as AddWindow to turn the enum into command text.
-				Attr _attr = Core.GetAttribute(1151130);
+				Attr _attr = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_LAYOUT_QUERY_WINDOW_TYPE);
 				string textWindowType = (string)_attr.rangeTable.GetCommand(_attr, windowType);
 				Core.Write(string.Format(CultureInfo.InvariantCulture,
 					"LAY:REPL '{0}',{1}\n",

@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
 				int _val;
 				// This attribute ID is the same one whose range table AddWindow and ReplaceWindow
 				// use to map window types.
-				Core.GetAttribute(this, 1151130, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LAYOUT_QUERY_WINDOW_TYPE, out _val); ;
 				return (LayoutWindowType)_val;
 			}
 		}
@@ -37,7 +37,7 @@ namespace VelreFen.PelteRen
 			{
 				string _val;
 				// Read per call through the attribute layer; nothing is cached here.
-				Core.GetAttribute(this, 1151131, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LAYOUT_QUERY_WINDOW_NAME, out _val); ;
 				return _val;
 			}
 		}

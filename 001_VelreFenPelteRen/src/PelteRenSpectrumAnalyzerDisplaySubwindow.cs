@@ -19,7 +19,7 @@ namespace VelreFen.PelteRen
 		{
 			// An action with no value; the null string makes the attribute layer send only the
 			// command.
-			Core.SetAttribute(this, 1150612, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_FOCUS_AREA, (string)null);
 		}
 		
 		/// <summary>
@@ -32,12 +32,12 @@ namespace VelreFen.PelteRen
 				int _val;
 				// The enum is stored as an int attribute and cast both ways, so the enum values
 				// must match the attribute's values.
-				Core.GetAttribute(this, 1151613, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_SUBWINDOW_SIZE, out _val); ;
 				return (DISPSizeWindow)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151613, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_SUBWINDOW_SIZE, (int)value);
 			}
 		}
 

@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// Int-coded OffOnAuto enum.
-				Core.GetAttribute(this, 1150522 /* SignalIDMode */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_SIGNAL_ID_MODE, out value);
 				return (OffOnAuto)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150522 /* SignalIDMode */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_SIGNAL_ID_MODE, (int)value);
 			}
 		}
 
@@ -82,12 +82,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150524 /* LOPower */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_LO_POWER, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150524 /* LOPower */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_LO_POWER, value);
 			}
 		}
 
@@ -96,12 +96,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150525 /* Enabled */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_ENABLED, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150525 /* Enabled */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_ENABLED, value);
 			}
 		}
 
@@ -111,12 +111,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// A single int port number, despite the plural name.
-				Core.GetAttribute(this, 1150527 /* Ports */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_NUMBER_OF_PORTS, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150527 /* Ports */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_NUMBER_OF_PORTS, value);
 			}
 		}
 
@@ -127,12 +127,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// The band selects the LO harmonic. RFFrequencyStart and RFFrequencyStop report
 				// the limits of whichever band is currently selected.
-				Core.GetAttribute(this, 1150529 /* Band */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HARMONIC_BAND, out value);
 				return (ExtMixerHarmBand)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150529 /* Band */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HARMONIC_BAND, (int)value);
 			}
 		}
 
@@ -142,12 +142,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// Applies when signal ID is on.
-				Core.GetAttribute(this, 1150535 /* Threshold */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_THRESHOLD, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150535 /* Threshold */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_THRESHOLD, value);
 			}
 		}
 
@@ -158,7 +158,7 @@ namespace VelreFen.PelteRen
 				double value;
 				// Read-only and depends on the selected Band, so read it again after changing the
 				// band.
-				Core.GetAttribute(this, 1150536 /* RFFrequencyStart */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_GET_EXTERNAL_MIXER_RF_FREQUENCY_START, out value);
 				return value;
 			}
 		}
@@ -169,7 +169,7 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// Read-only and depends on the selected Band, like RFFrequencyStart.
-				Core.GetAttribute(this, 1150537 /* RFFrequencyStop */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_GET_EXTERNAL_MIXER_RF_FREQUENCY_STOP, out value);
 				return value;
 			}
 		}
@@ -180,12 +180,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// Applies when the ID function is off.
-				Core.GetAttribute(this, 1150538 /* Freq */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HANDOVER_FREQUENCY, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150538 /* Freq */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HANDOVER_FREQUENCY, value);
 			}
 		}
 
@@ -194,12 +194,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool value;
-				Core.GetAttribute(this, 1150539 /* RFOvld */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_RF_OVERRANGE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150539 /* RFOvld */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_RF_OVERRANGE, value);
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace VelreFen.PelteRen
 		{
 			// Action sent as a null-string set with no argument; it can change Band, so
 			// band-dependent reads should come after it.
-			Core.SetAttribute(this, 1150540 /* PresetBand */, (string)null); // Action method with no parameter
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_PRESET_BAND, (string)null); // Action method with no parameter
 		}
 
 		#endregion

@@ -18,12 +18,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1150533,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_BIAS_LOW,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150533,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_BIAS_LOW,value);
             }
         }
 
@@ -33,12 +33,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1150534,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_BIAS_HIGH,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150534,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_BIAS_HIGH,value);
             }
         }
 

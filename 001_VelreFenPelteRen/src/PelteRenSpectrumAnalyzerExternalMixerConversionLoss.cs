@@ -23,12 +23,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// The analyzer interpolates linearly between Low and High. Example: Low 20 and
 				// High 30 gives 25 at mid-band.
-				Core.GetAttribute(this, 1150523 /* Low */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_LOW, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150523 /* Low */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_LOW, value);
 			}
 		}
 
@@ -39,12 +39,12 @@ namespace VelreFen.PelteRen
 				string value;
 				// Names a conversion loss table as a string, as an alternative to the fixed Low
 				// value.
-				Core.GetAttribute(this, 1150532 /* TableLow */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_TABLE_LOW, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150532 /* TableLow */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_TABLE_LOW, value);
 			}
 		}
 
@@ -53,12 +53,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150530 /* High */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_HIGH, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150530 /* High */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_HIGH, value);
 			}
 		}
 
@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
 			{
 				string value;
 				// String table name for the upper range, the counterpart of TableLow.
-				Core.GetAttribute(this, 1150531 /* TableHigh */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_TABLE_HIGH, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150531 /* TableHigh */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_CONVERSION_LOSS_TABLE_HIGH, value);
 			}
 		}
 

@@ -19,12 +19,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string attrValue;
-                Core.GetAttribute(this, 1150330,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_NAME,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150330,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_NAME,value);
             }
         }
 
@@ -34,12 +34,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string attrValue;
-                Core.GetAttribute(this, 1150331,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_MIXER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150331,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_MIXER,value);
             }
         }
 
@@ -49,12 +49,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string attrValue;
-                Core.GetAttribute(this, 1150332,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_MIXER_SNUM,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150332,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_MIXER_SNUM,value);
             }
         }
 
@@ -64,12 +64,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150333,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_BAND,out attrValue);
                 return (VelreFen.PelteRen.WaveguideBand)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150333,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_BAND,(int)value);
             }
         }
 
@@ -79,12 +79,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150334,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_HARM,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150334,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_HARM,value);
             }
         }
 
@@ -94,12 +94,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150335,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_PORT_MIXER,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150335,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_PORT_MIXER,value);
             }
         }
 
@@ -109,12 +109,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1150336,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_BIAS,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150336,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_BIAS,value);
             }
         }
 
@@ -124,12 +124,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string attrValue;
-                Core.GetAttribute(this, 1150337,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_COMMENT,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150337,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_COMMENT,value);
             }
         }
 
@@ -138,7 +138,7 @@ namespace VelreFen.PelteRen
         {
             // A setter with a null string value is used here as a command trigger with no
             // argument.
-            Core.SetAttribute(this, 1150338, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_CLEAR, (string)null);
         }
 
         /// <summary>Reads out a list of available conversion loss tables.</summary>
@@ -147,7 +147,7 @@ namespace VelreFen.PelteRen
             get
             {
                 object attrValue;
-                Core.GetAttribute(this, 1151107,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CVL_CATALOG,out attrValue);
                 // The core hands back an untyped object; this cast assumes it is a read-only
                 // string collection and throws InvalidCastException otherwise.
                 return (System.Collections.ObjectModel.ReadOnlyCollection<System.String>)attrValue;

@@ -19,12 +19,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150528,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HARMONIC_TYPE,out attrValue);
                 return (VelreFen.PelteRen.ExtMixerHarmonicType)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150528,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HARMONIC_TYPE,(int)value);
             }
         }
 
@@ -34,12 +34,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150541,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HIGH_HARMONIC_STATE,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150541,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HIGH_HARMONIC_STATE,value);
             }
         }
 
@@ -49,13 +49,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150526,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HARMONIC,out attrValue);
                 return attrValue;
             }
             // The harmonic number is passed through as given; no range check is made on this side.
             set
             {
-                Core.SetAttribute(this, 1150526,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HARMONIC,value);
             }
         }
 
@@ -67,12 +67,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150542,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HIGH_HARMONIC,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150542,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_MIXER_HIGH_HARMONIC,value);
             }
         }
 

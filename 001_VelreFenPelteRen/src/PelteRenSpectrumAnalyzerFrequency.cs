@@ -16,12 +16,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150266L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_FREQUENCY_MODE, out value_local);
                 return (FreqMode)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150266L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_FREQUENCY_MODE, (Int32)value);
             }
         }
         public double Offset 
@@ -29,12 +29,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150258L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_OFFSET, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150258L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_OFFSET, value);
             }
         }
         public double Start 
@@ -42,12 +42,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150256L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_START, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150256L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_START, value);
             }
         }
         /// <summary>
@@ -58,7 +58,7 @@ namespace VelreFen.PelteRen
         {
             set 
             {
-                Core.SetAttribute(this, 1151628L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_START_MIN_MAX, (Int32)value);
             }
         }
         public double StartGetMin 
@@ -66,7 +66,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151629L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_START_GET_MIN, out value_local);
                 return (double)value_local;
             }
         }
@@ -75,7 +75,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151630L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_START_GET_MAX, out value_local);
                 return (double)value_local;
             }
         }
@@ -84,12 +84,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150257L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STOP, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150257L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STOP, value);
             }
         }
         /// <summary>
@@ -99,7 +99,7 @@ namespace VelreFen.PelteRen
         {
             set 
             {
-                Core.SetAttribute(this, 1151631L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STOP_MIN_MAX, (Int32)value);
             }
         }
         public double StopGetMin 
@@ -107,7 +107,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151632L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STOP_GET_MIN, out value_local);
                 return (double)value_local;
             }
         }
@@ -116,7 +116,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151633L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STOP_GET_MAX, out value_local);
                 return (double)value_local;
             }
         }
@@ -125,12 +125,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150259L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150259L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER, value);
             }
         }
         public double CenterFrequencyStep 
@@ -138,12 +138,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150260L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CENTER_FREQUENCY_STEP, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150260L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CENTER_FREQUENCY_STEP, value);
             }
         }
         /// <summary>
@@ -155,12 +155,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150261L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STEP_AUTO, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150261L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_STEP_AUTO, value);
             }
         }
         public FreqCentLink CenterFrequencyCoupling 
@@ -168,12 +168,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150262L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_LINK, out value_local);
                 return (FreqCentLink)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150262L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_LINK, (Int32)value);
             }
         }
         /// <summary>
@@ -185,12 +185,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150263L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_LINK_FACTOR, out value_local);
                 return (Int32)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150263L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_LINK_FACTOR, value);
             }
         }
         public double Span 
@@ -198,12 +198,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150264L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SPAN, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150264L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SPAN, value);
             }
         }
         /// <summary>
@@ -212,7 +212,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void FullSpan()
         {
-            Core.SetAttribute(this, 1150265L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SPAN_FULL, (string)null);
         }
         /// <summary>
         /// Uses the same LinLog enum as the IF output mode, applied here to the frequency axis.
@@ -222,12 +222,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150290L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_HORIZONTAL_SCALE, out value_local);
                 return (LinLog)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150290L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HORIZONTAL_SCALE, (Int32)value);
             }
         }
         public IRCValue Parent 

@@ -63,19 +63,19 @@ namespace VelreFen.PelteRen
             get
             {
                 bool attrValue;
-                Core.GetAttribute(this, 1150555,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_STATE,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150555,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_STATE,value);
             }
         }
 
         /// <summary>Deletes all limit lines.</summary>
         public void Clear()
         {
-            Core.SetAttribute(this, 1150556, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CLEAR, (string)null);
         }
 
         /// <summary>Selects the trace that is to be checked.</summary>
@@ -84,12 +84,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150557,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_ASSIGN_TRACE,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150557,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_ASSIGN_TRACE,value);
             }
         }
 
@@ -99,12 +99,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150558,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UNITS,out attrValue);
                 return (VelreFen.PelteRen.LimitUnit)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150558,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UNITS,(int)value);
             }
         }
 
@@ -114,12 +114,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string attrValue;
-                Core.GetAttribute(this, 1150559,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_COMMENT,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150559,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_COMMENT,value);
             }
         }
 
@@ -131,7 +131,7 @@ namespace VelreFen.PelteRen
             {
                 // This can only be written: the assignment runs the copy, and the value names the
                 // target limit line.
-                Core.SetAttribute(this, 1150560,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_COPY,value);
             }
         }
 
@@ -140,19 +140,19 @@ namespace VelreFen.PelteRen
             get
             {
                 string attrValue;
-                Core.GetAttribute(this, 1150561,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_NAME,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150561,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_NAME,value);
             }
         }
 
         /// <summary>Deletes a single limit line.</summary>
         public void Delete()
         {
-            Core.SetAttribute(this, 1150562, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_DELETE, (string)null);
         }
 
         /// <summary>Reads out a list of the correct limit lines and their properties.</summary>
@@ -161,7 +161,7 @@ namespace VelreFen.PelteRen
             get
             {
                 object attrValue;
-                Core.GetAttribute(this, 1151114,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_ACTIVE,out attrValue);
                 // The core's untyped result is assumed to be a read-only string collection; the
                 // cast throws if it is anything else.
                 return (System.Collections.ObjectModel.ReadOnlyCollection<System.String>)attrValue;
@@ -174,7 +174,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150706,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CHECK_RESULT,out attrValue);
                 return attrValue;
             }
         }

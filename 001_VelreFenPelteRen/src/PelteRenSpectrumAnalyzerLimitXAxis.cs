@@ -16,13 +16,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150564,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_CONTROL_DOMAIN,out attrValue);
                 return (VelreFen.PelteRen.Domain)attrValue;
             }
             set
             {
                 // The enum is sent as its int value, which must match the numbering the core uses.
-                Core.SetAttribute(this, 1150564,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_SAN_LIMIT_CONTROL_DOMAIN,(int)value);
             }
         }
 
@@ -32,12 +32,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150565,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_SPACING,out attrValue);
                 return (VelreFen.PelteRen.LinLog)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150565,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_SPACING,(int)value);
             }
         }
 
@@ -47,12 +47,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int attrValue;
-                Core.GetAttribute(this, 1150566,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_SCALING,out attrValue);
                 return (VelreFen.PelteRen.AbsRel)attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150566,(int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_SCALING,(int)value);
             }
         }
 
@@ -62,12 +62,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double attrValue;
-                Core.GetAttribute(this, 1150567,out attrValue);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_OFFSET,out attrValue);
                 return attrValue;
             }
             set
             {
-                Core.SetAttribute(this, 1150567,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_OFFSET,value);
             }
         }
 
@@ -79,7 +79,7 @@ namespace VelreFen.PelteRen
             // is not changed.
             set
             {
-                Core.SetAttribute(this, 1150568,value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_CONTROL_SHIFT,value);
             }
         }
 

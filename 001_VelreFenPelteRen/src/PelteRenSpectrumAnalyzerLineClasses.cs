@@ -158,12 +158,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150569, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150569, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_STATE, value);
 		}
 	  }
 
@@ -178,12 +178,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150570, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_SCALING, out value);
             return (AbsRel)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150570, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_SCALING, (int)value);
 		}
 	  }
 
@@ -197,12 +197,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150571, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_SPACING, out value);
             return (LinLog)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150571, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_SPACING, (int)value);
 		}
 	  }
 
@@ -212,12 +212,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150572, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_MARGIN, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150572, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_MARGIN, value);
 		}
 	  }
 
@@ -227,12 +227,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150573, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_THRESHOLD, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150573, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_THRESHOLD, value);
 		}
 	  }
 
@@ -242,12 +242,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150574, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_OFFSET, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150574, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_OFFSET, value);
 		}
 	  }
 
@@ -260,7 +260,7 @@ namespace VelreFen.PelteRen
 	  {
 		set
 		{
-            Core.SetAttribute(this, 1150575, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_LOWER_SHIFT, value);
 		}
 	  }
 
@@ -331,12 +331,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150576, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150576, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_STATE, value);
 		}
 	  }
 
@@ -349,12 +349,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150577, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_SCALING, out value);
             return (AbsRel)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150577, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_SCALING, (int)value);
 		}
 	  }
 
@@ -364,12 +364,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150578, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_SPACING, out value);
             return (LinLog)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150578, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_SPACING, (int)value);
 		}
 	  }
 
@@ -379,12 +379,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150579, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_MARGIN, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150579, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_MARGIN, value);
 		}
 	  }
 
@@ -394,12 +394,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150580, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_THRESHOLD, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150580, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_THRESHOLD, value);
 		}
 	  }
 
@@ -409,12 +409,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150581, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_OFFSET, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150581, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_OFFSET, value);
 		}
 	  }
 
@@ -426,7 +426,7 @@ namespace VelreFen.PelteRen
 	  {
 		set
 		{
-            Core.SetAttribute(this, 1150582, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_LIMIT_UPPER_SHIFT, value);
 		}
 	  }
 
@@ -497,12 +497,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150585, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DLINE_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150585, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DLINE_STATE, value);
 		}
 	  }
 
@@ -512,12 +512,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150586, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DLINE_POSITION, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150586, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DLINE_POSITION, value);
 		}
 	  }
 
@@ -587,12 +587,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150587, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FLINE_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150587, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FLINE_STATE, value);
 		}
 	  }
 
@@ -602,12 +602,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150588, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FLINE_POSITION, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150588, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FLINE_POSITION, value);
 		}
 	  }
 
@@ -677,12 +677,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150589, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TLINE_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150589, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TLINE_STATE, value);
 		}
 	  }
 
@@ -692,12 +692,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150590, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TLINE_POSITION, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150590, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TLINE_POSITION, value);
 		}
 	  }
 
@@ -768,12 +768,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150583, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_THRLINE_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150583, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_THRLINE_STATE, value);
 		}
 	  }
 
@@ -783,12 +783,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150584, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_THRLINE_POSITION, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150584, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_THRLINE_POSITION, value);
 		}
 	  }
 

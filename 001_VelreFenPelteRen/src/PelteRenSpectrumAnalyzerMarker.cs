@@ -19,7 +19,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150384L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_AMPLITUDE, out value_local);
                 return (double)value_local;
             }
         }
@@ -28,12 +28,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150385L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_ENABLED, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150385L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_ENABLED, value);
             }
         }
         public double Position 
@@ -41,12 +41,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150386L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_POSITION, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150386L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_POSITION, value);
             }
         }
         /// <summary>
@@ -57,12 +57,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150387L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ASSIGN_MARKER_TRACE, out value_local);
                 return (Int32)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150387L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ASSIGN_MARKER_TRACE, value);
             }
         }
         /// <summary>
@@ -71,19 +71,19 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void DisableAll()
         {
-            Core.SetAttribute(this, 1150389L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_AOFF, (string)null);
         }
         public bool LocalOscillatorSuppression 
         {
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150390L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_LOEX, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150390L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_LOEX, value);
             }
         }
         public MarkerStepSize StepSize 
@@ -91,12 +91,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150395L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_STEP_SIZE, out value_local);
                 return (MarkerStepSize)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150395L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_STEP_SIZE, (Int32)value);
             }
         }
         public double Probability 
@@ -104,12 +104,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150396L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PROBABILITY, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150396L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PROBABILITY, value);
             }
         }
         /// <summary>

@@ -24,7 +24,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150445L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_BAND_POWER_STATE
                                                     ,out rc);
                
                 return rc;
@@ -34,7 +34,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150445L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_BAND_POWER_STATE
                                                        ,value);
  
             }
@@ -47,7 +47,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150446L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_BAND_POWER_MODE
                                                     ,out rc);
                
                 // Unchecked cast, so out-of-range integers yield undefined BandPowerMode values.
@@ -58,7 +58,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150446L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_BAND_POWER_MODE
                                                        ,(int)value);
  
             }
@@ -71,7 +71,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150447L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_BAND_POWER_SPAN
                                                     ,out rc);
                
                 return rc;
@@ -81,7 +81,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150447L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_BAND_POWER_SPAN
                                                        ,value);
  
             }
@@ -97,7 +97,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150448L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_MARKER_BAND_POWER_RESULT
                                                     ,out rc);
                
                 return rc;

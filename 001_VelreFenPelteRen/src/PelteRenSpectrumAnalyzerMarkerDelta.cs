@@ -39,7 +39,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1151258L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_STATE
                                                     ,out rc);
                
                 return rc;
@@ -49,7 +49,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1151258L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_STATE
                                                        ,value);
  
             }
@@ -62,7 +62,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1151259L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_MODE
                                                     ,out rc);
                
                 // Unchecked integer-to-enum cast, so AbsRel must keep the driver's integer values.
@@ -73,7 +73,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1151259L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_MODE
                                                        ,(int)value);
  
             }
@@ -86,7 +86,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1151260L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_POSITION
                                                     ,out rc);
                
                 return rc;
@@ -96,7 +96,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1151260L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_POSITION
                                                        ,value);
  
             }
@@ -111,7 +111,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1151261L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_REL_POSITION
                                                     ,out rc);
                
                 return rc;
@@ -126,7 +126,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1151262L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_AMPLITUDE
                                                     ,out rc);
                
                 return rc;
@@ -145,7 +145,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1151263L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_TRACE
                                                     ,out rc);
                
                 return rc;
@@ -155,7 +155,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1151263L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_TRACE
                                                        ,value);
  
             }
@@ -171,7 +171,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1151264L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_REFERENCE_MARKER
                                                     ,out rc);
                
                 return rc;
@@ -181,7 +181,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1151264L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_REFERENCE_MARKER
                                                        ,value);
  
             }
@@ -197,7 +197,7 @@ namespace VelreFen.PelteRen
         {
                  // A null value makes this a parameterless command, which resets all marker and
                  // delta-marker functions, not just this one.
-                 Core.SetAttribute(this, 1151265L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_AOFF
                                                        ,null);
         
         }

@@ -25,7 +25,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150449L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DELTA_MARKER_BAND_POWER_STATE
                                                     ,out rc);
                
                 return rc;
@@ -35,7 +35,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150449L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DELTA_MARKER_BAND_POWER_STATE
                                                        ,value);
  
             }
@@ -48,7 +48,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150450L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DELTA_MARKER_BAND_POWER_MODE
                                                     ,out rc);
                
                 // Unchecked cast, so the enum values must match the driver encoding.
@@ -59,7 +59,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150450L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DELTA_MARKER_BAND_POWER_MODE
                                                        ,(int)value);
  
             }
@@ -72,7 +72,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150451L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DELTA_MARKER_BAND_POWER_SPAN
                                                     ,out rc);
                
                 return rc;
@@ -82,7 +82,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150451L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DELTA_MARKER_BAND_POWER_SPAN
                                                        ,value);
  
             }
@@ -97,7 +97,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150452L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_DELTA_MARKER_BAND_POWER_RESULT
                                                     ,out rc);
                
                 return rc;

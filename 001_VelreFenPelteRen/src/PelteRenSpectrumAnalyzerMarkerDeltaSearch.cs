@@ -28,7 +28,7 @@ namespace VelreFen.PelteRen
                  // Each search method is independent. The order in which they are called decides
                  // the final delta position, because the next-peak and next-minimum searches start
                  // from the current position.
-                 Core.SetAttribute(this, 1151249L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_PEAK
                                                        ,null);
         
         }
@@ -43,7 +43,7 @@ namespace VelreFen.PelteRen
         {
                  // Moves relative to the current delta position, so calling Peak first gives a
                  // defined starting point.
-                 Core.SetAttribute(this, 1151250L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_PEAK_NEXT
                                                        ,null);
         
         }
@@ -56,7 +56,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void PeakNextRight()
         {
-                 Core.SetAttribute(this, 1151251L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_PEAK_NEXT_RIGHT
                                                        ,null);
         
         }
@@ -69,7 +69,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void PeakNextLeft()
         {
-                 Core.SetAttribute(this, 1151252L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_PEAK_NEXT_LEFT
                                                        ,null);
         
         }
@@ -84,7 +84,7 @@ namespace VelreFen.PelteRen
         {
                  // Minimum searches mirror the peak searches. The next-minimum variants likewise
                  // depend on where the delta marker currently is.
-                 Core.SetAttribute(this, 1151253L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_MIN
                                                        ,null);
         
         }
@@ -97,7 +97,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void MinimumNext()
         {
-                 Core.SetAttribute(this, 1151254L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_MIN_NEXT
                                                        ,null);
         
         }
@@ -110,7 +110,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void MinimumNextRight()
         {
-                 Core.SetAttribute(this, 1151255L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_MIN_NEXT_RIGHT
                                                        ,null);
         
         }
@@ -123,7 +123,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void MinimumNextLeft()
         {
-                 Core.SetAttribute(this, 1151256L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REF_MARKER_MIN_NEXT_LEFT
                                                        ,null);
         
         }

@@ -25,7 +25,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150420L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_STATE
                                                     ,out rc);
                
                 return rc;
@@ -35,7 +35,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150420L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_STATE
                                                        ,value);
  
             }
@@ -48,7 +48,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150421L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_TYPE
                                                     ,out rc);
                
                 // Cast without validation. An unknown integer from the instrument becomes an
@@ -62,7 +62,7 @@ namespace VelreFen.PelteRen
                 
                  // The enum is sent as its underlying int. Reordering or renumbering
                  // MarkerDemodType members would change what the instrument receives.
-                 Core.SetAttribute(this, 1150421L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_TYPE
                                                        ,(int)value);
  
             }
@@ -79,7 +79,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150422L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_HOLDOFF
                                                     ,out rc);
                
                 return rc;
@@ -89,7 +89,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150422L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_HOLDOFF
                                                        ,value);
  
             }
@@ -102,7 +102,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150423L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_CONT
                                                     ,out rc);
                
                 return rc;
@@ -112,7 +112,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150423L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_DEMOD_CONT
                                                        ,value);
  
             }

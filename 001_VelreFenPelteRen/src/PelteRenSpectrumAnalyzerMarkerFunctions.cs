@@ -92,7 +92,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150419L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_ZOOM
                                                        ,value);
  
             }
@@ -107,7 +107,7 @@ namespace VelreFen.PelteRen
         {
                  // A null value sends the attribute as a command with no argument. The marker
                  // repeated capability of this object selects which marker is moved to center.
-                 Core.SetAttribute(this, 1150429L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_TO_CENTER
                                                        ,null);
         
         }
@@ -119,7 +119,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void MarkerToStepWidth()
         {
-                 Core.SetAttribute(this, 1150430L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_TO_STEP
                                                        ,null);
         
         }
@@ -132,7 +132,7 @@ namespace VelreFen.PelteRen
         /// </remarks>
         public void MarkerToReference()
         {
-                 Core.SetAttribute(this, 1150431L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_TO_REFERENCE
                                                        ,null);
         
         }
@@ -148,7 +148,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150432L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_LINK
                                                     ,out rc);
                
                 return rc;
@@ -158,7 +158,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150432L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_LINK
                                                        ,value);
  
             }
@@ -171,7 +171,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150434L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_LINK_ALL_MARKERS
                                                     ,out rc);
                
                 // The raw integer from the core is cast to the enum without a range check. A value
@@ -183,7 +183,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150434L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_LINK_ALL_MARKERS
                                                        ,(int)value);
  
             }

@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150707L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NOISE_STATE
                                                     ,out rc);
                
                 return rc;
@@ -33,7 +33,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150707L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NOISE_STATE
                                                        ,value);
  
             }
@@ -49,7 +49,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150708L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NOISE_RESULT
                                                     ,out rc);
                
                 return rc;

@@ -26,7 +26,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150442L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_STATE
                                                     ,out rc);
                
                 return rc;
@@ -36,7 +36,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150442L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_STATE
                                                        ,value);
  
             }
@@ -50,7 +50,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150440L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_STORE_PEAK_LIST
                                                        ,value);
  
             }
@@ -63,7 +63,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150428L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_ANNOTATION_STATE
                                                     ,out rc);
                
                 return rc;
@@ -73,7 +73,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150428L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_ANNOTATION_STATE
                                                        ,value);
  
             }
@@ -86,7 +86,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150426L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_ANNOTATION_LABEL
                                                     ,out rc);
                
                 return rc;
@@ -96,7 +96,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150426L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_ANNOTATION_LABEL
                                                        ,value);
  
             }
@@ -109,7 +109,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150414L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_COUNT
                                                     ,out rc);
                
                 return rc;
@@ -119,7 +119,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150414L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_COUNT
                                                        ,value);
  
             }
@@ -135,7 +135,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150415L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_FOUND
                                                     ,out rc);
                
                 return rc;
@@ -151,7 +151,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150416L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_SORT
                                                     ,out rc);
                
                 return ( MarkerPeakListSort)rc;
@@ -161,7 +161,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150416L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_SORT
                                                        ,(int)value);
  
             }
@@ -174,7 +174,7 @@ namespace VelreFen.PelteRen
             {
                 int rc;
                 
-                 Core.GetAttribute(this, 1150417L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_SIZE
                                                     ,out rc);
                
                 return rc;
@@ -184,7 +184,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150417L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_SIZE
                                                        ,value);
  
             }
@@ -197,7 +197,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150418L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_AUTO
                                                     ,out rc);
                
                 return rc;
@@ -207,7 +207,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150418L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_PEAK_LIST_AUTO
                                                        ,value);
  
             }

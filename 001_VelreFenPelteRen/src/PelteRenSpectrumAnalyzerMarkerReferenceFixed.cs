@@ -24,7 +24,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150435L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_STATE
                                                     ,out rc);
                
                 return rc;
@@ -34,7 +34,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150435L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_STATE
                                                        ,value);
  
             }
@@ -47,7 +47,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150436L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_LEVEL
                                                     ,out rc);
                
                 return rc;
@@ -57,7 +57,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150436L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_LEVEL
                                                        ,value);
  
             }
@@ -70,7 +70,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150437L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_LEVEL_OFFSET
                                                     ,out rc);
                
                 return rc;
@@ -80,7 +80,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150437L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_LEVEL_OFFSET
                                                        ,value);
  
             }
@@ -93,7 +93,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150438L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_FREQ
                                                     ,out rc);
                
                 return rc;
@@ -103,7 +103,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150438L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_FREQ
                                                        ,value);
  
             }
@@ -117,7 +117,7 @@ namespace VelreFen.PelteRen
                  // Executes a peak search by setting the attribute with a null value, which sends
                  // it as a command with no argument. There is no simulation guard here, so its
                  // handling is left to the core.
-                 Core.SetAttribute(this, 1150439L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_REF_PEAK
                                                        ,null);
         
         }

@@ -12,15 +12,15 @@ namespace VelreFen.PelteRen
     {
         public void MinimumRight()
         {
-            Core.SetAttribute(this, 1150397L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_MIN_RIGHT, (string)null);
         }
         public void MinimumLeft()
         {
-            Core.SetAttribute(this, 1150398L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_MIN_LEFT, (string)null);
         }
         public void MaximumPeak()
         {
-            Core.SetAttribute(this, 1150399L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_PEAK, (string)null);
         }
         /// <summary>
         /// Next, Right and Left step relative to the marker's current position, so results depend
@@ -28,23 +28,23 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void MaximumNext()
         {
-            Core.SetAttribute(this, 1150400L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_PEAK_NEXT, (string)null);
         }
         public void MaximumRight()
         {
-            Core.SetAttribute(this, 1150401L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_PEAK_RIGHT, (string)null);
         }
         public void MaximumLeft()
         {
-            Core.SetAttribute(this, 1150402L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_PEAK_LEFT, (string)null);
         }
         public void MinimumPeak()
         {
-            Core.SetAttribute(this, 1150403L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_MIN, (string)null);
         }
         public void MinimumNext()
         {
-            Core.SetAttribute(this, 1150404L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_MIN_NEXT, (string)null);
         }
         /// <summary>
         /// When true, the instrument repeats the peak search on its own after each sweep, so the
@@ -55,12 +55,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150405L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_PEAK_AUTO, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150405L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_PEAK_AUTO, value);
             }
         }
         public bool MinimumAuto 
@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150406L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_MIN_AUTO, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150406L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_MIN_AUTO, value);
             }
         }
         public IRCValue Parent 

@@ -14,12 +14,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150407L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_THRESHOLD_STATE, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150407L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_THRESHOLD_STATE, value);
             }
         }
         /// <summary>
@@ -31,12 +31,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150408L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_THRESHOLD, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150408L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_THRESHOLD, value);
             }
         }
         public double PeakExcursion 
@@ -44,12 +44,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150409L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_EXCURSION, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150409L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_EXCURSION, value);
             }
         }
         public bool LimitsEnabled 
@@ -57,12 +57,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150410L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_LIMITS_STATE, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150410L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_LIMITS_STATE, value);
             }
         }
         /// <summary>
@@ -74,12 +74,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150411L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_LIMITS_LEFT, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150411L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_LIMITS_LEFT, value);
             }
         }
         public double RightLimits 
@@ -87,12 +87,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150412L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_LIMITS_RIGHT, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150412L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SAN_MARKER_SEARCH_LIMITS_RIGHT, value);
             }
         }
         /// <summary>
@@ -103,12 +103,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150413L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_ZOOM, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150413L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_ZOOM, value);
             }
         }
         public IRCValue Parent 

@@ -24,7 +24,7 @@ namespace VelreFen.PelteRen
             {
                 bool rc;
                 
-                 Core.GetAttribute(this, 1150712L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_FREQUENCY_COUNTER_ENABLED
                                                     ,out rc);
                
                 return rc;
@@ -34,7 +34,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150712L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_FREQUENCY_COUNTER_ENABLED
                                                        ,value);
  
             }
@@ -47,7 +47,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150713L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_FREQUENCY_COUNTER_RESOLUTION
                                                     ,out rc);
                
                 return rc;
@@ -57,7 +57,7 @@ namespace VelreFen.PelteRen
              set
             {
                 
-                 Core.SetAttribute(this, 1150713L
+                 Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_FREQUENCY_COUNTER_RESOLUTION
                                                        ,value);
  
             }
@@ -73,7 +73,7 @@ namespace VelreFen.PelteRen
             {
                 double rc;
                 
-                 Core.GetAttribute(this, 1150714L
+                 Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_COUNT
                                                     ,out rc);
                
                 return rc;

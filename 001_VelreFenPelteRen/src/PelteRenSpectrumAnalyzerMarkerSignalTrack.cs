@@ -15,12 +15,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 bool value_local;
-                Core.GetAttribute(this, 1150391L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_ENABLED, out value_local);
                 return (bool)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150391L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_ENABLED, value);
             }
         }
         public double Bandwidth 
@@ -28,12 +28,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150392L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_BWID, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150392L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_BWID, value);
             }
         }
         /// <summary>
@@ -44,7 +44,7 @@ namespace VelreFen.PelteRen
         {
             set 
             {
-                Core.SetAttribute(this, 1151622L, (Int32)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_BWID_MIN_MAX, (Int32)value);
             }
         }
         public double BandwidthGetMin 
@@ -52,7 +52,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151623L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_BWID_GET_MIN, out value_local);
                 return (double)value_local;
             }
         }
@@ -61,7 +61,7 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1151624L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_BWID_GET_MAX, out value_local);
                 return (double)value_local;
             }
         }
@@ -70,12 +70,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 double value_local;
-                Core.GetAttribute(this, 1150393L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_THRESHOLD, out value_local);
                 return (double)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150393L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_THRESHOLD, value);
             }
         }
         /// <summary>
@@ -87,12 +87,12 @@ namespace VelreFen.PelteRen
             get 
             {
                 Int32 value_local;
-                Core.GetAttribute(this, 1150394L, out value_local);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_TRACE, out value_local);
                 return (Int32)value_local;
             }
             set 
             {
-                Core.SetAttribute(this, 1150394L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SIGNAL_TRACK_TRACE, value);
             }
         }
         public IRCValue Parent 

@@ -264,7 +264,7 @@ namespace VelreFen.PelteRen
 		{
 			// Actions from here on are attributes written with a null value, so only the command
 			// header is sent.
-			Core.SetAttribute(this, 1150300, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ABORT, (string)null);
 		}
 		
 		/// <summary>
@@ -274,7 +274,7 @@ namespace VelreFen.PelteRen
 		{
 			// Waits for synchronization as the attribute layer defines it; use InitiateWithoutOPC
 			// to return immediately.
-			Core.SetAttribute(this, 1150301, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT, (string)null);
 		}
 		
 		/// <summary>
@@ -284,7 +284,7 @@ namespace VelreFen.PelteRen
 		{
 			// Returns without waiting, so callers poll AcquisitionStatus to see when the
 			// measurement ends.
-			Core.SetAttribute(this, 1150302, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT_WITHOUT_OPC, (string)null);
 		}
 		
 		/// <summary>
@@ -294,7 +294,7 @@ namespace VelreFen.PelteRen
 		public void ContinueMeasurement()
 		{
 			// Resumes rather than restarts, so earlier results are kept.
-			Core.SetAttribute(this, 1150303, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT_CONMEAS, (string)null);
 		}
 		
 		/// <summary>
@@ -303,7 +303,7 @@ namespace VelreFen.PelteRen
 		public void SendSoftwareTrigger()
 		{
 			// Has an effect only when the trigger source is software, as the summary states.
-			Core.SetAttribute(this, 1150304, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT_SW_TRIGGER, (string)null);
 		}
 		
 		/// <summary>
@@ -311,7 +311,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void InitiateSpurious()
 		{
-			Core.SetAttribute(this, 1150305, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT_SPURIOUS, (string)null);
 		}
 		
 		/// <summary>
@@ -319,7 +319,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void InitiateSpectrumEmissionMaskMeasurement()
 		{
-			Core.SetAttribute(this, 1150306, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT_SEM_MEAS, (string)null);
 		}
 		
 		/// <summary>

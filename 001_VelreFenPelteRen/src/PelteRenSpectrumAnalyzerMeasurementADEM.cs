@@ -193,14 +193,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151447L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_SOURCE, out val);
 				// The int is cast to AdemTriggerSource without validation; an unknown value from
 				// the instrument yields an undefined enum member.
 				return (AdemTriggerSource)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151447L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_SOURCE, (int)value);
 			}
 		}
 
@@ -216,14 +216,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151448L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_AM_LEVEL_ABS, out val);
 				return val;
 			}
 			set
 			{
 				// The absolute AM threshold applies only with internal triggering; with a
 				// demodulator as trigger source the instrument ignores it.
-				Core.SetAttribute(this, 1151448L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_AM_LEVEL_ABS, value);
 			}
 		}
 
@@ -240,14 +240,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151449L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_AM_LEVEL_RELATIVE, out val);
 				return val;
 			}
 			set
 			{
 				// The relative AM threshold is measured against the stored reference value, so
 				// AMMeasToReferenceValue should run first for it to have a meaningful base.
-				Core.SetAttribute(this, 1151449L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_AM_LEVEL_RELATIVE, value);
 			}
 		}
 
@@ -262,12 +262,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151450L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_FM_LEVEL, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151450L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_FM_LEVEL, value);
 			}
 		}
 
@@ -282,12 +282,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151451L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_PM_LEVEL, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151451L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_TRIGGER_PM_LEVEL, value);
 			}
 		}
 		#endregion
@@ -301,19 +301,19 @@ namespace VelreFen.PelteRen
 		public void AMMeasToReferenceValue()
 		{
 			// Sets the AM reference to the current measurement.
-			Core.SetAttribute(this, 1151514L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_MEAS_TO_REF_VALUE, (string)null);
 		}
 
 		public void PMMeasToReferenceValue()
 		{
 			// Sets the PM reference to the current measurement.
-			Core.SetAttribute(this, 1151515L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_MEAS_TO_REF_VALUE, (string)null);
 		}
 
 		public void FMMeasToReferenceValue()
 		{
 			// Sets the FM reference to the current measurement.
-			Core.SetAttribute(this, 1151516L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_MEAS_TO_REF_VALUE, (string)null);
 		}
 		#endregion
 

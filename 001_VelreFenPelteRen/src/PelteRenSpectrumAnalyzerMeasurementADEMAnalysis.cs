@@ -23,14 +23,14 @@ namespace VelreFen.PelteRen
                 int val;
                 // The int is cast to ADEMResultUnit without checking. Undefined numbers stay
                 // undefined enum values.
-                Core.GetAttribute(this, 1151489L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RESULT_UNIT, out val);
                 return (ADEMResultUnit)val;
             }
 
             set
             {
                 // The enum is sent as its underlying int.
-                Core.SetAttribute(this, 1151489L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RESULT_UNIT, (int)value);
             }
         }
 
@@ -145,7 +145,7 @@ namespace VelreFen.PelteRen
                 double val;
                 // All result properties are read-only. Each read goes to the instrument through
                 // Core, so two reads can return different values while a measurement is running.
-                Core.GetAttribute(this, 1151490L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_AM_PPEAK, out val);
                 return val;
             }
         }
@@ -164,7 +164,7 @@ namespace VelreFen.PelteRen
                 // The Mpeak attribute follows right after PPeak. Absolute results use IDs 1151490
                 // to 1151501, in AM, FM, PM order, each as positive peak, negative peak, middle,
                 // RMS.
-                Core.GetAttribute(this, 1151491L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_AM_MPEAK, out val);
                 return val;
             }
         }
@@ -180,7 +180,7 @@ namespace VelreFen.PelteRen
                 // The middle value is read on its own, so it is not guaranteed to come from the
                 // same sweep as the peak values read just before.
                 double val;
-                Core.GetAttribute(this, 1151492L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_AM_MIDDLE, out val);
                 return val;
             }
         }
@@ -193,7 +193,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151493L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_AM_RMS, out val);
                 return val;
             }
         }
@@ -207,7 +207,7 @@ namespace VelreFen.PelteRen
             {
                 // The FM block starts here, four IDs after the AM block.
                 double val;
-                Core.GetAttribute(this, 1151494L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_FM_PPEAK, out val);
                 return val;
             }
         }
@@ -220,7 +220,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151495L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_FM_MPEAK, out val);
                 return val;
             }
         }
@@ -234,7 +234,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151496L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_FM_MIDDLE, out val);
                 return val;
             }
         }
@@ -247,7 +247,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151497L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_FM_RMS, out val);
                 return val;
             }
         }
@@ -261,7 +261,7 @@ namespace VelreFen.PelteRen
             {
                 // The PM block starts here, eight IDs after the AM block.
                 double val;
-                Core.GetAttribute(this, 1151498L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_PM_PPEAK, out val);
                 return val;
             }
         }
@@ -274,7 +274,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151499L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_PM_MPEAK, out val);
                 return val;
             }
         }
@@ -288,7 +288,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151500L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_PM_MIDDLE, out val);
                 return val;
             }
         }
@@ -301,7 +301,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151501L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_VALUE_PM_RMS, out val);
                 return val;
             }
         }
@@ -316,7 +316,7 @@ namespace VelreFen.PelteRen
                 double val;
                 // Relative results use IDs 1151502 to 1151513, in the same AM, FM, PM and peak,
                 // middle, RMS order, offset by 12 from the matching absolute result.
-                Core.GetAttribute(this, 1151502L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_AM_PPEAK, out val);
                 return val;
             }
         }
@@ -329,7 +329,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151503L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_AM_MPEAK, out val);
                 return val;
             }
         }
@@ -343,7 +343,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151504L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_AM_MIDDLE, out val);
                 return val;
             }
         }
@@ -356,7 +356,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151505L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_AM_RMS, out val);
                 return val;
             }
         }
@@ -370,7 +370,7 @@ namespace VelreFen.PelteRen
             {
                 double val;
                 // The relative FM block starts here, offset by 12 from absolute FM positive peak.
-                Core.GetAttribute(this, 1151506L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_FM_PPEAK, out val);
                 return val;
             }
         }
@@ -383,7 +383,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151507L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_FM_MPEAK, out val);
                 return val;
             }
         }
@@ -397,7 +397,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151508L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_FM_MIDDLE, out val);
                 return val;
             }
         }
@@ -410,7 +410,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151509L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_FM_RMS, out val);
                 return val;
             }
         }
@@ -424,7 +424,7 @@ namespace VelreFen.PelteRen
             {
                 double val;
                 // The relative PM block starts here, offset by 12 from absolute PM positive peak.
-                Core.GetAttribute(this, 1151510L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_PM_PPEAK, out val);
                 return val;
             }
         }
@@ -437,7 +437,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151511L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_PM_MPEAK, out val);
                 return val;
             }
         }
@@ -451,7 +451,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151512L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_PM_MIDDLE, out val);
                 return val;
             }
         }
@@ -464,7 +464,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151513L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SUMMARY_RESULT_REL_VALUE_PM_RMS, out val);
                 return val;
             }
         }

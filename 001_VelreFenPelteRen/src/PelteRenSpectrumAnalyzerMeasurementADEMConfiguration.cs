@@ -123,7 +123,7 @@ namespace VelreFen.PelteRen
                 // Every property here is a thin wrapper around one numeric attribute ID on Core.
                 // Each ID must stay unique and must match the ID Core expects for that setting, or
                 // reads and writes reach the wrong setting.
-                Core.GetAttribute(this, 1151452L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ENABLED, out val);
                 return val;
             }
 
@@ -131,7 +131,7 @@ namespace VelreFen.PelteRen
             {
                 // The value is written straight through. Range checks, if any, are left to Core or
                 // the instrument.
-                Core.SetAttribute(this, 1151452L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ENABLED, value);
             }
         }
 
@@ -148,7 +148,7 @@ namespace VelreFen.PelteRen
                 // Enum attributes travel as int. The cast back does not check the value, so a
                 // number Core returns outside Coupling is kept as an undefined enum value.
                 int val;
-                Core.GetAttribute(this, 1151453L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_COUPLING, out val);
                 return (Coupling)val;
             }
 
@@ -156,7 +156,7 @@ namespace VelreFen.PelteRen
             {
                 // Writing casts the enum to its underlying int. An undefined Coupling value is
                 // passed on unchanged.
-                Core.SetAttribute(this, 1151453L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_COUPLING, (int)value);
             }
         }
 
@@ -173,13 +173,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The value is read as double in whatever unit Core and the instrument use. No
                 // conversion happens here.
-                Core.GetAttribute(this, 1151454L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_MEAS_TIME, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151454L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_MEAS_TIME, value);
             }
         }
 
@@ -197,13 +197,13 @@ namespace VelreFen.PelteRen
                 // The value is read as double with no unit conversion. The getter and setter share
                 // attribute 1151455, so a read returns whatever the instrument reports, not
                 // necessarily the last value written.
-                Core.GetAttribute(this, 1151455L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_BANDWIDTH, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151455L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_BANDWIDTH, value);
             }
         }
 
@@ -220,13 +220,13 @@ namespace VelreFen.PelteRen
                 bool val;
                 // Reads the zoom on/off state for this configuration. Because this property also
                 // has a setter, a read after a write reflects the instrument's state.
-                Core.GetAttribute(this, 1151456L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_ENABLED, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151456L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_ENABLED, value);
             }
         }
 
@@ -243,13 +243,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The zoom start is a plain double passed through Core. How it relates to
                 // ZoomLength is not checked here.
-                Core.GetAttribute(this, 1151457L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_START, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151457L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_START, value);
             }
         }
 
@@ -266,14 +266,14 @@ namespace VelreFen.PelteRen
                 int val;
                 // The int is cast to AutoMan without checking. Undefined numbers stay undefined
                 // enum values.
-                Core.GetAttribute(this, 1151458L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_LENGTH_MODE, out val);
                 return (AutoMan)val;
             }
 
             set
             {
                 // The enum is sent as its underlying int.
-                Core.SetAttribute(this, 1151458L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_LENGTH_MODE, (int)value);
             }
         }
 
@@ -290,13 +290,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The zoom length is a plain double. Whether it applies in the current
                 // ZoomLengthMode is left to the instrument.
-                Core.GetAttribute(this, 1151459L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_LENGTH, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151459L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZOOM_LENGTH, value);
             }
         }
 
@@ -314,13 +314,13 @@ namespace VelreFen.PelteRen
                 bool val;
                 // Reads the squelch on/off state. SquelchLevel is a separate attribute and is not
                 // cleared when this is turned off.
-                Core.GetAttribute(this, 1151460L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SQUELCH, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151460L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SQUELCH, value);
             }
         }
 
@@ -337,13 +337,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The squelch level is a plain double passed through Core. It is read and written
                 // independently of the Squelch flag.
-                Core.GetAttribute(this, 1151461L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SQUELCH_LEVEL, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151461L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SQUELCH_LEVEL, value);
             }
         }
 
@@ -360,14 +360,14 @@ namespace VelreFen.PelteRen
                 int val;
                 // The int is cast to AdemPhaseWrap without checking. Note this attribute ID skips
                 // 1151462, which is not used in this class.
-                Core.GetAttribute(this, 1151463L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_PHASE_WRAP, out val);
                 return (AdemPhaseWrap)val;
             }
 
             set
             {
                 // The enum is sent as its underlying int.
-                Core.SetAttribute(this, 1151463L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_PHASE_WRAP, (int)value);
             }
         }
 
@@ -386,13 +386,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The zero phase reference is a plain double passed through Core with no
                 // conversion.
-                Core.GetAttribute(this, 1151464L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZERO_PHASE_REF_POINT, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151464L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_ZERO_PHASE_REF_POINT, value);
             }
         }
 
@@ -406,7 +406,7 @@ namespace VelreFen.PelteRen
             set
             {
                 // The string is passed as given. A null or empty name is not checked here.
-                Core.SetAttribute(this, 1151465L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_PRESET_LOAD, value);
             }
         }
 
@@ -419,7 +419,7 @@ namespace VelreFen.PelteRen
             set
             {
                 // The string is passed as given. A null or empty name is not checked here.
-                Core.SetAttribute(this, 1151466L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_PRESET_STORE, value);
             }
         }
 
@@ -430,7 +430,7 @@ namespace VelreFen.PelteRen
         {
             // The typed null string selects the string overload of SetAttribute. The attribute
             // acts as a command with no value.
-            Core.SetAttribute(this, 1151467L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_PRESET_RESTORE, (string)null);
         }
 
         /// <summary>
@@ -650,7 +650,7 @@ namespace VelreFen.PelteRen
                 // Like the parent class, each property maps to one fixed attribute ID, and IDs
                 // continue in sequence across the classes. Changing one can collide with a
                 // neighbour.
-                Core.GetAttribute(this, 1151468L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_CENTER_FREQUENCY, out val);
                 return val;
             }
 
@@ -658,7 +658,7 @@ namespace VelreFen.PelteRen
             {
                 // The center frequency is written straight through. How it interacts with AFSpan,
                 // StartFrequency and StopFrequency is left to the instrument.
-                Core.SetAttribute(this, 1151468L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_CENTER_FREQUENCY, value);
             }
         }
 
@@ -675,13 +675,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // AFSpan is a separate attribute from RFSpectrumSettings.SpectrumSpan, even though
                 // both are spans.
-                Core.GetAttribute(this, 1151469L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_SPAN, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151469L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_SPAN, value);
             }
         }
 
@@ -698,13 +698,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The start frequency is read back from the instrument, so after writing the span
                 // or center it can differ from the last value set here.
-                Core.GetAttribute(this, 1151470L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_START_FREQUENCY, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151470L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_START_FREQUENCY, value);
             }
         }
 
@@ -721,13 +721,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // The stop frequency is read back from the instrument, so it can differ from the
                 // last value set here.
-                Core.GetAttribute(this, 1151471L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_STOP_FREQUENCY, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151471L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_STOP_FREQUENCY, value);
             }
         }
 
@@ -738,7 +738,7 @@ namespace VelreFen.PelteRen
         {
             // The typed null string makes this a command with no value, the same as
             // AnalogPresetRestore.
-            Core.SetAttribute(this, 1151472L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_AF_FULL_SPAN, (string)null);
         }
 
         #region Differences between IRC and ChildRC
@@ -838,13 +838,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // Reads the RBW of the RF spectrum. This is a separate attribute from the
                 // configuration's Bandwidth.
-                Core.GetAttribute(this, 1151473L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RF_SPECTRUM_RESOLUTION_BANDWIDTH, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151473L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RF_SPECTRUM_RESOLUTION_BANDWIDTH, value);
             }
         }
 
@@ -860,13 +860,13 @@ namespace VelreFen.PelteRen
             {
                 double val;
                 // Reads the RF spectrum span, which is independent of AFFrequencySettings.AFSpan.
-                Core.GetAttribute(this, 1151474L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RF_SPECTRUM_SPAN, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151474L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RF_SPECTRUM_SPAN, value);
             }
         }
 
@@ -882,13 +882,13 @@ namespace VelreFen.PelteRen
             {
                 double val;
                 // The zoom value is passed through as a double with no scaling here.
-                Core.GetAttribute(this, 1151475L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RF_SPECTRUM_ZOOM, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151475L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_RF_SPECTRUM_ZOOM, value);
             }
         }
 
@@ -991,13 +991,13 @@ namespace VelreFen.PelteRen
                 bool val;
                 // The filter enable flags and their frequencies are separate attributes. Turning a
                 // filter off does not reset its frequency.
-                Core.GetAttribute(this, 1151476L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_HIGH_PASS_AF_FILTER_ENABLED, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151476L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_HIGH_PASS_AF_FILTER_ENABLED, value);
             }
         }
 
@@ -1014,13 +1014,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // HighpassFilterFrequency and HighpassFilterFrequencyManual use different
                 // attributes, so writing one does not update the other here.
-                Core.GetAttribute(this, 1151477L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_HIGH_PASS_FILTER_FREQUENCY, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151477L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_HIGH_PASS_FILTER_FREQUENCY, value);
             }
         }
 
@@ -1035,13 +1035,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool val;
-                Core.GetAttribute(this, 1151478L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_LOW_PASS_AF_FILTER_ENABLED, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151478L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_LOW_PASS_AF_FILTER_ENABLED, value);
             }
         }
 
@@ -1058,13 +1058,13 @@ namespace VelreFen.PelteRen
                 double val;
                 // LowPassAFFilterFrequency, FilterFrequencyManualLowpass and
                 // AnalogLowPassFilterFrequencyRelative are three separate attributes.
-                Core.GetAttribute(this, 1151479L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_LOW_PASS_AF_FILTER_FREQUENCY, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151479L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_LOW_PASS_AF_FILTER_FREQUENCY, value);
             }
         }
 
@@ -1081,13 +1081,13 @@ namespace VelreFen.PelteRen
                 int val;
                 // This is the only filter frequency handled as int. It is passed through without
                 // range checks.
-                Core.GetAttribute(this, 1151480L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_LOW_PASS_FILTER_FREQUENCY_RELATIVE, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151480L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_LOW_PASS_FILTER_FREQUENCY_RELATIVE, value);
             }
         }
 
@@ -1102,13 +1102,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151481L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_FREQUENCY_MANUAL_HIGHPASS, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151481L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_FREQUENCY_MANUAL_HIGHPASS, value);
             }
         }
 
@@ -1123,13 +1123,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double val;
-                Core.GetAttribute(this, 1151482L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_FREQUENCY_MANUAL_LOWPASS, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151482L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_FREQUENCY_MANUAL_LOWPASS, value);
             }
         }
 
@@ -1145,13 +1145,13 @@ namespace VelreFen.PelteRen
             {
                 bool val;
                 // Reads the de-emphasis on/off state. DeemphasisTimeConstant is kept separately.
-                Core.GetAttribute(this, 1151483L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_DEEMPHASIS_ENABLED, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151483L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_DEEMPHASIS_ENABLED, value);
             }
         }
 
@@ -1167,13 +1167,13 @@ namespace VelreFen.PelteRen
             {
                 double val;
                 // The time constant is a plain double with no unit conversion here.
-                Core.GetAttribute(this, 1151484L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_DEEMPHASIS_TIME_CONSTANT, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151484L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_DEEMPHASIS_TIME_CONSTANT, value);
             }
         }
 
@@ -1190,13 +1190,13 @@ namespace VelreFen.PelteRen
                 bool val;
                 // The CCITT, CCIR and A weighting flags are independent attributes. This code does
                 // not stop more than one being set.
-                Core.GetAttribute(this, 1151485L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_CCITT_WEIGHTING, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151485L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_CCITT_WEIGHTING, value);
             }
         }
 
@@ -1211,13 +1211,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool val;
-                Core.GetAttribute(this, 1151486L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_CCIR_WEIGHTING, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151486L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_CCIR_WEIGHTING, value);
             }
         }
 
@@ -1232,13 +1232,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool val;
-                Core.GetAttribute(this, 1151487L, out val);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_A_WEIGHTED_ENABLED, out val);
                 return val;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151487L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_FILTER_A_WEIGHTED_ENABLED, value);
             }
         }
 
@@ -1336,7 +1336,7 @@ namespace VelreFen.PelteRen
         {
             // A command with no value. Which trace is selected comes from this object's place in
             // the Trace collection, since the same attribute ID is used for every trace.
-            Core.SetAttribute(this, 1151488L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMOD_SELECT_TRACE, (string)null);
         }
 
         #region Differences between IRC and ChildRC

@@ -66,12 +66,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151517L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_ENABLED, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151517L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_ENABLED, value);
 			}
 		}
 
@@ -80,12 +80,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151518L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_MODE, out val);
 				return (ADEMDetectorMode)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151518L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_MODE, (int)value);
 			}
 		}
 
@@ -94,12 +94,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151519L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_REF_VALUE, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151519L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AM_DETECTOR_REF_VALUE, value);
 			}
 		}
 
@@ -108,12 +108,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151520L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_ENABLED, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151520L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_ENABLED, value);
 			}
 		}
 
@@ -122,12 +122,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151521L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_MODE, out val);
 				return (ADEMDetectorMode)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151521L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_MODE, (int)value);
 			}
 		}
 
@@ -136,12 +136,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151522L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_REF_VALUE, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151522L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PM_DETECTOR_REF_VALUE, value);
 			}
 		}
 
@@ -150,12 +150,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151523L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_ENABLED, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151523L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_ENABLED, value);
 			}
 		}
 
@@ -164,12 +164,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151524L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_MODE, out val);
 				return (ADEMDetectorMode)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151524L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_MODE, (int)value);
 			}
 		}
 
@@ -178,12 +178,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151525L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_REF_VALUE, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151525L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FM_DETECTOR_REF_VALUE, value);
 			}
 		}
 		#endregion

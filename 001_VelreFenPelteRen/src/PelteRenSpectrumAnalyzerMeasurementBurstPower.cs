@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150820L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MPOW_MIN, out data);
                 return data;
             }
         }
@@ -33,8 +33,8 @@ namespace VelreFen.PelteRen
         public MpowFiltType FilterType
         {
             get
-            { int data; Core.GetAttribute(this, 1150821L, out data); return (MpowFiltType)data; }
-            set { Core.SetAttribute(this, 1150821L, (int)value); }
+            { int data; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MPOW_FTYPE, out data); return (MpowFiltType)data; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MPOW_FTYPE, (int)value); }
         }
         #endregion
 
@@ -52,7 +52,7 @@ namespace VelreFen.PelteRen
                 // The trigger source token is looked up in the range table of the burst trigger
                 // source attribute. This keeps the enum-to-command mapping in one place instead of
                 // duplicating it here.
-                IVINET.Internal.Attr burstTrigSourceAttr = Core.GetAttribute(1150475L);
+                IVINET.Internal.Attr burstTrigSourceAttr = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_TRIGGER_SOURCE);
                 // Only mean and peak detectors exist here. A Detector value above 1 throws
                 // IndexOutOfRangeException.
                 string[] cmd = { "MEAN", "PEAK" };
@@ -74,7 +74,7 @@ namespace VelreFen.PelteRen
             if (Core.Simulating())
                 return new double[5];
 
-            IVINET.Internal.Attr burstTrigSourceAttr = Core.GetAttribute(1150475L);
+            IVINET.Internal.Attr burstTrigSourceAttr = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_TRIGGER_SOURCE);
             string[] cmd = { "MEAN", "PEAK" };
             string triggerParameters = string.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6},{7}", frequency, resolutionBandwidth, measTime, burstTrigSourceAttr.rangeTable.GetCommand(burstTrigSourceAttr, triggerSource), triggerLevel, triggerOffset, cmd[(int)detector], numberOfPulses);
             // This is the query form of the command used in ConfigureSequence. It configures and

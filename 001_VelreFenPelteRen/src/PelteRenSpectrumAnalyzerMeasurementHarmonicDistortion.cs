@@ -23,13 +23,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150816L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_STATE, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150816L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_STATE, value);
             }
         }
         /// <summary>
@@ -40,7 +40,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int data;
-                Core.GetAttribute(this, 1150817L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_NOOFHARM, out data);
                 return data;
             }
 
@@ -48,7 +48,7 @@ namespace VelreFen.PelteRen
             {
                 // The count excludes the fundamental. So with a value of 2, QueryHarmonicsList
                 // returns three levels.
-                Core.SetAttribute(this, 1150817L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_NOOFHARM, value);
             }
         }
         /// <summary>
@@ -59,13 +59,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150818L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_RBWAUTO, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150818L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_RBWAUTO, value);
             }
         }
         #endregion
@@ -79,7 +79,7 @@ namespace VelreFen.PelteRen
         {
             // This is an event attribute with a null value, and it resets every harmonic parameter
             // on the instrument.
-            Core.SetAttribute(this, 1150819L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_HDIST_PRESET, null);
         }
         /// <summary>
         /// Queries the total harmonic distortion.

@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
 		/// </remarks>
 		public void Deactivation() {
 			// A null string value makes this attribute act as a command with no argument.
-			Core.SetAttribute(this, 1150720L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIST_POW_STATE_OFF, (string)null);
 		}
 
 		/// <remarks><para>IVI-C Attribute:   RSEMISPECANMEAS_QUERYLISTPOWERSEQUENCE</para>
@@ -37,7 +37,7 @@ namespace VelreFen.PelteRen
 				for(int i = 0; i < frequency.Length; i++) {
 					// Attribute 1150079 is fetched only for its range table, which turns a
 					// BandFiltType into the instrument's filter keyword.
-					var tmpAttr = Core.GetAttribute(1150079L);
+					var tmpAttr = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_FILTER_TYPE);
 					// A negative electronic attenuation is sent as OFF instead of a number, so
 					// each entry always has nine fields.
 					if (electronicAttenuation[i] < 0) {
@@ -86,7 +86,7 @@ namespace VelreFen.PelteRen
 			} else {
 				string attrStr = "";
 				for(int i = 0; i < frequency.Length; i++) {
-					var tmpAttr = Core.GetAttribute(1150079L);
+					var tmpAttr = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_FILTER_TYPE);
 					if (electronicAttenuation[i] < 0) {
 						attrStr += String.Format(CultureInfo.InvariantCulture, "{0},{1},{2},OFF,{3},{4},{5},{6},{7},",
 							frequency[i],
@@ -126,8 +126,8 @@ namespace VelreFen.PelteRen
 			if (!Core.Simulating()) {
 				// The trigger-source and slope attributes are read only for their range tables, to
 				// map the enums to command keywords.
-				var sourceAttribute = Core.GetAttribute(1150475L);
-				var slopeAttribute = Core.GetAttribute(1150477L);
+				var sourceAttribute = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_TRIGGER_SOURCE);
+				var slopeAttribute = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_TRIGGER_SLOPE);
 				// The parameters go in a fixed order: the peak, RMS and average switches, then
 				// source, slope, offset and gate length.
 				var inputString = String.Format(CultureInfo.InvariantCulture, "{0},{1},{2},{3},{4},{5},{6}",

@@ -23,13 +23,13 @@ namespace VelreFen.PelteRen
                 bool data;
                 // The attribute id is read by Core's attribute tables. Changing the number points
                 // this property at a different instrument setting.
-                Core.GetAttribute(this, 1150809L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_MDEPTH_STATE, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150809L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_MDEPTH_STATE, value);
             }
         }
 
@@ -41,7 +41,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150810L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_MDEPTH_RESULT, out data);
                 return data;
             }
         }
@@ -58,7 +58,7 @@ namespace VelreFen.PelteRen
         {
             // A null value makes this a send-only event attribute: it triggers the search and
             // carries no parameter. Read Result afterwards.
-            Core.SetAttribute(this, 1151167L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_MODDEPTH_SEARCH, null);
         }
         #endregion
 

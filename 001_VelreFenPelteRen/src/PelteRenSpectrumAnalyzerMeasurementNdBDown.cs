@@ -18,27 +18,27 @@ namespace VelreFen.PelteRen
 		/// Enable/Disable N dB Down mode
 		/// </summary>
 		public bool Enabled {
-			get { bool value; Core.GetAttribute(this, 1150715L, out value); return value; }
-			set { Core.SetAttribute(this, 1150715L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NDB_STATE, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NDB_STATE, value); }
 		}
 		/// <summary>
 		/// Vertical spacing between the marker and the reference line.
 		/// </summary>
 		public double LevelSpacing {
-			get { double value; Core.GetAttribute(this, 1150716L, out value); return value; }
-			set { Core.SetAttribute(this, 1150716L, value); }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NDB_VAL, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NDB_VAL, value); }
 		}
 		/// <summary>
 		/// The measurement bandwidth. The result indicates the difference between the upper and the lower frequencies. If the function is not active or if no intersection with the trace is found, the result is set to '9.91E37'.
 		/// </summary>
 		public double Result {
-			get { double value; Core.GetAttribute(this, 1150717L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NDB_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// The Q factor which is the quotient of the center frequency and the bandwidth determined by this function. If the function is not active or if no intersection with the trace is found, the result is set to 0.
 		/// </summary>
 		public double QFactor {
-			get { double value; Core.GetAttribute(this, 1150718L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_NDB_Q_FACTOR, out value); return value; }
 		}
 		/// <summary>
 		/// Queries the frequencies of both markers.

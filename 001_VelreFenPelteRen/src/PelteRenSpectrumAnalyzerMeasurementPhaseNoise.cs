@@ -20,21 +20,21 @@ namespace VelreFen.PelteRen
 			// Each accessor reads or writes one driver attribute by its numeric ID through Core;
 			// the ID must match the attribute table Core holds, so changing a number retargets the
 			// property.
-			get { bool value; Core.GetAttribute(this, 1150709L, out value); return value; }
-			set { Core.SetAttribute(this, 1150709L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_MARKER_PNO_STATE, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_MARKER_PNO_STATE, value); }
 		}
 		/// <summary>
 		/// Measurement result of the current phase noise at the reference frequency.
 		/// </summary>
 		public double Result {
-			get { double value; Core.GetAttribute(this, 1150710L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_MARKER_PNO_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Activates/deactivates automatic peak search during the measurement. If automatic peak search is activated, the instrument always uses the current signal peak as the carrier signal.
 		/// </summary>
 		public bool AutoPeakSearch {
-			get { bool value; Core.GetAttribute(this, 1150711L, out value); return value; }
-			set { Core.SetAttribute(this, 1150711L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_MARKER_PNO_AUTO, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFERENCE_MARKER_PNO_AUTO, value); }
 		}
 		public IRCValue Parent { get; set; }
 		public string RCName { get; set; }

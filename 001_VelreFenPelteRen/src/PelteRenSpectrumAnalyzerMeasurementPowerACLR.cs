@@ -38,7 +38,7 @@ namespace VelreFen.PelteRen
         {
             // Write-only: there is no getter, so the selected standard cannot be read back through
             // this property.
-            set { this.Core.SetAttribute(this, 1150764L, value); }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ACP_USER_STD_SET, value); }
         }
 
         /// <summary>
@@ -46,8 +46,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool FastACLR
         {
-            get { bool value; this.Core.GetAttribute(this, 1150767L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150767L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_HSP, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_HSP, value); }
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace VelreFen.PelteRen
         public void AdjustReferenceLevel()
         {
             // Sending a null string triggers the action attribute; no value is transmitted.
-            this.Core.SetAttribute(this, 1150768L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_PRESET_REF_LEVEL, (string)null);
         }
 
         /// <summary>

@@ -18,8 +18,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool Enabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1150771L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150771L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_LIMIT_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_LIMIT_STATE, value); }
         }
 
         /// <summary>
@@ -27,8 +27,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool RelativeLimit
         {
-            get { bool value; this.Core.GetAttribute(this, 1150772L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150772L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_LIMIT_REL_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_LIMIT_REL_STATE, value); }
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool AbsoluteLimit
         {
-            get { bool value; this.Core.GetAttribute(this, 1150773L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150773L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_LIMIT_ABS_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_LIMIT_ABS_STATE, value); }
         }
 
         /// <summary>

@@ -18,8 +18,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool RelativeEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1150774L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150774L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_ALT_LIMIT_REL_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_ALT_LIMIT_REL_STATE, value); }
         }
 
         /// <summary>
@@ -27,8 +27,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool AbsoluteEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1150775L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150775L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_ALT_LIMIT_ABS_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_ACP_ALT_LIMIT_ABS_STATE, value); }
         }
 
         // Public methods

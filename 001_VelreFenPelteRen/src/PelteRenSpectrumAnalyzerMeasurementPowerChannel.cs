@@ -19,8 +19,8 @@ namespace VelreFen.PelteRen
         {
             // The attribute IDs here are not contiguous (…751, …755, …757), so each must be kept
             // exactly as it is and not renumbered in sequence.
-            get { double value; this.Core.GetAttribute(this, 1150751L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150751L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_ALT_CHANNEL_SPACING, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_ALT_CHANNEL_SPACING, value); }
         }
 
         /// <summary>
@@ -28,8 +28,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public string AlternateChannelName
         {
-            get { string value; this.Core.GetAttribute(this, 1150755L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150755L, value); }
+            get { string value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_ALT_CHANNEL_NAME, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_ALT_CHANNEL_NAME, value); }
         }
 
         /// <summary>
@@ -39,8 +39,8 @@ namespace VelreFen.PelteRen
         {
             // Per the summary, for the first alternate channels this value sets the outer limit of
             // the bandwidth.
-            get { double value; this.Core.GetAttribute(this, 1150757L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150757L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_ALT_CHANNEL_BANDWIDTH, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_ALT_CHANNEL_BANDWIDTH, value); }
         }
 
         /// <summary>
@@ -48,8 +48,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool WeightingFilterEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1151150L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151150L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_ALT_CHANNEL_WEIGHTING_FILTER_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_ALT_CHANNEL_WEIGHTING_FILTER_STATE, value); }
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ namespace VelreFen.PelteRen
         {
             // The property name keeps its spelling as it stands, because it is part of the public
             // interface.
-            get { double value; this.Core.GetAttribute(this, 1151151L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151151L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_ALT_CHANNEL_WEIGHTING_FILTER_ALPHA_VALUE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_ALT_CHANNEL_WEIGHTING_FILTER_ALPHA_VALUE, value); }
         }
 
         // IRCValue

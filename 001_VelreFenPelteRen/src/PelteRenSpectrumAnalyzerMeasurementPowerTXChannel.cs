@@ -18,8 +18,8 @@ namespace VelreFen.PelteRen
         {
             // The channel name is a read/write string attribute and appears in the diagram of the
             // channel power result.
-            get { string value; this.Core.GetAttribute(this, 1150753L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150753L, value); }
+            get { string value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_CHANNEL_NAME, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_CHANNEL_NAME, value); }
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ namespace VelreFen.PelteRen
         {
             // Spacing and bandwidth are separate attributes, so setting one does not adjust the
             // other in this code.
-            get { double value; this.Core.GetAttribute(this, 1151152L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151152L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_CHAN_SPACING, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_POW_CHAN_SPACING, value); }
         }
 
         /// <summary>
@@ -38,8 +38,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double ChannelBandwidth
         {
-            get { double value; this.Core.GetAttribute(this, 1151153L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151153L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_POW_CHANNEL_BANDWIDTH, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_POW_CHANNEL_BANDWIDTH, value); }
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool WeightingFilterEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1151154L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151154L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_CHANNEL_WEIGHTING_FILTER, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_CHANNEL_WEIGHTING_FILTER, value); }
         }
 
         /// <summary>
@@ -58,8 +58,8 @@ namespace VelreFen.PelteRen
         {
             // The rolloff factor only has an effect while WeightingFilterEnabled is true on the
             // instrument side, as the summaries describe.
-            get { double value; this.Core.GetAttribute(this, 1151155L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1151155L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_CHANNEL_WEIGHTING_FILTER_ALPHA, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_CHANNEL_WEIGHTING_FILTER_ALPHA, value); }
         }
 
         // IRCValue

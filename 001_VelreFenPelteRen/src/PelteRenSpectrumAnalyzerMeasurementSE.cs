@@ -22,13 +22,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150822L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH_MARGIN, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150822L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH_MARGIN, value);
             }
         }
         public bool Details
@@ -36,13 +36,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1151719L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH_DETAILS, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151719L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH_DETAILS, value);
             }
         }
         /// <summary>
@@ -53,13 +53,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int data;
-                Core.GetAttribute(this, 1150823L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH_PEAKS, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150823L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH_PEAKS, value);
             }
         }
         /// <summary>
@@ -71,13 +71,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1151173L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_MARK_ALL_PEAKS, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151173L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_MARK_ALL_PEAKS, value);
             }
         }
         /// <summary>
@@ -88,7 +88,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int data;
-                Core.GetAttribute(this, 1150841L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_COUNT, out data);
                 return data;
             }
         }
@@ -99,7 +99,7 @@ namespace VelreFen.PelteRen
         {
             // This is an event attribute with a null value, and it starts the peak list
             // calculation.
-            Core.SetAttribute(this, 1150842L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_PEAK_SEARCH, null);
         }
         /// <summary>
         /// Activates or deactivates the list evaluation limit check.  
@@ -111,13 +111,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150848L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_EVAL_STATE, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150848L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_EVAL_STATE, value);
             }
         }
         #endregion

@@ -109,7 +109,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void Restore()
 		{
-			Core.SetAttribute(this, 1150901L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RESTORE_STANDARD, (string)null);
 		}
 
 		/// <param name="filename">SOURCE\Documents\SEMdata\standard1.xml</param>

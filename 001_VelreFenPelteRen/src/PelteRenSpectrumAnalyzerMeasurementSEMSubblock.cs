@@ -222,12 +222,12 @@ namespace VelreFen.PelteRen
 				double val;
 				// The center frequency persists across *RST, so code that relies on a reset to
 				// restore 1 GHz must set it explicitly.
-				Core.GetAttribute(this, 1151402L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_CENTER_FREQUENCY, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151402L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_CENTER_FREQUENCY, value);
 			}
 		}
 
@@ -243,14 +243,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151403L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_COUNT, out val);
 				return val;
 			}
 			set
 			{
 				// Valid counts are 1 to 16; the driver sends the value unchecked and leaves range
 				// checking to the attribute layer or the instrument.
-				Core.SetAttribute(this, 1151403L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_COUNT, value);
 			}
 		}
 
@@ -266,13 +266,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151404L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_POWER_REF_TYPE, out val);
 				// The int is cast to SEMPowerRefType without validation.
 				return (SEMPowerRefType)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151404L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_POWER_REF_TYPE, (int)value);
 			}
 		}
 
@@ -287,12 +287,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151405L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_BANDWIDTH, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151405L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_BANDWIDTH, value);
 			}
 		}
 
@@ -308,14 +308,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151406L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RRC_FILTER_STATE, out val);
 				return val;
 			}
 			set
 			{
 				// The RRC filter takes effect only while transducer factors are off, so enabling
 				// it with a transducer active has no effect on the result.
-				Core.SetAttribute(this, 1151406L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RRC_FILTER_STATE, value);
 			}
 		}
 
@@ -331,14 +331,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151407L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RRC_FILTER_ALPHA_VALUE, out val);
 				return val;
 			}
 			set
 			{
 				// The roll-off factor must lie between 0 and 1; it matters only while
 				// RRCFilterEnabled is true.
-				Core.SetAttribute(this, 1151407L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RRC_FILTER_ALPHA_VALUE, value);
 			}
 		}
 
@@ -358,7 +358,7 @@ namespace VelreFen.PelteRen
 				int val;
 				// This value is read-only; it gives the first range position that may be used as
 				// the reference range, counting from 1.
-				Core.GetAttribute(this, 1151408L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_REF_RANGE_POSITION, out val);
 				return val;
 			}
 		}
@@ -374,14 +374,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151409L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_FAST_SEM, out val);
 				return val;
 			}
 			set
 			{
 				// FastSEM is meant only for range tables without a relative limit check; enabling
 				// it with relative checks can produce false results.
-				Core.SetAttribute(this, 1151409L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_FAST_SEM, value);
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace VelreFen.PelteRen
 				int val;
 				// This value is read-only and counts only ranges whose limit check is on, so it
 				// can be smaller than the number of defined ranges.
-				Core.GetAttribute(this, 1151410L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_COUNT, out val);
 				return val;
 			}
 		}

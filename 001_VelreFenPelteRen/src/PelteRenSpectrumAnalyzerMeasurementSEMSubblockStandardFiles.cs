@@ -109,7 +109,7 @@ namespace VelreFen.PelteRen
 		{
 			// Restore is an action attribute that writes a null string only to trigger the
 			// command.
-			Core.SetAttribute(this, 1151444L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RESTORE_STANDARD, (string)null);
 		}
 
 		/// <param name="filename">SOURCE\Documents\SEMdata\subblock1.xml</param>

@@ -233,7 +233,7 @@ namespace VelreFen.PelteRen
 			{
 				// InsertMode is write-only: each set inserts a range next to this one, so setting
 				// it twice inserts twice, and the enum is sent as its int.
-				Core.SetAttribute(this, 1151416L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_INSERT_NEW_RANGE, (int)value);
 			}
 		}
 
@@ -247,14 +247,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151418L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_FREQ_START, out val);
 				return val;
 			}
 			set
 			{
 				// The start is sent without comparing it to RangeStop; an inverted or overlapping
 				// range is left for the instrument to reject.
-				Core.SetAttribute(this, 1151418L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_FREQ_START, value);
 			}
 		}
 
@@ -268,12 +268,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151419L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_FREQ_STOP, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151419L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_FREQ_STOP, value);
 			}
 		}
 
@@ -289,13 +289,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151420L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_FILTER_TYPE, out val);
 				// The int is cast to SEMFilterType without validation.
 				return (SEMFilterType)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151420L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_FILTER_TYPE, (int)value);
 			}
 		}
 
@@ -309,12 +309,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151421L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_BANDWIDTH, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151421L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_BANDWIDTH, value);
 			}
 		}
 
@@ -328,12 +328,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151422L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_VBW, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151422L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_VBW, value);
 			}
 		}
 
@@ -347,14 +347,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151423L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_SWEEP_TIME_AUTO, out val);
 				return val;
 			}
 			set
 			{
 				// When this is false the sweep time is coupled automatically; SweepTime is meant
 				// to be set when a fixed time is required.
-				Core.SetAttribute(this, 1151423L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_SWEEP_TIME_AUTO, value);
 			}
 		}
 
@@ -368,13 +368,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151424L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_SWEEP_TIME, out val);
 				return val;
 			}
 			set
 			{
 				// The fixed sweep time applies when SweepTimeMode selects a fixed time.
-				Core.SetAttribute(this, 1151424L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_SWEEP_TIME, value);
 			}
 		}
 
@@ -388,12 +388,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151425L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_REF_LEVEL, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151425L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_REF_LEVEL, value);
 			}
 		}
 
@@ -407,14 +407,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151426L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_INPUT_ATTENUATION_AUTO, out val);
 				return val;
 			}
 			set
 			{
 				// When coupling is on, the instrument derives attenuation from ReferenceLevel;
 				// RFAttenuation is the fixed value used when it is off.
-				Core.SetAttribute(this, 1151426L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_INPUT_ATTENUATION_AUTO, value);
 			}
 		}
 
@@ -428,12 +428,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151427L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_INPUT_ATTENUATION, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151427L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_INPUT_ATTENUATION, value);
 			}
 		}
 
@@ -447,12 +447,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool val;
-				Core.GetAttribute(this, 1151428L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_PREAMPLIFIER, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151428L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_PREAMPLIFIER, value);
 			}
 		}
 
@@ -466,14 +466,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151429L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_PREAMPLIFIER_LEVEL, out val);
 				return val;
 			}
 			set
 			{
 				// This is an input number, not an on/off switch; PreamplifierEnabled turns the
 				// preamplifier on or off.
-				Core.SetAttribute(this, 1151429L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_PREAMPLIFIER_LEVEL, value);
 			}
 		}
 
@@ -489,13 +489,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string val;
-				Core.GetAttribute(this, 1151430L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_TRANSDUCER, out val);
 				return val;
 			}
 			set
 			{
 				// The transducer name is passed as it stands; a null value is not replaced here.
-				Core.SetAttribute(this, 1151430L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_TRANSDUCER, value);
 			}
 		}
 
@@ -511,14 +511,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151431L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_MULTILIMT_CALC, out val);
 				return (SEMRangeMultiLimitCalc)val;
 			}
 			set
 			{
 				// The enum is sent as its int, so renumbering SEMRangeMultiLimitCalc changes the
 				// command sent.
-				Core.SetAttribute(this, 1151431L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_MULTILIMT_CALC, (int)value);
 			}
 		}
 
@@ -535,14 +535,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151432L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_MIN_SWEEP_POINTS, out val);
 				return val;
 			}
 			set
 			{
 				// The minimum allowed is 251; larger gaps between ranges in noncontiguous SEM may
 				// need more points so the trace is evaluated correctly.
-				Core.SetAttribute(this, 1151432L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_MIN_SWEEP_POINTS, value);
 			}
 		}
 		#endregion
@@ -553,7 +553,7 @@ namespace VelreFen.PelteRen
 		{
 			// Delete removes this range on the instrument; the RC object stays usable in code but
 			// then refers to a shifted or missing range.
-			Core.SetAttribute(this, 1151417L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_DELETE_RANGE, (string)null);
 		}
 		#endregion
 

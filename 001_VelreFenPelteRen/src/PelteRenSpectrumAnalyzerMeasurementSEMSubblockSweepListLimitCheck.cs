@@ -170,14 +170,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151433L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_LIMIT_CHECK_TYPE, out val);
 				// The int is cast to SEMRangeLimitCheckType without validation; only ranges with
 				// the check on count toward RangeCount.
 				return (SEMRangeLimitCheckType)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151433L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_LIMIT_CHECK_TYPE, (int)value);
 			}
 		}
 
@@ -191,14 +191,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151434L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_ABS_LIMIT, out val);
 				return val;
 			}
 			set
 			{
 				// Absolute limits are in dBm and relative limits in dB; start and stop values
 				// define a line across the range.
-				Core.SetAttribute(this, 1151434L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_ABS_LIMIT, value);
 			}
 		}
 
@@ -212,12 +212,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151435L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_ABS_LIMIT, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151435L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_ABS_LIMIT, value);
 			}
 		}
 
@@ -231,14 +231,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151436L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_REL_LIMIT, out val);
 				return val;
 			}
 			set
 			{
 				// Relative limits are taken against the power reference chosen by the subblock's
 				// PowerReferenceType.
-				Core.SetAttribute(this, 1151436L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_REL_LIMIT, value);
 			}
 		}
 
@@ -255,12 +255,12 @@ namespace VelreFen.PelteRen
 				// The attribute ids are not in property order: RelativeLimitStop uses the id after
 				// the two start-side settings, so keep each id with its property rather than
 				// renumbering in sequence.
-				Core.GetAttribute(this, 1151439L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_REL_LIMIT, out val);
 				return val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151439L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_REL_LIMIT, value);
 			}
 		}
 
@@ -274,14 +274,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151437L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_REL_LIMIT_ABS_MAX, out val);
 				return val;
 			}
 			set
 			{
 				// This caps the relative limit line at the start frequency; it is used together
 				// with RelativeLimitStartFunction.
-				Core.SetAttribute(this, 1151437L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_REL_LIMIT_ABS_MAX, value);
 			}
 		}
 
@@ -297,14 +297,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151438L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_REL_LIMIT_FUNC, out val);
 				return (SEMRangeLimitFunction)val;
 			}
 			set
 			{
 				// The function type is sent as its int; Off means no maximum function is applied
 				// at the start frequency.
-				Core.SetAttribute(this, 1151438L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_START_FREQ_REL_LIMIT_FUNC, (int)value);
 			}
 		}
 
@@ -318,14 +318,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double val;
-				Core.GetAttribute(this, 1151440L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_REL_LIMIT_ABS_MAX, out val);
 				return val;
 			}
 			set
 			{
 				// This is the stop-side counterpart of the start maximum and is used together with
 				// RelativeLimitStopFunction.
-				Core.SetAttribute(this, 1151440L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_REL_LIMIT_ABS_MAX, value);
 			}
 		}
 
@@ -341,12 +341,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int val;
-				Core.GetAttribute(this, 1151441L, out val);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_REL_LIMIT_FUNC, out val);
 				return (SEMRangeLimitFunction)val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151441L, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_SUBBLOCK_RANGE_STOP_FREQ_REL_LIMIT_FUNC, (int)value);
 			}
 		}
 		#endregion

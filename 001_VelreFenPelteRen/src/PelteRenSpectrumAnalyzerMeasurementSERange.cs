@@ -20,7 +20,7 @@ namespace VelreFen.PelteRen
         {
             // This is an event attribute with a null value. After deleting, RangeCount on the
             // parent reports one range fewer.
-            Core.SetAttribute(this, 1150840L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_DEL, null);
         }
         #endregion
 
@@ -34,7 +34,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150824L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_START, out data);
                 return data;
             }
 
@@ -42,7 +42,7 @@ namespace VelreFen.PelteRen
             {
                 // The start frequency is sent as given. The instrument decides whether a start
                 // above the stop frequency is accepted.
-                Core.SetAttribute(this, 1150824L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_START, value);
             }
         }
         /// <summary>
@@ -53,13 +53,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150825L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_STOP, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150825L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_STOP, value);
             }
         }
         /// <summary>
@@ -68,8 +68,8 @@ namespace VelreFen.PelteRen
         public ListFiltType FilterType
         {
             get
-            { int data; Core.GetAttribute(this, 1150826L, out data); return (ListFiltType)data; }
-            set { Core.SetAttribute(this, 1150826L, (int)value); }
+            { int data; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_FILT_TYPE, out data); return (ListFiltType)data; }
+            set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_FILT_TYPE, (int)value); }
         }
         /// <summary>
         /// The command defines the width of the resolution filter used for a spurious emission measurement.
@@ -80,7 +80,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150827L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_BAND, out data);
                 return data;
             }
 
@@ -88,7 +88,7 @@ namespace VelreFen.PelteRen
             {
                 // The value is sent as a double through the attribute layer, which supplies the
                 // command formatting.
-                Core.SetAttribute(this, 1150827L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_BAND, value);
             }
         }
         /// <summary>
@@ -100,13 +100,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150828L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_BAND_VID, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150828L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_BAND_VID, value);
             }
         }
         /// <summary>
@@ -117,13 +117,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150829L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_SWE_TIME_AUTO, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150829L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_SWE_TIME_AUTO, value);
             }
         }
         /// <summary>
@@ -134,7 +134,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150830L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_SWE_TIME, out data);
                 return data;
             }
 
@@ -142,7 +142,7 @@ namespace VelreFen.PelteRen
             {
                 // A manual sweep time is only meaningful when SweepTimeAuto is off. The instrument
                 // handles this coupling, not this code.
-                Core.SetAttribute(this, 1150830L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_SWE_TIME, value);
             }
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int data;
-                Core.GetAttribute(this, 1150831L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_DET, out data);
                 // The integer from the instrument is cast without checking, so an unknown value
                 // yields an undefined ListRangeDetector.
                 return (ListRangeDetector)data;
@@ -161,7 +161,7 @@ namespace VelreFen.PelteRen
 
             set
             {
-                Core.SetAttribute(this, 1150831L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_DET, (int)value);
             }
         }
         /// <summary>
@@ -172,13 +172,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150832L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_RLEV, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150832L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_RLEV, value);
             }
         }
         /// <summary>
@@ -189,13 +189,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150833L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_ATT_AUTO, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150833L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_ATT_AUTO, value);
             }
         }
         /// <summary>
@@ -206,7 +206,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150834L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_ATT, out data);
                 return data;
             }
 
@@ -214,7 +214,7 @@ namespace VelreFen.PelteRen
             {
                 // Per the summary, setting this value on the instrument also turns off
                 // InputAttenuationAuto for this range.
-                Core.SetAttribute(this, 1150834L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_ATT, value);
             }
         }
         /// <summary>
@@ -225,13 +225,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int data;
-                Core.GetAttribute(this, 1150835L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_POINTS, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150835L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_POINTS, value);
             }
         }
         /// <summary>
@@ -243,13 +243,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150836L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_BREAK, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150836L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_BREAK, value);
             }
         }
         /// <summary>
@@ -260,7 +260,7 @@ namespace VelreFen.PelteRen
             get
             {
                 string data;
-                Core.GetAttribute(this, 1150837L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_TRAN, out data);
                 return data;
             }
 
@@ -268,7 +268,7 @@ namespace VelreFen.PelteRen
             {
                 // The name must refer to a transducer that already exists on the instrument. It is
                 // passed through unchanged.
-                Core.SetAttribute(this, 1150837L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_TRAN, value);
             }
         }
         /// <summary>
@@ -281,13 +281,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150838L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_GAIN_STAT, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150838L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_GAIN_STAT, value);
             }
         }
         /// <summary>
@@ -299,14 +299,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int data;
-                Core.GetAttribute(this, 1151385L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_GAIN_LEVEL, out data);
                 return data;
             }
 
             set
             {
                 // The allowed gains vary by instrument, so the value is not range-checked here.
-                Core.SetAttribute(this, 1151385L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_INP_GAIN_LEVEL, value);
             }
         }
         public bool LNAPreamplifier
@@ -314,13 +314,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1151689L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANGE_INP_GAIN_LNA_STAT, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151689L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANGE_INP_GAIN_LNA_STAT, value);
             }
         }
         /// <summary>
@@ -332,14 +332,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150844L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT, out data);
                 return data;
             }
 
             set
             {
                 // Peaks below this level are left out of the result table for this range.
-                Core.SetAttribute(this, 1150844L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT, value);
             }
         }
         /// <summary>
@@ -352,7 +352,7 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150847L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT_STATE, out data);
                 return data;
             }
 
@@ -360,7 +360,7 @@ namespace VelreFen.PelteRen
             {
                 // Limit checking only takes effect together with the parent's
                 // ListEvaluationEnabled setting and the LimitStart and LimitStop levels.
-                Core.SetAttribute(this, 1150847L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT_STATE, value);
             }
         }
          /// <summary>
@@ -371,7 +371,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150845L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT_START, out data);
                 return data;
             }
 
@@ -379,7 +379,7 @@ namespace VelreFen.PelteRen
             {
                 // The start and stop limit levels together define the limit line across the range,
                 // from start frequency to stop frequency.
-                Core.SetAttribute(this, 1150845L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT_START, value);
             }
         }
         /// <summary>
@@ -390,13 +390,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150846L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT_STOP, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150846L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SE_LIST_RANG_LIMIT_STOP, value);
             }
         }
         #endregion

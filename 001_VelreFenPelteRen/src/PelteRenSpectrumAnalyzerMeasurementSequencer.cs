@@ -19,7 +19,7 @@ namespace VelreFen.PelteRen
 		{
 			// Sequencer actions use their own attribute IDs, separate from those of the
 			// measurement Initiate and Abort.
-			Core.SetAttribute(this, 1151137, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INIT_SEQUENCER, (string)null);
 		}
 		
 		/// <summary>
@@ -27,7 +27,7 @@ namespace VelreFen.PelteRen
 		/// </summary>
 		public void Abort()
 		{
-			Core.SetAttribute(this, 1151138, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ABORT_SEQUENCER, (string)null);
 		}
 		
 		/// <summary>
@@ -40,7 +40,7 @@ namespace VelreFen.PelteRen
 		{
 			// Per the summary, this restarts running sequencers from the beginning while keeping
 			// the sweep count and traces.
-			Core.SetAttribute(this, 1151139, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REFRESH_SEQUENCER, (string)null);
 		}
 		
 		/// <summary>
@@ -51,14 +51,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool _val;
-				Core.GetAttribute(this, 1151140, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEQUENCER_STATE, out _val); ;
 				return (bool)_val;
 			}
 			set
 			{
 				// Sets on/off through the attribute layer; Mode decides how the enabled sequencer
 				// runs.
-				Core.SetAttribute(this, 1151140, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEQUENCER_STATE, value);
 			}
 		}
 		
@@ -70,14 +70,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151141, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEQUENCER_MODE, out _val); ;
 				return (SequencerMode)_val;
 			}
 			set
 			{
 				// SequencerMode is sent as its int value, so the enum values must match the
 				// attribute definition.
-				Core.SetAttribute(this, 1151141, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEQUENCER_MODE, (int)value);
 			}
 		}
 

@@ -17,8 +17,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool APDEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1150796L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150796L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_APD_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_APD_STATE, value); }
         }
 
         /// <summary>
@@ -26,8 +26,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public bool CCDFEnabled
         {
-            get { bool value; this.Core.GetAttribute(this, 1150797L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150797L, value); }
+            get { bool value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_CCDF_STATE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_CCDF_STATE, value); }
         }
 
         /// <summary>
@@ -36,8 +36,8 @@ namespace VelreFen.PelteRen
         public int NumberOfSamples
         {
             // Stored as an int attribute; this code checks no range before writing.
-            get { int value; this.Core.GetAttribute(this, 1150798L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150798L, value); }
+            get { int value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_SAMPLES, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_SAMPLES, value); }
         }
 
         /// <summary>
@@ -47,8 +47,8 @@ namespace VelreFen.PelteRen
         {
             // The reference level is expected to be at least the power needed for 100 percent
             // probability. This code does not enforce that.
-            get { double value; this.Core.GetAttribute(this, 1150799L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150799L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_X_REF, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_X_REF, value); }
         }
 
         /// <summary>
@@ -56,8 +56,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double XRange
         {
-            get { double value; this.Core.GetAttribute(this, 1150800L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150800L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_X_RANGE, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_X_RANGE, value); }
         }
 
         /// <summary>
@@ -67,8 +67,8 @@ namespace VelreFen.PelteRen
         {
             // The unit is sent as its integer value, so the order of enum members must match the
             // driver mapping.
-            get { int value; this.Core.GetAttribute(this, 1150801L, out value); return (MeasStatUnit)value; }
-            set { this.Core.SetAttribute(this, 1150801L, (int)value); }
+            get { int value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_Y_UNIT, out value); return (MeasStatUnit)value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_Y_UNIT, (int)value); }
         }
 
         /// <summary>
@@ -78,8 +78,8 @@ namespace VelreFen.PelteRen
         {
             // The minimum and maximum are set separately, and nothing here keeps the minimum below
             // the maximum.
-            get { double value; this.Core.GetAttribute(this, 1150802L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150802L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_Y_MIN, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_Y_MIN, value); }
         }
 
         /// <summary>
@@ -87,8 +87,8 @@ namespace VelreFen.PelteRen
         /// </summary>
         public double YMaximum
         {
-            get { double value; this.Core.GetAttribute(this, 1150803L, out value); return value; }
-            set { this.Core.SetAttribute(this, 1150803L, value); }
+            get { double value; this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_Y_MAX, out value); return value; }
+            set { this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_Y_MAX, value); }
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace VelreFen.PelteRen
         {
             // A null string makes this an action attribute that triggers adjustment; there is no
             // payload.
-            this.Core.SetAttribute(this, 1150805L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_ADJ, (string)null);
         }
 
         /// <summary>
@@ -108,7 +108,7 @@ namespace VelreFen.PelteRen
         {
             // Like AdjustSettings, this triggers an action through an attribute write with a null
             // string.
-            this.Core.SetAttribute(this, 1150807L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_STAT_PRESET, (string)null);
         }
 
         /// <summary>

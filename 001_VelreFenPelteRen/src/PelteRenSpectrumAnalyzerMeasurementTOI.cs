@@ -20,13 +20,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool data;
-                Core.GetAttribute(this, 1150812L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TOI_STATE, out data);
                 return data;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150812L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TOI_STATE, value);
             }
         }
         /// <summary>
@@ -37,7 +37,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double data;
-                Core.GetAttribute(this, 1150813L, out data);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TOI_RESULT, out data);
                 return data;
             }
         }

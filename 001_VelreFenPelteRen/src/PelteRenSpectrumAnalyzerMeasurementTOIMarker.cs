@@ -19,7 +19,7 @@ namespace VelreFen.PelteRen
         {
             // This is an event attribute with a null value. It moves only the marker selected by
             // this instance's key.
-            Core.SetAttribute(this, 1150814L, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TOI_SEARCH, null);
         }
         #endregion
 

@@ -20,57 +20,57 @@ namespace VelreFen.PelteRen
 		/// Enables time domain power measurements
 		/// </summary>
 		public bool Enabled {
-			get { bool value; Core.GetAttribute(this, 1150721L, out value); return value; }
-			set { Core.SetAttribute(this, 1150721L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_STATE, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_STATE, value); }
 		}
 		/// <summary>
 		/// Enables the peak measurement. 
 		/// </summary>
 		public bool PeakEnabled {
-			get { bool value; Core.GetAttribute(this, 1150722L, out value); return value; }
-			set { Core.SetAttribute(this, 1150722L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK, value); }
 		}
 		/// <summary>
 		/// Enables the calculation of the root-mean-square (RMS).
 		/// </summary>
 		public bool RMSEnabled {
-			get { bool value; Core.GetAttribute(this, 1150723L, out value); return value; }
-			set { Core.SetAttribute(this, 1150723L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_RMS, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_RMS, value); }
 		}
 		/// <summary>
 		/// Enables the calculation of the mean value.
 		/// </summary>
 		public bool MeanEnabled {
-			get { bool value; Core.GetAttribute(this, 1150724L, out value); return value; }
-			set { Core.SetAttribute(this, 1150724L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MEAN, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MEAN, value); }
 		}
 		/// <summary>
 		/// Enables the calculation of the standard deviation of power samples during the gate length.
 		/// </summary>
 		public bool StdDeviationEnabled {
-			get { bool value; Core.GetAttribute(this, 1150725L, out value); return value; }
-			set { Core.SetAttribute(this, 1150725L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_SDEV, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_SDEV, value); }
 		}
 		/// <summary>
 		/// Enables the averaging of the measurement results. 
 		/// </summary>
 		public bool Average {
-			get { bool value; Core.GetAttribute(this, 1150726L, out value); return value; }
-			set { Core.SetAttribute(this, 1150726L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AVG, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AVG, value); }
 		}
 		/// <summary>
 		/// Enables the maximum hold function for the measurement results.
 		/// </summary>
 		public bool MaxHold {
-			get { bool value; Core.GetAttribute(this, 1150727L, out value); return value; }
-			set { Core.SetAttribute(this, 1150727L, value); }
+			get { bool value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MAX_HOLD, out value); return value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MAX_HOLD, value); }
 		}
 		/// <summary>
 		/// Activates the mask measurement result test. Either limit lines or RMS mask limits are checked, but not both simultaneously.
 		/// </summary>
 		public AbsRel Mode {
-			get { int value; Core.GetAttribute(this, 1150728L, out value); return (AbsRel)value; }
-			set { Core.SetAttribute(this, 1150728L, (int)value); }
+			get { int value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MODE, out value); return (AbsRel)value; }
+			set { Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MODE, (int)value); }
 		}
 		/// <summary>
 		/// Disables all possible time domain power results.
@@ -80,7 +80,7 @@ namespace VelreFen.PelteRen
 		public void DisableAll() {
 			// A null string triggers this attribute as an argument-less command; SetReference
 			// works the same way.
-			Core.SetAttribute(this, 1150729L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AOFF, (string)null);
 		}
 		/// <summary>
 		/// Sets the absolute value of all relevant traces as reference values for calculating the relative measurement values.
@@ -88,79 +88,79 @@ namespace VelreFen.PelteRen
 		/// <remarks><para>IVI-C Attribute:   RSEMISPECANMEAS_TIMEDOMAINPOWER_SETREFERENCE</para>
 		/// </remarks>
 		public void SetReference() {
-			Core.SetAttribute(this, 1150730L, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_SET_REFERENCE, (string)null);
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power result
 		/// </summary>
 		public double PeakResult {
-			get { double value; Core.GetAttribute(this, 1150731L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double RMSResult {
-			get { double value; Core.GetAttribute(this, 1150732L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_RMS_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double MeanResult {
-			get { double value; Core.GetAttribute(this, 1150733L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_MEAN_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double StdDeviationResult {
-			get { double value; Core.GetAttribute(this, 1150734L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_SDEV_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the averaged (see Average) Time Domain Power measurement result
 		/// </summary>
 		public double AveragedPeakResult {
-			get { double value; Core.GetAttribute(this, 1150735L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AVG_PEAK_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the averaged (see Average) Time Domain Power measurement result
 		/// </summary>
 		public double AveragedRMSResult {
-			get { double value; Core.GetAttribute(this, 1150736L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AVG_RMS_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the averaged (see Average) Time Domain Power measurement result
 		/// </summary>
 		public double AveragedMeanResult {
-			get { double value; Core.GetAttribute(this, 1150737L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AVG_MEAN_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the averaged (see Average) Time Domain Power measurement result
 		/// </summary>
 		public double AveragedStdDeviationResult {
-			get { double value; Core.GetAttribute(this, 1150738L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_AVG_SDEV_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double PeakHoldResult {
-			get { double value; Core.GetAttribute(this, 1150739L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK_HOLD_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double PeakHoldRMSResult {
-			get { double value; Core.GetAttribute(this, 1150740L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK_HOLD_RMS_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double PeakHoldMeanResult {
-			get { double value; Core.GetAttribute(this, 1150741L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK_HOLD_MEAN_RESULT, out value); return value; }
 		}
 		/// <summary>
 		/// Queries one value from the Time Domain Power measurement result
 		/// </summary>
 		public double PeakHoldStdDeviationResult {
-			get { double value; Core.GetAttribute(this, 1150742L, out value); return value; }
+			get { double value; Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MEAS_TDOM_PEAK_HOLD_SDEV_RESULT, out value); return value; }
 		}
 		/// <remarks><para>IVI-C Attribute:   RSEMISPECANMEAS_QUERYTIMEDOMAINPOWERPULSESEQUENCERESULT</para>
 		/// </remarks>

@@ -38,12 +38,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _val;
-				Core.GetAttribute(this, 1151358, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUDIO_OUTPUT_MAXIMUM_VOLUME, out _val); ;
 				return (double)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151358, (double)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUDIO_OUTPUT_MAXIMUM_VOLUME, (double)value);
 			}
 		}
 		
@@ -53,7 +53,7 @@ namespace VelreFen.PelteRen
 		public void Mute()
 		{
 			// An action attribute; the null value means no argument is sent.
-			Core.SetAttribute(this, 1151359, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUDIO_OUTPUT_MUTE, (string)null);
 		}
 		
 		/// <summary>
@@ -64,13 +64,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _val;
-				Core.GetAttribute(this, 1150951, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYST_SPEAKER, out _val); ;
 				return (double)_val;
 			}
 			set
 			{
 				// Sent through the attribute layer, which handles simulation and range checks.
-				Core.SetAttribute(this, 1150951, (double)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYST_SPEAKER, (double)value);
 			}
 		}
 		
@@ -82,12 +82,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool _val;
-				Core.GetAttribute(this, 1150952, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_APPL_SETUP_REC, out _val); ;
 				return (bool)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150952, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_APPL_SETUP_REC, value);
 			}
 		}
 		
@@ -99,12 +99,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool _val;
-				Core.GetAttribute(this, 1150955, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_REMOTE_LOGGING_STATE, out _val); ;
 				return (bool)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150955, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_REMOTE_LOGGING_STATE, value);
 			}
 		}
 		
@@ -114,7 +114,7 @@ namespace VelreFen.PelteRen
 		public void SystemShutdown()
 		{
 			// An action with no argument; calling it sends the shutdown at once.
-			Core.SetAttribute(this, 1150956, (string)null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYSTEM_SHUTDOWN, (string)null);
 		}
 		
 		/// <summary>
@@ -126,7 +126,7 @@ namespace VelreFen.PelteRen
 			{
 				double _val;
 				// Read-only; every read goes through the attribute layer.
-				Core.GetAttribute(this, 1151360, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FRONTEND_TEMPERATURE, out _val); ;
 				return (double)_val;
 			}
 		}
@@ -139,14 +139,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151361, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYST_PREAMPLIFIER_OPTION, out _val); ;
 				return (SystemPreamplifierOption)_val;
 			}
 			set
 			{
 				// Settable even though the summary reads like a query; the enum is sent as its int
 				// value.
-				Core.SetAttribute(this, 1151361, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYST_PREAMPLIFIER_OPTION, (int)value);
 			}
 		}
 		
@@ -158,14 +158,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool _val;
-				Core.GetAttribute(this, 1151362, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SECURE_USER_MODE, out _val); ;
 				return (bool)_val;
 			}
 			set
 			{
 				// Written as a bool through the attribute layer; the enum-style On/Off text comes
 				// from that layer.
-				Core.SetAttribute(this, 1151362, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SECURE_USER_MODE, value);
 			}
 		}
 

@@ -23,13 +23,13 @@ namespace VelreFen.PelteRen
 				int _val;
 				// Each coupling property uses its own attribute ID, numbered one after another
 				// from here, and casts between int and CouplingState.
-				Core.GetAttribute(this, 1151017, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_ATTENUATION, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
 				// The CouplingState integer values must match what the attribute layer expects.
-				Core.SetAttribute(this, 1151017, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_ATTENUATION, (int)value);
 			}
 		}
 		
@@ -41,12 +41,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151018, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_BANDWIDTH, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151018, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_BANDWIDTH, (int)value);
 			}
 		}
 		
@@ -58,12 +58,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151019, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_CENTER, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151019, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_CENTER, (int)value);
 			}
 		}
 		
@@ -75,12 +75,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151020, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_DEMODULATION, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151020, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_DEMODULATION, (int)value);
 			}
 		}
 		
@@ -92,12 +92,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151021, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_GAIN, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151021, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_GAIN, (int)value);
 			}
 		}
 		
@@ -109,12 +109,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151022, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_LIMIT, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151022, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_LIMIT, (int)value);
 			}
 		}
 		
@@ -126,12 +126,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151023, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_MARKER, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151023, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_MARKER, (int)value);
 			}
 		}
 		
@@ -143,12 +143,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151024, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_PRESELECTOR, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151024, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_PRESELECTOR, (int)value);
 			}
 		}
 		
@@ -160,13 +160,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _val;
-				Core.GetAttribute(this, 1151025, out _val); ;
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_SPAN, out _val); ;
 				return (CouplingState)_val;
 			}
 			set
 			{
 				// Last in the ID block that begins with Attenuation.
-				Core.SetAttribute(this, 1151025, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_COUPLING_SPAN, (int)value);
 			}
 		}
 

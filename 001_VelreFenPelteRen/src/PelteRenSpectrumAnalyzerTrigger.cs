@@ -75,14 +75,14 @@ namespace VelreFen.PelteRen
 				// The attribute travels as an int and is cast to TriggerSource, so the enum values
 				// must match the integer codes the core uses. An unknown code still casts without
 				// error.
-				Core.GetAttribute(this, 1150475 /* SourceLarge */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_SOURCE, out value);
 				return (TriggerSource)value;
 			}
 			set
 			{
 				// Written as the enum's underlying int, so the enum values and the core's codes
 				// must stay in step.
-				Core.SetAttribute(this, 1150475 /* SourceLarge */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_SOURCE, (int)value);
 			}
 		}
 
@@ -93,12 +93,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// Negative delays are only meaningful when pretriggering is enabled, per the
 				// summary above.
-				Core.GetAttribute(this, 1150476 /* Delay */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_DELAY, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150476 /* Delay */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_DELAY, value);
 			}
 		}
 
@@ -109,12 +109,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// Read as an int and cast to Polarity; an undefined code yields an out-of-range
 				// enum value, not an exception.
-				Core.GetAttribute(this, 1150477 /* Slope */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_SLOPE, out value);
 				return (Polarity)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150477 /* Slope */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_SLOPE, (int)value);
 			}
 		}
 
@@ -123,12 +123,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1151084 /* DropoutTimeLarge */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_DROPOUT_TIME, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151084 /* DropoutTimeLarge */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_DROPOUT_TIME, value);
 			}
 		}
 
@@ -137,12 +137,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1151085 /* IQPowerLevel */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IQP_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151085 /* IQPowerLevel */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IQP_LEVEL, value);
 			}
 		}
 
@@ -151,12 +151,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150942 /* RFPowerLevel */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_RFP_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150942 /* RFPowerLevel */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_RFP_LEVEL, value);
 			}
 		}
 
@@ -166,7 +166,7 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// Read-only: there is no setter, so this value can only be queried.
-				Core.GetAttribute(this, 1150949 /* PositionInSample */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_POSITION_IN_SAMPLE, out value);
 				return value;
 			}
 		}

@@ -36,12 +36,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// Threshold voltage, as a double; this is separate from the per-port LevelPort
 				// below it.
-				Core.GetAttribute(this, 1150487 /* Level */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_TRIGGER_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150487 /* Level */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_TRIGGER_LEVEL, value);
 			}
 		}
 

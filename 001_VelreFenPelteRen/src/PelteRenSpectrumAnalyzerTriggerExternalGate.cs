@@ -23,12 +23,12 @@ namespace VelreFen.PelteRen
 				bool value;
 				// Turns the externally gated trace function on or off as a whole; the per-range
 				// Enabled settings control display only.
-				Core.GetAttribute(this, 1150490 /* EGateState */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150490 /* EGateState */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE, value);
 			}
 		}
 
@@ -38,12 +38,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// In seconds, measured relative to the trigger.
-				Core.GetAttribute(this, 1150491 /* EGateDelay */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_HOLD, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150491 /* EGateDelay */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_HOLD, value);
 			}
 		}
 
@@ -54,12 +54,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// Int-coded; ExtGateTrigType values must match the core codes for edge, level and
 				// period.
-				Core.GetAttribute(this, 1150492 /* EGateMode */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRIGGER_TYPE, out value);
 				return (ExtGateTrigType)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150492 /* EGateMode */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRIGGER_TYPE, (int)value);
 			}
 		}
 
@@ -70,12 +70,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// Reuses the Polarity enum that the trigger Slope uses, with the same int
 				// encoding.
-				Core.GetAttribute(this, 1150493 /* EGatePolarity */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_POLARITY, out value);
 				return (Polarity)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150493 /* EGatePolarity */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_POLARITY, (int)value);
 			}
 		}
 
@@ -85,12 +85,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// Gate signal length in seconds.
-				Core.GetAttribute(this, 1150494 /* EGateLength */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_LENGTH, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150494 /* EGateLength */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_LENGTH, value);
 			}
 		}
 
@@ -100,12 +100,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// Int-coded; ExtGateSource must stay aligned with the core's values.
-				Core.GetAttribute(this, 1150495 /* EGateSource */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_SIGNAL_SOURCE, out value);
 				return (ExtGateSource)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150495 /* EGateSource */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_SIGNAL_SOURCE, (int)value);
 			}
 		}
 

@@ -23,12 +23,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// Scoped by this object, so the value applies only to the port selected by its
 				// repeated-capability key.
-				Core.GetAttribute(this, 1151091 /* LevelPort */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_TRIGGER_LEVEL_PORT, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151091 /* LevelPort */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_TRIGGER_LEVEL_PORT, value);
 			}
 		}
 

@@ -21,14 +21,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150499 /* PeriodLength */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_PERIOD_LENGTH, out value);
 				// For periodic signals, the gate repeats at this period until the end of the
 				// trace.
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150499 /* PeriodLength */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_PERIOD_LENGTH, value);
 			}
 		}
 
@@ -38,12 +38,12 @@ namespace VelreFen.PelteRen
 			{
 				string value;
 				// A string attribute; the returned value comes straight from the core unchanged.
-				Core.GetAttribute(this, 1150500 /* Comment */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_COMMENT, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150500 /* Comment */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_COMMENT, value);
 			}
 		}
 

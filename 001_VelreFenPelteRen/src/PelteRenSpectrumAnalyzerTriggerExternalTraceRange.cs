@@ -22,12 +22,12 @@ namespace VelreFen.PelteRen
 			{
 				bool value;
 				// Only changes the display of this gate range within its trace.
-				Core.GetAttribute(this, 1150496 /* EGateRangeEnabled */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_STATE, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150496 /* EGateRangeEnabled */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_STATE, value);
 			}
 		}
 
@@ -38,12 +38,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// Units follow the X axis: seconds for time-based modes, Hz for frequency-based
 				// modes.
-				Core.GetAttribute(this, 1150497 /* EGateRangeStart */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_START, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150497 /* EGateRangeStart */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_START, value);
 			}
 		}
 
@@ -53,12 +53,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// Uses the same units as Start. No check is done here that Stop lies above Start.
-				Core.GetAttribute(this, 1150498 /* EGateRangeStop */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_STOP, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150498 /* EGateRangeStop */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EXTERNAL_GATE_TRACE_STOP, value);
 			}
 		}
 

@@ -21,12 +21,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double value;
-				Core.GetAttribute(this, 1150502 /* Level */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150502 /* Level */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_LEVEL, value);
 			}
 		}
 
@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// A time offset, so it can place the measurement before or after the trigger
 				// event.
-				Core.GetAttribute(this, 1150503 /* Offset */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_OFFSET, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150503 /* Offset */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_OFFSET, value);
 			}
 		}
 
@@ -53,12 +53,12 @@ namespace VelreFen.PelteRen
 				double value;
 				// Re-arming needs the level to fall below threshold minus hysteresis. Example:
 				// threshold -20 and hysteresis 3 means it must drop below -23.
-				Core.GetAttribute(this, 1150504 /* Hysteresis */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_HYSTERESIS, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150504 /* Hysteresis */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_HYSTERESIS, value);
 			}
 		}
 
@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// Int-coded enum; this setting is only available for normal triggering.
-				Core.GetAttribute(this, 1151684 /* Coupling */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_COUPLING, out value);
 				return (TriggerIFPowerCoupling)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151684 /* Coupling */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_IFP_COUPLING, (int)value);
 			}
 		}
 

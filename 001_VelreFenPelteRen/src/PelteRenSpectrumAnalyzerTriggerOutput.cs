@@ -22,12 +22,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// Int-coded enum; TriggerDirection values must match the core's integer codes.
-				Core.GetAttribute(this, 1151086 /* Direction */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_DIRECTION, out value);
 				return (TriggerDirection)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151086 /* Direction */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_DIRECTION, (int)value);
 			}
 		}
 
@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
 			{
 				int value;
 				// Cast from the int code; keep TriggerOutputType aligned with the core's encoding.
-				Core.GetAttribute(this, 1151087 /* OutputType */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_OUTPUT_TYPE, out value);
 				return (TriggerOutputType)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151087 /* OutputType */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_OUTPUT_TYPE, (int)value);
 			}
 		}
 
@@ -53,12 +53,12 @@ namespace VelreFen.PelteRen
 				int value;
 				// This Level is an enum (TriggerLevel), unlike the double Level properties on the
 				// other trigger classes.
-				Core.GetAttribute(this, 1151088 /* Level */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_LEVEL, out value);
 				return (TriggerLevel)value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151088 /* Level */, (int)value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_LEVEL, (int)value);
 			}
 		}
 
@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// Only takes effect in pulse mode, per the summary.
-				Core.GetAttribute(this, 1151089 /* PulseLengthLarge */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_PULSE_LENGTH, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151089 /* PulseLengthLarge */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_PULSE_LENGTH, value);
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace VelreFen.PelteRen
 		{
 			// Actions are sent as a set of a null string, which the core handles as a command with
 			// no parameter. The cast picks the string overload of SetAttribute.
-			Core.SetAttribute(this, 1151090 /* GeneratePulse */, (string)null); // Action method with no parameter
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_PULSE_GENERATE, (string)null); // Action method with no parameter
 		}
 
 		#endregion

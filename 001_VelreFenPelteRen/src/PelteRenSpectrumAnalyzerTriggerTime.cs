@@ -22,12 +22,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// A double interval for time triggering, passed to the core unchanged.
-				Core.GetAttribute(this, 1150505 /* TimeInterval */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_TIME_INTERVAL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150505 /* TimeInterval */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRIGGER_TIME_INTERVAL, value);
 			}
 		}
 

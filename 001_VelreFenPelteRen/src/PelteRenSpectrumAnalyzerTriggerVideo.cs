@@ -22,12 +22,12 @@ namespace VelreFen.PelteRen
 			{
 				double value;
 				// A single video trigger level, with no per-port or per-trace key.
-				Core.GetAttribute(this, 1150501 /* Level */, out value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_TRIGGER_LEVEL, out value);
 				return value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150501 /* Level */, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VIDEO_TRIGGER_LEVEL, value);
 			}
 		}
 

@@ -61,7 +61,7 @@ namespace VelreFen.PelteRen
         public void ReceiverMode()
         {
             // Action attribute; null carries no value.
-            Core.SetAttribute(this, 1150205, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_MODE, null);
         }
 
         /// <summary>
@@ -73,13 +73,13 @@ namespace VelreFen.PelteRen
             {
                 int value;
                 // Raw int cast to the sequence enum, with no check that the code is defined.
-                Core.GetAttribute(this, 1151550, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_MEASUREMENT_SEQUENCES, out value);
 				return (ReceiverMeasurementSequences)value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1151550, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_MEASUREMENT_SEQUENCES, (int)value);
             }
         }
 

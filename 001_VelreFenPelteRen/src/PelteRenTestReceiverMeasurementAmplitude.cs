@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
                 int value;
                 // Enum-typed attributes travel as int, so the getter casts back and the setter
                 // casts to int; an int the enum does not define still casts without error.
-                Core.GetAttribute(this, 1150072L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_UNIT, out value);
                 return (PowerUnit)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150072L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_POWER_UNIT, ((int)value));
             }
         }
 
@@ -58,12 +58,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151317L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMP_MINIMUM_LEVEL, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151317L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMP_MINIMUM_LEVEL, value);
             }
         }
 
@@ -76,12 +76,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151318L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMP_SCALING_TYPE, out value);
                 return (AmplitudeScalingType)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151318L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AMP_SCALING_TYPE, ((int)value));
             }
         }
 

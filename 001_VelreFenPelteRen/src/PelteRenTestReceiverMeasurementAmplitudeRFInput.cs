@@ -21,12 +21,12 @@ namespace VelreFen.PelteRen
                 int value;
                 // Same int round trip as the other enum attributes; the value is cast back to
                 // RFInput unchecked.
-                Core.GetAttribute(this, 1150075L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_INPUT, out value);
                 return (RFInput)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150075L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_INPUT, ((int)value));
             }
         }
         #endregion
@@ -42,12 +42,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150076L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_INPUT_COUPLING, out value);
                 return (RFInputCoupling)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150076L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_INPUT_COUPLING, ((int)value));
             }
         }
 

@@ -18,14 +18,14 @@ namespace VelreFen.PelteRen
                 // The enum travels through the attribute layer as an int, so the
                 // AnalogDemodulationState values must match the integer codes the attribute
                 // expects.
-                Core.GetAttribute(this, 1150165L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMODULATION_STATE, out tmp);
                 return (AnalogDemodulationState) tmp;
             }
             set
             {
                 // Cast back to int for the write; any int, including values not named in the enum,
                 // passes through unchecked.
-                Core.SetAttribute(this, 1150165L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMODULATION_STATE, (int) value);
             }
         }
         
@@ -38,14 +38,14 @@ namespace VelreFen.PelteRen
             get
             {   
 		        bool tmp;
-                Core.GetAttribute(this, 1150166L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMODULATION_SQUELCH_ENABLED, out tmp);
                 return (bool) tmp;
             }
             set
             {
                 // Squelch on or off is independent of SquelchLevel; the level is written only
                 // through its own attribute.
-                Core.SetAttribute(this, 1150166L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMODULATION_SQUELCH_ENABLED, value);
             }
         }
         
@@ -61,14 +61,14 @@ namespace VelreFen.PelteRen
 		        // Level in dB; the documented range is -80 to 0, and the code itself does no range
 		        // check.
 		        double tmp;
-                Core.GetAttribute(this, 1150167L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMODULATION_SQUELCH_LEVEL, out tmp);
                 return (double) tmp;
             }
             set
             {
                 // Values are passed to the attribute layer as they are; any range enforcement
                 // happens there or on the instrument.
-                Core.SetAttribute(this, 1150167L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ANALOG_DEMODULATION_SQUELCH_LEVEL, value);
             }
         }
 

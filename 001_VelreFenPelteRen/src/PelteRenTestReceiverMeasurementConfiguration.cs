@@ -193,13 +193,13 @@ namespace VelreFen.PelteRen
                 int value;
                 // Impedance is carried as an int code and cast to InputImpedance without
                 // validation.
-                Core.GetAttribute(this, 1150062, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_INPUT_IMPEDANCE, out value);
 				return (InputImpedance)value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150062, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INPUT_IMPEDANCE, (int)value);
             }
         }
 
@@ -211,7 +211,7 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150064, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_MODE_CONTINUOUS, out value);
 				return value;
             }
 
@@ -219,7 +219,7 @@ namespace VelreFen.PelteRen
             {
                 // Switches between continuous and single sweep. NumberOfSweeps applies to single
                 // sweep mode.
-                Core.SetAttribute(this, 1150064, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SWEEP_MODE_CONTINUOUS, value);
             }
         }
 
@@ -231,7 +231,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150065, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_NUMBER_OF_SWEEPS, out value);
 				return value;
             }
 
@@ -239,7 +239,7 @@ namespace VelreFen.PelteRen
             // values are rejected, if at all, by the instrument.
             set
             {
-                Core.SetAttribute(this, 1150065, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_NUMBER_OF_SWEEPS, value);
             }
         }
 
@@ -252,7 +252,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150066, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_STARTED_SWEEP_NUMBER, out value);
 				return value;
             }
         }

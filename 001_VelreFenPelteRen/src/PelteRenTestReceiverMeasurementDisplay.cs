@@ -45,14 +45,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150139, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_MAXHOLD_STATE, out value);
                 return value;
             }
             set
             {
                 // Max hold is set here; BargraphMaxholdReset only moves the marker and leaves this
                 // setting as it is.
-                Core.SetAttribute(this, 1150139, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_MAXHOLD_STATE, value);
             }
         }
 
@@ -61,7 +61,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void BargraphMaxholdReset()
         {
-            Core.SetAttribute(this, 1150140, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_MAXHOLD_RESET, (string)null);
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace VelreFen.PelteRen
             {
                 double value;
                 // Bargraph level bounds are read-only queries.
-                Core.GetAttribute(this, 1151203, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_LEVEL_MINIMUM, out value);
                 return value;
             }
         }
@@ -86,7 +86,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151204, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_LEVEL_MAXIMUM, out value);
                 return value;
             }
         }
@@ -99,14 +99,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150142, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_MEASUREMENT_TIME, out value);
                 return value;
             }
             set
             {
                 // Per its summary the instrument ignores this without ADET connections or a
                 // running measurement, so setting it does not confirm it took effect.
-                Core.SetAttribute(this, 1150142, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_MEASUREMENT_TIME, value);
             }
         }
 
@@ -118,12 +118,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150978, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_COUPLING, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150978, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_COUPLING, value);
             }
         }
 

@@ -22,7 +22,7 @@ namespace VelreFen.PelteRen
 		        object tmp;
                 // The attribute id picks which instrument setting is read, so it must stay paired
                 // with this property.
-                Core.GetAttribute(this, 1151737L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_LAYOUT_WINDOW_LIST, out tmp);
                 return (ReadOnlyCollection<string>) tmp;
             }
         }

@@ -18,7 +18,7 @@ namespace VelreFen.PelteRen
 		        string tmp;
                 // The window name comes from attribute 1151740, resolved for this instance's
                 // repeated capability key.
-                Core.GetAttribute(this, 1151740L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_LAYOUT_QUERY_WINDOW_NAME, out tmp);
                 return (string) tmp;
             }
         }

@@ -62,13 +62,13 @@ namespace VelreFen.PelteRen
             get
             {
                 string value;
-                Core.GetAttribute(this, 1150148, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_NAME, out value);
                 return value;
             }
             set
             {
                 // Although the summary says query, the property has a setter that writes the name.
-                Core.SetAttribute(this, 1150148, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_NAME, value);
             }
         }
 
@@ -80,14 +80,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150149, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_CONTROL_DOMAIN, out value);
                 // The int is cast to LimitLineDomain without checking, so unknown values pass
                 // through as they are.
                 return (LimitLineDomain)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150149, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_CONTROL_DOMAIN, (int)value);
             }
         }
 
@@ -99,12 +99,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string value;
-                Core.GetAttribute(this, 1150150, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_COMMENT, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150150, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_COMMENT, value);
             }
         }
 
@@ -116,12 +116,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150151, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_ASSIGN_TRACE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150151, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_ASSIGN_TRACE, value);
             }
         }
 
@@ -132,7 +132,7 @@ namespace VelreFen.PelteRen
         {
             // Deleting on the instrument does not reset the cached Configuration or Check objects
             // here.
-            Core.SetAttribute(this, 1150152, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_DELETE, (string)null);
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace VelreFen.PelteRen
             // back.
             set
             {
-                Core.SetAttribute(this, 1150153, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_COPY, value);
             }
         }
 
@@ -156,14 +156,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150154, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_UNIT, out value);
                 // The enum order must match what the instrument layer expects for attribute
                 // 1150154.
                 return (LimitUnitReceiver)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150154, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_UNIT, (int)value);
             }
         }
 

@@ -21,14 +21,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150162, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_CHECK_ENABLED, out value);
                 return value;
             }
             set
             {
                 // This Enabled uses ID 1150162; the per-trace Enabled in the Trace collection uses
                 // 1151558, which is a separate setting.
-                Core.SetAttribute(this, 1150162, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_CHECK_ENABLED, value);
             }
         }
 
@@ -38,7 +38,7 @@ namespace VelreFen.PelteRen
         public void ClearResult()
         {
             // Per its summary this clears results on all traces, not just the selected one.
-            Core.SetAttribute(this, 1150163, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CLEAR_LIMIT_LINE_CHECK_RESULT, (string)null);
         }
 
         /// <summary>
@@ -50,7 +50,7 @@ namespace VelreFen.PelteRen
             {
                 int value;
                 // Returned as a raw int; this class does not decode it.
-                Core.GetAttribute(this, 1150164, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_LIMIT_LINE_CHECK_RESULT, out value);
                 return value;
             }
         }

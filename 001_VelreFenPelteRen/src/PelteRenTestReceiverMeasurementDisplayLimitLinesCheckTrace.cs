@@ -20,14 +20,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151558, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_TRACE_CHECK_ENABLED, out value);
                 return value;
             }
             set
             {
                 // Enables the check for one trace, picked by this object's key; it does not change
                 // the check-wide Enabled.
-                Core.SetAttribute(this, 1151558, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_TRACE_CHECK_ENABLED, value);
             }
         }
 

@@ -22,14 +22,14 @@ namespace VelreFen.PelteRen
                 int value;
                 // Per its summary, the X scaling has no effect for level lines, though it is still
                 // sent.
-                Core.GetAttribute(this, 1151205, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SCALING_X, out value);
                 return (LimitLineScaling)value;
             }
             set
             {
                 // Lower, Upper and X each use their own attribute ID; keep the ID, the property
                 // and the enum type in step.
-                Core.SetAttribute(this, 1151205, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SCALING_X, (int)value);
             }
         }
 
@@ -41,12 +41,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151206, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SCALING_LOWER, out value);
                 return (LimitLineScaling)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151206, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SCALING_LOWER, (int)value);
             }
         }
 
@@ -58,12 +58,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151207, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SCALING_UPPER, out value);
                 return (LimitLineScaling)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151207, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SCALING_UPPER, (int)value);
             }
         }
 
@@ -75,14 +75,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151208, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_MARGIN_LOWER, out value);
                 return value;
             }
             set
             {
                 // Margins are kept apart from offsets: margin IDs are 1151208/9 and offset IDs are
                 // 1151210 to 1151212.
-                Core.SetAttribute(this, 1151208, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_MARGIN_LOWER, value);
             }
         }
 
@@ -94,12 +94,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151209, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_MARGIN_UPPER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151209, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_MARGIN_UPPER, value);
             }
         }
 
@@ -113,14 +113,14 @@ namespace VelreFen.PelteRen
                 double value;
                 // Offset reads return the current absolute offset, while the Shift properties only
                 // write a change.
-                Core.GetAttribute(this, 1151210, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_OFFSET_X, out value);
                 return value;
             }
             set
             {
                 // Per the summary, with both offsets set the vertical one applies after the
                 // horizontal shift, so the order of setting does not change the result.
-                Core.SetAttribute(this, 1151210, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_OFFSET_X, value);
             }
         }
 
@@ -132,12 +132,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151211, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_OFFSET_LOWER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151211, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_OFFSET_LOWER, value);
             }
         }
 
@@ -149,12 +149,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151212, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_OFFSET_UPPER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151212, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_OFFSET_UPPER, value);
             }
         }
 
@@ -167,7 +167,7 @@ namespace VelreFen.PelteRen
             {
                 // Write-only and relative to the current setting: writing 5 twice moves the line
                 // by 10 in total.
-                Core.SetAttribute(this, 1151213, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SHIFT_X, value);
             }
         }
 
@@ -180,7 +180,7 @@ namespace VelreFen.PelteRen
             {
                 // Relative shift of the lower line; there is nothing to read back, so track the
                 // totals yourself if needed.
-                Core.SetAttribute(this, 1151214, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SHIFT_LOWER, value);
             }
         }
 
@@ -192,7 +192,7 @@ namespace VelreFen.PelteRen
             set
             {
                 // Relative shift of the upper line, attribute 1151215.
-                Core.SetAttribute(this, 1151215, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SHIFT_UPPER, value);
             }
         }
 
@@ -206,12 +206,12 @@ namespace VelreFen.PelteRen
                 int value;
                 // Spacing is sent as the enum's integer value; changing the enum's numbering
                 // changes the instrument setting.
-                Core.GetAttribute(this, 1151216, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SPACING_X, out value);
                 return (LimitLineSpacing)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151216, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SPACING_X, (int)value);
             }
         }
 
@@ -223,12 +223,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151217, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SPACING_LOWER, out value);
                 return (LimitLineSpacing)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151217, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SPACING_LOWER, (int)value);
             }
         }
 
@@ -240,12 +240,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151218, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SPACING_UPPER, out value);
                 return (LimitLineSpacing)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151218, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_SPACING_UPPER, (int)value);
             }
         }
 
@@ -257,13 +257,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151219, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_VISIBILITY_LOWER, out value);
                 return value;
             }
             set
             {
                 // Lower and upper visibility are switched apart, through 1151219 and 1151220.
-                Core.SetAttribute(this, 1151219, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_VISIBILITY_LOWER, value);
             }
         }
 
@@ -275,12 +275,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151220, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_VISIBILITY_UPPER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151220, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_VISIBILITY_UPPER, value);
             }
         }
 
@@ -292,14 +292,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151221, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_THRESHOLD_LOWER, out value);
                 return value;
             }
             set
             {
                 // Per the summary, points beyond the threshold are left out of the later limit
                 // check, so moving it changes pass/fail results.
-                Core.SetAttribute(this, 1151221, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_THRESHOLD_LOWER, value);
             }
         }
 
@@ -311,13 +311,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151222, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_THRESHOLD_UPPER, out value);
                 return value;
             }
             set
             {
                 // Upper threshold: upper-line points below it are ignored in the check.
-                Core.SetAttribute(this, 1151222, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LIMIT_LINE_THRESHOLD_UPPER, value);
             }
         }
 

@@ -20,14 +20,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150144, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_LINE_STATE, out value);
                 return value;
             }
             set
             {
                 // Shows or hides the horizontal line picked by this object's repeated-capability
                 // key.
-                Core.SetAttribute(this, 1150144, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_LINE_STATE, value);
             }
         }
 
@@ -39,14 +39,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150145, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_LINE_POSITION, out value);
                 return value;
             }
             set
             {
                 // The value is sent without checks; its valid range depends on the instrument's
                 // current level unit.
-                Core.SetAttribute(this, 1150145, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_LINE_POSITION, value);
             }
         }
 

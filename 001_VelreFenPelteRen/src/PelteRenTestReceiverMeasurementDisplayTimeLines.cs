@@ -20,14 +20,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150965, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TIME_LINE_STATE, out value);
                 return value;
             }
             set
             {
                 // Attribute ID 1150965 switches the selected time line; which line is meant comes
                 // from this object's RCKey.
-                Core.SetAttribute(this, 1150965, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TIME_LINE_STATE, value);
             }
         }
 
@@ -39,14 +39,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150966, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TIME_LINE_POSITION, out value);
                 return value;
             }
             set
             {
                 // Sets the position of the line picked by this object's repeated-capability key;
                 // the value is passed through without a range check.
-                Core.SetAttribute(this, 1150966, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TIME_LINE_POSITION, value);
             }
         }
 

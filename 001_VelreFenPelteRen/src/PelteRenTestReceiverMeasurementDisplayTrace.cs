@@ -22,14 +22,14 @@ namespace VelreFen.PelteRen
             {
                 int value;
                 // The int is cast to BargraphTraceMode without checking.
-                Core.GetAttribute(this, 1150143, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_TRACE_MODE, out value);
                 return (BargraphTraceMode)value;
             }
             set
             {
                 // Per its summary only one mode is supported in bargraph; other values are still
                 // sent and it is the instrument that rejects them.
-                Core.SetAttribute(this, 1150143, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_BARGRAPH_TRACE_MODE, (int)value);
             }
         }
 

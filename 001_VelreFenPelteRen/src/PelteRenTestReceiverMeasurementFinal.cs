@@ -23,12 +23,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool _value;
-				Core.GetAttribute(this, 1150178L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_AUTO, out _value);
 				return _value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150178L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_AUTO, value);
 			}
 		}
 		
@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				bool _value;
-				Core.GetAttribute(this, 1151720L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_AUTOMATIC, out _value);
 				return _value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1151720L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_AUTOMATIC, value);
 			}
 		}
 		
@@ -54,13 +54,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1150179L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_TIME, out _value);
 				return _value;
 			}
 			set
 			{
 				// Measuring time for the final measurement, stored in a single attribute.
-				Core.SetAttribute(this, 1150179L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_TIME, value);
 			}
 		}
 		
@@ -72,7 +72,7 @@ namespace VelreFen.PelteRen
 		{
 			set
 			{
-				Core.SetAttribute(this, 1150180L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_FILE_NAME, value);
 			}
 		}
 		
@@ -92,7 +92,7 @@ namespace VelreFen.PelteRen
 			{
 				int _value;
 				// Read as a signed int even though the documented range is wider.
-				Core.GetAttribute(this, 1151770L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_NUMBER_OF_PEAKS, out _value);
 				return _value;
 			}
 		}

@@ -22,7 +22,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1151771L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_FREQUENCY, out _value);
 				return _value;
 			}
 		}
@@ -37,7 +37,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1151772L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_LEVEL, out _value);
 				return _value;
 			}
 		}
@@ -52,7 +52,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string _value;
-				Core.GetAttribute(this, 1151773L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_DETECTOR, out _value);
 				return _value;
 			}
 		}
@@ -67,7 +67,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1151774L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_DELTA, out _value);
 				return _value;
 			}
 		}
@@ -83,7 +83,7 @@ namespace VelreFen.PelteRen
 			{
 				int _value;
 				// The int is cast to PeakListTrace without validation.
-				Core.GetAttribute(this, 1151775L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_TRACE, out _value);
 				return (PeakListTrace) _value;
 			}
 		}
@@ -98,13 +98,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string _value;
-				Core.GetAttribute(this, 1151776L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_COMMENT, out _value);
 				return _value;
 			}
 			set
 			{
 				// The comment is written to the same attribute ID the getter reads.
-				Core.SetAttribute(this, 1151776L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_PEAK_COMMENT, value);
 			}
 		}
 

@@ -19,14 +19,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _value;
-				Core.GetAttribute(this, 1150177L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_DETECTOR, out _value);
 				// The int from Core is cast to TraceDetectorSelection unchecked.
 				return (TraceDetectorSelection) _value;
 			}
 			set
 			{
 				// The enum is sent as its underlying int.
-				Core.SetAttribute(this, 1150177L, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FINAL_MEASUREMENT_DETECTOR, (int) value);
 			}
 		}
 

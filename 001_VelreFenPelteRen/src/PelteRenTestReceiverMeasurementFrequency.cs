@@ -44,7 +44,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150067, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_START_FREQUENCY, out value);
 				return value;
             }
 
@@ -52,7 +52,7 @@ namespace VelreFen.PelteRen
             {
                 // Start and stop are separate attributes, and nothing here checks that start is
                 // below stop.
-                Core.SetAttribute(this, 1150067, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_START_FREQUENCY, value);
             }
         }
 
@@ -64,13 +64,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150068, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_STOP_FREQUENCY, out value);
 				return value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150068, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_STOP_FREQUENCY, value);
             }
         }
 
@@ -82,7 +82,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150069, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_FREQUENCY, out value);
 				return value;
             }
 
@@ -90,7 +90,7 @@ namespace VelreFen.PelteRen
             {
                 // Per the summary, changing the receiver frequency also moves the marker to the
                 // new value.
-                Core.SetAttribute(this, 1150069, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_FREQUENCY, value);
             }
         }
 
@@ -102,14 +102,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150070, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_STEP, out value);
 				return value;
             }
 
             set
             {
                 // One step size is used for both up and down steps.
-                Core.SetAttribute(this, 1150070, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_STEP, value);
             }
         }
 
@@ -121,7 +121,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151553, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_STEPSIZE_FACTOR, out value);
 				return value;
             }
 
@@ -129,7 +129,7 @@ namespace VelreFen.PelteRen
             // only when the link type calls for it.
             set
             {
-                Core.SetAttribute(this, 1151553, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_STEPSIZE_FACTOR, value);
             }
         }
 
@@ -141,7 +141,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151554, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_STEPSIZE_TYPE, out value);
 				return (StepsizeLinkType)value;
             }
 
@@ -149,7 +149,7 @@ namespace VelreFen.PelteRen
             {
                 // The link type decides whether the step follows RBW, span or a manual value, so
                 // set it together with the factor or step.
-                Core.SetAttribute(this, 1151554, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_CENTER_STEPSIZE_TYPE, (int)value);
             }
         }
 
@@ -161,13 +161,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150071, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_MODE, out value);
 				return (FrequencyMode)value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150071, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_MODE, (int)value);
             }
         }
 
@@ -179,14 +179,14 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150964, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SCAN_TIME, out value);
 				return value;
             }
 
             set
             {
                 // Scan time applies when measuring over a frequency range.
-                Core.SetAttribute(this, 1150964, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SCAN_TIME, value);
             }
         }
 
@@ -198,7 +198,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151769, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TIME_DOMAIN_MODE, out value);
 				return (TimeDomainMode)value;
             }
 
@@ -206,7 +206,7 @@ namespace VelreFen.PelteRen
             {
                 // Per the summary, the time-domain mode is not available within sequences, so
                 // setting it there can raise an instrument error.
-                Core.SetAttribute(this, 1151769, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TIME_DOMAIN_MODE, (int)value);
             }
         }
 

@@ -20,14 +20,14 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150146, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_LINE_STATE, out value);
                 return value;
             }
             set
             {
                 // The attribute IDs here (1150146/7) differ from DisplayLines (1150144/5); the two
                 // classes are otherwise identical.
-                Core.SetAttribute(this, 1150146, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_LINE_STATE, value);
             }
         }
 
@@ -39,13 +39,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150147, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_LINE, out value);
                 return value;
             }
             set
             {
                 // The frequency value is sent without checks.
-                Core.SetAttribute(this, 1150147, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_LINE, value);
             }
         }
 

@@ -21,12 +21,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150080L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_STEP_MODE, out value);
                 return (FrequencyScanStepMode)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150080L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_STEP_MODE, ((int)value));
             }
         }
 
@@ -39,12 +39,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151319L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQ_SCAN_AXIS_SCALE, out value);
                 return (FrequencyScanAxisScale)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151319L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQ_SCAN_AXIS_SCALE, ((int)value));
             }
         }
 
@@ -58,7 +58,7 @@ namespace VelreFen.PelteRen
         {
             set
             {
-                Core.SetAttribute(this, 1150963L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SCAN_POINTS, value);
             }
         }
 

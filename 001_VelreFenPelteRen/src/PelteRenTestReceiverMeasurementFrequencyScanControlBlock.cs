@@ -18,13 +18,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150962L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SCAN_TRANSMISSION_MODE, out value);
                 // The int read back is cast to ScanTransmissionMode without validation.
                 return (ScanTransmissionMode)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150962L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SCAN_TRANSMISSION_MODE, ((int)value));
             }
         }
 

@@ -23,12 +23,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150081L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_START, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150081L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_START, value);
             }
         }
         #endregion
@@ -40,12 +40,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150082L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_STOP, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150082L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_STOP, value);
             }
         }
         #endregion
@@ -61,12 +61,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150083L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_STEP_SIZE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150083L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_STEP_SIZE, value);
             }
         }
 
@@ -79,12 +79,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150084L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_COUNT, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150084L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_COUNT, value);
             }
         }
 
@@ -96,12 +96,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150086L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_MEASUREMENT_TIME, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150086L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_MEASUREMENT_TIME, value);
             }
         }
 
@@ -112,7 +112,7 @@ namespace VelreFen.PelteRen
         {
             set
             {
-                Core.SetAttribute(this, 1151638L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_MEASUREMENT_TIME_MIN_MAX, ((int)value));
             }
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151639L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_MEASUREMENT_TIME_GET_MIN, out value);
                 return value;
             }
         }
@@ -136,7 +136,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151640L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_MEASUREMENT_TIME_GET_MAX, out value);
                 return value;
             }
         }
@@ -150,12 +150,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150087L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_BANDWIDTH, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150087L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_BANDWIDTH, value);
             }
         }
 
@@ -171,12 +171,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150088L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RF_ATTENUATION, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150088L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RF_ATTENUATION, value);
             }
         }
         #endregion
@@ -189,12 +189,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150089L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_AUTO_RANGING_STATE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150089L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_AUTO_RANGING_STATE, value);
             }
         }
         #endregion
@@ -204,12 +204,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150090L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_AUTO_PREAMPLIFIER_STATE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150090L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_AUTO_PREAMPLIFIER_STATE, value);
             }
         }
         #endregion
@@ -225,12 +225,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151680L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_IF_ATTENUATION, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151680L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_IF_ATTENUATION, value);
             }
         }
 
@@ -243,12 +243,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151681L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_IF_AUTO_RANGING_STATE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151681L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_IF_AUTO_RANGING_STATE, value);
             }
         }
 
@@ -261,12 +261,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150097L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_PREAMPLIFIER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150097L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_PREAMPLIFIER, value);
             }
         }
         #endregion
@@ -280,12 +280,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151555L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_PREAMPLIFIER_GAIN, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151555L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_PREAMPLIFIER_GAIN, value);
             }
         }
 
@@ -297,12 +297,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151682L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_LNA_PREAMPLIFIER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151682L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_LNA_PREAMPLIFIER, value);
             }
         }
 
@@ -314,12 +314,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151683L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_LNA_PREAMPLIFIER_AUTO, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151683L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_LNA_PREAMPLIFIER_AUTO, value);
             }
         }
 
@@ -335,12 +335,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150091L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_SIGNAL_SOURCE, out value);
                 return (ScanTableRangeSignalSource)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150091L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_FREQUENCY_SCAN_RANGE_SIGNAL_SOURCE, ((int)value));
             }
         }
 

@@ -20,7 +20,7 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150974, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_ENABLED, out value);
 				return value;
             }
 
@@ -28,7 +28,7 @@ namespace VelreFen.PelteRen
             {
                 // Turns tracking on or off. The bandwidth, threshold and trace settings below
                 // define how it tracks.
-                Core.SetAttribute(this, 1150974, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_ENABLED, value);
             }
         }
 
@@ -40,13 +40,13 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150975, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_BWID, out value);
 				return value;
             }
 
             set
             {
-                Core.SetAttribute(this, 1150975, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_BWID, value);
             }
         }
 
@@ -59,7 +59,7 @@ namespace VelreFen.PelteRen
             {
                 // Write-only selector that chooses whether a minimum or a maximum is queried. The
                 // read-back values come from BandwidthGetMin and BandwidthGetMax.
-                Core.SetAttribute(this, 1151625, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_BWID_MIN_MAX, (int)value);
             }
         }
 
@@ -72,7 +72,7 @@ namespace VelreFen.PelteRen
             {
                 // Read-only lower bound of the allowed tracking bandwidth.
                 double value;
-                Core.GetAttribute(this, 1151626, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_BWID_GET_MIN, out value);
 				return value;
             }
         }
@@ -86,7 +86,7 @@ namespace VelreFen.PelteRen
             {
                 // Read-only upper bound of the allowed tracking bandwidth.
                 double value;
-                Core.GetAttribute(this, 1151627, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_BWID_GET_MAX, out value);
 				return value;
             }
         }
@@ -99,7 +99,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150976, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_THRESHOLD, out value);
 				return value;
             }
 
@@ -107,7 +107,7 @@ namespace VelreFen.PelteRen
             {
                 // Threshold in dB. Per the summary, the receiver frequency stays unchanged when
                 // the level is outside it.
-                Core.SetAttribute(this, 1150976, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_THRESHOLD, value);
             }
         }
 
@@ -119,14 +119,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150977, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_TRACE, out value);
 				return value;
             }
 
             set
             {
                 // The trace number goes out unchecked; valid numbers are set by the instrument.
-                Core.SetAttribute(this, 1150977, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_SIGNAL_TRACK_TRACE, value);
             }
         }
 

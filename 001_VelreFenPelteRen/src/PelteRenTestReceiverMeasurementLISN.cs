@@ -19,12 +19,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150098L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESCANNING_LISN_V_NETWORK_HIGH_PASS_FILTER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150098L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESCANNING_LISN_V_NETWORK_HIGH_PASS_FILTER, value);
             }
         }
 
@@ -39,12 +39,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150099L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESCANNING_LISN_V_NETWORK_PHASE, out value);
                 return (PrescanningLISNVNetworkPhase)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150099L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESCANNING_LISN_V_NETWORK_PHASE, ((int)value));
             }
         }
 
@@ -60,12 +60,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150100L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESCANNING_LISN_V_NETWORK_TYPE, out value);
                 return (PrescanningLISNVNetworkType)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150100L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESCANNING_LISN_V_NETWORK_TYPE, ((int)value));
             }
         }
 

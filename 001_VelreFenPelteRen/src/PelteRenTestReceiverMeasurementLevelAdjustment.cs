@@ -21,12 +21,12 @@ namespace VelreFen.PelteRen
                 double value;
                 // Its ID differs from the scan range RFAttenuation, so the two values are kept
                 // apart by attribute.
-                Core.GetAttribute(this, 1150092L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_ATTENUATION_LEVEL, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150092L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_ATTENUATION_LEVEL, value);
             }
         }
         #endregion
@@ -37,12 +37,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150094L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_ATTENUATION_PROTECTION, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150094L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RF_ATTENUATION_PROTECTION, value);
             }
         }
         #endregion
@@ -57,12 +57,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150093L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_RANGE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150093L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_RANGE, value);
             }
         }
         #endregion
@@ -74,12 +74,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150095L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_PREAMPLIFIER, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150095L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_AUTO_PREAMPLIFIER, value);
             }
         }
 
@@ -96,12 +96,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150096L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PREAMPLIFIER_STATE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150096L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PREAMPLIFIER_STATE, value);
             }
         }
 

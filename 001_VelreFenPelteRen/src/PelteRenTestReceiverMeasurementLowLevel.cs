@@ -34,7 +34,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
     /// </summary>
     public void EMITestInitiate()
         {
-            Core.SetAttribute(this, 1150183, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EMI_TEST_INITIATE, null);
         }
 
     /// <summary>
@@ -42,7 +42,7 @@ if (_pelteRenTestReceiverMeasurementLowLevelScanControl == null)
     /// </summary>
     public void EMIFinalMeasurementInitiate()
         {
-            Core.SetAttribute(this, 1150184, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_EMI_FINAL_MEASUREMENT_INITIATE, null);
         }
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace VelreFen.PelteRen
         {
             // Each method here writes a separate attribute id with no value; the action is tied to
             // the id alone.
-            Core.SetAttribute(this, 1150185, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INITIATE, null);
         }
 
     /// <summary>
@@ -26,7 +26,7 @@ namespace VelreFen.PelteRen
         {
             // Uses a different attribute id from Initiate, so the two start the scan in different
             // ways.
-            Core.SetAttribute(this, 1150206, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_INITIATE_WITHOUT_OPC, null);
         }
 
     /// <summary>
@@ -34,7 +34,7 @@ namespace VelreFen.PelteRen
     /// </summary>
     public void Hold()
         {
-            Core.SetAttribute(this, 1150186, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_HOLD, null);
         }
 
     /// <summary>
@@ -42,7 +42,7 @@ namespace VelreFen.PelteRen
     /// </summary>
     public void ContinueMeasurement()
         {
-            Core.SetAttribute(this, 1150187, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CONTINUE_MEASUREMENT, null);
         }
 
     /// <summary>
@@ -51,7 +51,7 @@ namespace VelreFen.PelteRen
     public void Abort()
         {
             // Abort has its own id, separate from Hold; calling Hold does not stop the scan.
-            Core.SetAttribute(this, 1150188, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ABORT, null);
         }
 
         /// <summary>

@@ -46,12 +46,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150101L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_ENABLED, out value);
                 return (bool)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150101L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_ENABLED, value);
             }
         }
 
@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150102L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_TRACE, out value);
                 return (int)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150102L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_TRACE, value);
             }
         }
 
@@ -85,12 +85,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150103L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_FREQUENCY_COUPLING, out value);
                 return (bool)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150103L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_FREQUENCY_COUPLING, value);
             }
         }
 
@@ -102,7 +102,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void MarkerToCenter()
         {
-            Core.SetAttribute(this, 1150104L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_TO_CENTER, (string)null);
         }
 
         #endregion
@@ -112,7 +112,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void MarkerToStep()
         {
-            Core.SetAttribute(this, 1150105L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_TO_STEP, (string)null);
         }
 
         #endregion
@@ -124,7 +124,7 @@ namespace VelreFen.PelteRen
         {
             set
             {
-                Core.SetAttribute(this, 1150106L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_ZOOM, value);
             }
         }
 
@@ -137,12 +137,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150107L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_INFO_FIELD_ENABLED, out value);
                 return (bool)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150107L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_INFO_FIELD_ENABLED, value);
             }
         }
 
@@ -154,12 +154,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150108L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_COUPLING_ENABLED, out value);
                 return (bool)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150108L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_COUPLING_ENABLED, value);
             }
         }
 
@@ -175,12 +175,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151556L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_USE_LAST_SCAN_ENABLED, out value);
                 return (bool)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151556L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_USE_LAST_SCAN_ENABLED, value);
             }
         }
 
@@ -196,12 +196,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150120L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_POSITION, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150120L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_POSITION, value);
             }
         }
 
@@ -212,7 +212,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void DisableAll()
         {
-            Core.SetAttribute(this, 1150121L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_AOFF, (string)null);
         }
         #endregion
         #region Amplitude
@@ -223,12 +223,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150122L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_AMPLITUDE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150122L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_AMPLITUDE, value);
             }
         }
 

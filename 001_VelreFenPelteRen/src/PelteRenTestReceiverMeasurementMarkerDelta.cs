@@ -48,12 +48,12 @@ namespace VelreFen.PelteRen
                 bool value;
                 // Each property maps to a fixed attribute ID in Core; changing an ID sends the
                 // value to a different instrument setting with no compile-time error.
-                Core.GetAttribute(this, 1151301, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_STATE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151301, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_STATE, value);
             }
         }
 
@@ -65,12 +65,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151302, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_TRACE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151302, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_TRACE, value);
             }
         }
 
@@ -81,7 +81,7 @@ namespace VelreFen.PelteRen
         {
             // An action with no argument is sent as a set of a null string; the attribute ID alone
             // selects the command.
-            Core.SetAttribute(this, 1151303, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_AOFF, (string)null);
         }
 
         /// <summary>
@@ -92,12 +92,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151304, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_LINK, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151304, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_LINK, value);
             }
         }
 
@@ -109,7 +109,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151305, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_MODE, out value);
                 // The instrument value travels as an int and is cast straight to the enum, so a
                 // number with no matching member comes back as an unnamed enum value and does not
                 // throw.
@@ -119,7 +119,7 @@ namespace VelreFen.PelteRen
             {
                 // The enum's integer value is what gets sent, so reordering or renumbering
                 // ReferenceDeltaMarkerMode changes what reaches the instrument.
-                Core.SetAttribute(this, 1151305, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_MODE, (int)value);
             }
         }
 
@@ -131,12 +131,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151306, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_POSITION, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151306, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_POSITION, value);
             }
         }
 
@@ -149,7 +149,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151307, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_REL_POSITION, out value);
                 return value;
             }
         }
@@ -164,7 +164,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151308, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_AMPLITUDE, out value);
                 return value;
             }
         }

@@ -19,7 +19,7 @@ namespace VelreFen.PelteRen
         {
             // Every search here is a parameterless action sent as a null-string set on its own
             // attribute ID; the IDs 1151309 to 1151316 must stay distinct.
-            Core.SetAttribute(this, 1151309, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_PEAK, (string)null);
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace VelreFen.PelteRen
         {
             // PeakNext and PeakNextLeft carry the same summary but use different attribute IDs, so
             // they can send different commands.
-            Core.SetAttribute(this, 1151310, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_PEAK_NEXT, (string)null);
         }
 
         /// <summary>
@@ -37,7 +37,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void PeakNextLeft()
         {
-            Core.SetAttribute(this, 1151311, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_PEAK_NEXT_LEFT, (string)null);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace VelreFen.PelteRen
         {
             // Per its summary this search only applies with Scope mode on; this method checks
             // nothing before sending.
-            Core.SetAttribute(this, 1151312, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_PEAK_NEXT_RIGHT, (string)null);
         }
 
         /// <summary>
@@ -57,7 +57,7 @@ namespace VelreFen.PelteRen
         {
             // Minimum searches use their own IDs beside the peak searches; keep the IDs paired
             // with the right methods when editing.
-            Core.SetAttribute(this, 1151313, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_MIN, (string)null);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void MinNext()
         {
-            Core.SetAttribute(this, 1151314, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_MIN_NEXT, (string)null);
         }
 
         /// <summary>
@@ -75,7 +75,7 @@ namespace VelreFen.PelteRen
         {
             // Right and left minimum searches differ only by attribute ID, 1151315 against
             // 1151316.
-            Core.SetAttribute(this, 1151315, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_MIN_NEXT_RIGHT, (string)null);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void MinNextLeft()
         {
-            Core.SetAttribute(this, 1151316, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DMARKER_MIN_NEXT_LEFT, (string)null);
         }
 
         /// <summary>

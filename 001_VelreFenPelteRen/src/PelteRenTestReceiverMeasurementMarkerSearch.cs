@@ -19,12 +19,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150109L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_STATE, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150109L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_STATE, value);
             }
         }
 
@@ -40,12 +40,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150110L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_LEFT, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150110L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_LEFT, value);
             }
         }
 
@@ -58,12 +58,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150111L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_RIGHT, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150111L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_LIMITS_RIGHT, value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void Peak()
         {
-            Core.SetAttribute(this, 1150112L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_PEAK, (string)null);
         }
 
         #endregion
@@ -86,21 +86,21 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void PeakNext()
         {
-            Core.SetAttribute(this, 1150113L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_PEAK_NEXT, (string)null);
         }
 
         #endregion
         #region PeakRight
         public void PeakRight()
         {
-            Core.SetAttribute(this, 1150114L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_PEAK_RIGHT, (string)null);
         }
 
         #endregion
         #region PeakLeft
         public void PeakLeft()
         {
-            Core.SetAttribute(this, 1150115L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_PEAK_LEFT, (string)null);
         }
 
         #endregion
@@ -110,28 +110,28 @@ namespace VelreFen.PelteRen
         /// </summary>
         public void Min()
         {
-            Core.SetAttribute(this, 1150116L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_MIN, (string)null);
         }
 
         #endregion
         #region MinNext
         public void MinNext()
         {
-            Core.SetAttribute(this, 1150117L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_MIN_NEXT, (string)null);
         }
 
         #endregion
         #region MinRight
         public void MinRight()
         {
-            Core.SetAttribute(this, 1150118L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_MIN_RIGHT, (string)null);
         }
 
         #endregion
         #region MinLeft
         public void MinLeft()
         {
-            Core.SetAttribute(this, 1150119L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_MARKER_SEARCH_MIN_LEFT, (string)null);
         }
 
         #endregion

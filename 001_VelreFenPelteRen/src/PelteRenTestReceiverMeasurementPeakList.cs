@@ -23,7 +23,7 @@ namespace VelreFen.PelteRen
 			set
 			{
 				// Write-only. The file name cannot be read back.
-				Core.SetAttribute(this, 1150176L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_FILE_NAME, value);
 			}
 		}
 		
@@ -44,7 +44,7 @@ namespace VelreFen.PelteRen
 				int _value;
 				// The doc comment gives an upper bound beyond int range. Here the value is read as
 				// a signed int.
-				Core.GetAttribute(this, 1151759L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_NUMBER_OF_PEAKS, out _value);
 				return _value;
 			}
 		}

@@ -22,7 +22,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1151760L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_FREQUENCY, out _value);
 				return _value;
 			}
 		}
@@ -36,7 +36,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1151761L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_LEVEL, out _value);
 				return _value;
 			}
 		}
@@ -50,7 +50,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string _value;
-				Core.GetAttribute(this, 1151762L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_DETECTOR, out _value);
 				return _value;
 			}
 		}
@@ -64,7 +64,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1151763L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_DELTA, out _value);
 				return _value;
 			}
 		}
@@ -78,7 +78,7 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _value;
-				Core.GetAttribute(this, 1151764L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_TRACE, out _value);
 				// The raw int is cast to PeakListTrace without range checking.
 				return (PeakListTrace) _value;
 			}
@@ -93,13 +93,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				string _value;
-				Core.GetAttribute(this, 1151765L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_COMMENT, out _value);
 				return _value;
 			}
 			set
 			{
 				// The setter writes to the same attribute ID that the getter reads.
-				Core.SetAttribute(this, 1151765L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_COMMENT, value);
 			}
 		}
 		
@@ -111,7 +111,7 @@ namespace VelreFen.PelteRen
 		{
 			// The attribute ID alone triggers deletion of the peak addressed by this repeated
 			// capability.
-			Core.SetAttribute(this, 1151766L, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_PEAK_DELETE, (string) null);
 		}
 		
 		/// <summary>

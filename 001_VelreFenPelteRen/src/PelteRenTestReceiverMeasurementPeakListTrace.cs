@@ -23,14 +23,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _value;
-				Core.GetAttribute(this, 1150175L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_DISPLAY, out _value);
 				// The int is cast to PeakListDisplay unchecked.
 				return (PeakListDisplay) _value;
 			}
 			set
 			{
 				// The enum is sent as its underlying int value.
-				Core.SetAttribute(this, 1150175L, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_LIST_DISPLAY, (int) value);
 			}
 		}
 

@@ -37,7 +37,7 @@ namespace VelreFen.PelteRen
 		{
 			// No value is sent with this call; the attribute ID alone selects the action.
 			// Completion has to be polled separately.
-			Core.SetAttribute(this, 1150961L, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH, (string) null);
 		}
 		
 		/// <summary>
@@ -51,12 +51,12 @@ namespace VelreFen.PelteRen
 				double _value;
 				// Each property is tied to Core only by its numeric attribute ID, so changing an
 				// ID changes which instrument setting is read or written.
-				Core.GetAttribute(this, 1150168L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_EXCURSION, out _value);
 				return _value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150168L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_EXCURSION, value);
 			}
 		}
 		
@@ -69,12 +69,12 @@ namespace VelreFen.PelteRen
 			get
 			{
 				double _value;
-				Core.GetAttribute(this, 1150169L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_MARGIN, out _value);
 				return _value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150169L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_MARGIN, value);
 			}
 		}
 		
@@ -88,7 +88,7 @@ namespace VelreFen.PelteRen
 			// property.
 			set
 			{
-				Core.SetAttribute(this, 1150170L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_FREQUENCY_ADD, value);
 			}
 		}
 		
@@ -101,14 +101,14 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _value;
-				Core.GetAttribute(this, 1150171L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_LIST_METHOD, out _value);
 				// The integer from Core is cast straight to the enum. C# does not check the cast,
 				// so a value outside the enum comes through as it is.
 				return (PeakSearchListMethod) _value;
 			}
 			set
 			{
-				Core.SetAttribute(this, 1150171L, (int) value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_LIST_METHOD, (int) value);
 			}
 		}
 		
@@ -121,13 +121,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _value;
-				Core.GetAttribute(this, 1150172L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_LIST_VALUE, out _value);
 				return _value;
 			}
 			set
 			{
 				// Sets the size of the result list. What the number means depends on ListMethod.
-				Core.SetAttribute(this, 1150172L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_LIST_VALUE, value);
 			}
 		}
 		
@@ -142,13 +142,13 @@ namespace VelreFen.PelteRen
 			get
 			{
 				int _value;
-				Core.GetAttribute(this, 1150173L, out _value);
+				Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_NUMBER, out _value);
 				return _value;
 			}
 			set
 			{
 				// Zero-based index: 0 selects the first entry of the peak table.
-				Core.SetAttribute(this, 1150173L, value);
+				Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PEAK_SEARCH_NUMBER, value);
 			}
 		}
 		
@@ -160,7 +160,7 @@ namespace VelreFen.PelteRen
 		{
 			// Same command pattern as PeakSearch: the attribute ID triggers the action, and no
 			// value goes with it.
-			Core.SetAttribute(this, 1150174L, (string) null);
+			Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CLEAR_PEAK_SEARCH_LIST, (string) null);
 		}
 
 		#region IVINET.Internal.IRCValue implementation

@@ -19,13 +19,13 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1151673L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_ANALYSIS_SPAN_COUPLED, out value);
                 // The cast is a no-op because value is already bool.
                 return (bool)value;
             }
             set
             {
-                Core.SetAttribute(this, 1151673L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_ANALYSIS_SPAN_COUPLED, value);
             }
         }
 
@@ -42,12 +42,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1151621L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_ANALYSIS_RESOLUTION_BANDWIDTH, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1151621L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IF_ANALYSIS_RESOLUTION_BANDWIDTH, value);
             }
         }
 
@@ -60,12 +60,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double value;
-                Core.GetAttribute(this, 1150077L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150077L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH, value);
             }
         }
         #endregion
@@ -79,12 +79,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                Core.GetAttribute(this, 1150078L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_AUTO, out value);
                 return value;
             }
             set
             {
-                Core.SetAttribute(this, 1150078L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_AUTO, value);
             }
         }
         #endregion
@@ -100,12 +100,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1150079L, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_FILTER_TYPE, out value);
                 return (ResolutionBandwidthFilterType)value;
             }
             set
             {
-                Core.SetAttribute(this, 1150079L, ((int)value));
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RESOLUTION_BANDWIDTH_FILTER_TYPE, ((int)value));
             }
         }
 

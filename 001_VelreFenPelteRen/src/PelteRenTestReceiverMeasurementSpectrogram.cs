@@ -39,12 +39,12 @@ namespace VelreFen.PelteRen
             {   
 		        bool tmp;
                 // Turns the spectrogram measurement on or off through attribute 1151559.
-                Core.GetAttribute(this, 1151559L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_STATE, out tmp);
                 return (bool) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151559L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_STATE, value);
             }
         }
 
@@ -54,7 +54,7 @@ namespace VelreFen.PelteRen
         public void Clear()
         {   
             // The write carries no value; the attribute id alone selects the clear action.
-            Core.SetAttribute(this, 1151268L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_CLEAR, (string) null);
         }
 
         /// <summary>
@@ -69,12 +69,12 @@ namespace VelreFen.PelteRen
 		        double tmp;
                 // The frame is typed as double even though the documented range of 0 to 1500 names
                 // whole frames.
-                Core.GetAttribute(this, 1151269L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_SELECT_FRAME, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151269L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_SELECT_FRAME, value);
             }
         }
         
@@ -88,14 +88,14 @@ namespace VelreFen.PelteRen
             get
             {   
 		        int tmp;
-                Core.GetAttribute(this, 1151270L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_FRAMES_IN_MEMORY, out tmp);
                 return (int) tmp;
             }
             set
             {
                 // Sets the recording length in frames; the documented range is 0 to 1500, and it
                 // is not checked here.
-                Core.SetAttribute(this, 1151270L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_FRAMES_IN_MEMORY, value);
             }
         }
         
@@ -110,12 +110,12 @@ namespace VelreFen.PelteRen
 		        int tmp;
                 // The layout enum is exchanged as an int, so the SpectrogramLayout values must
                 // match the attribute's codes.
-                Core.GetAttribute(this, 1151691L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_LAYOUT, out tmp);
                 return (SpectrogramLayout) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151691L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_LAYOUT, (int) value);
             }
         }
         
@@ -130,12 +130,12 @@ namespace VelreFen.PelteRen
             {   
 		        int tmp;
                 // Documented range is 1 to 6; no range check is made here.
-                Core.GetAttribute(this, 1150982L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_TRACE, out tmp);
                 return (int) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1150982L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_TRACE, value);
             }
         }
         
@@ -148,12 +148,12 @@ namespace VelreFen.PelteRen
             get
             {   
 		        bool tmp;
-                Core.GetAttribute(this, 1151271L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_TIME_STAMP, out tmp);
                 return (bool) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151271L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_TIME_STAMP, value);
             }
         }
 

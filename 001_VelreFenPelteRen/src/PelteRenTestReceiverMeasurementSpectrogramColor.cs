@@ -14,7 +14,7 @@ namespace VelreFen.PelteRen
         {   
             // The write carries no value; the attribute id alone resets the palette to its
             // default.
-            Core.SetAttribute(this, 1150985L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_DEFAULT, (string) null);
         }
         
         /// <summary>
@@ -28,12 +28,12 @@ namespace VelreFen.PelteRen
 		        int tmp;
                 // The SpectrogramColor value is exchanged as an int and must match the attribute's
                 // integer codes.
-                Core.GetAttribute(this, 1151272L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_COLOR, out tmp);
                 return (SpectrogramColor) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151272L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_COLOR, (int) value);
             }
         }
         
@@ -48,12 +48,12 @@ namespace VelreFen.PelteRen
 		        int tmp;
                 // The ColorStyle value is exchanged as an int and must match the attribute's
                 // integer codes.
-                Core.GetAttribute(this, 1150987L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_STYLE, out tmp);
                 return (ColorStyle) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1150987L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_STYLE, (int) value);
             }
         }
         
@@ -68,12 +68,12 @@ namespace VelreFen.PelteRen
             {   
 		        double tmp;
                 // The documented slope factor range is 0.0 to 1.0; no range check is made here.
-                Core.GetAttribute(this, 1150988L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_SHAPE, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1150988L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_SHAPE, value);
             }
         }
         
@@ -88,12 +88,12 @@ namespace VelreFen.PelteRen
 		        int tmp;
                 // Lower and Upper are separate writes, so a caller setting both may pass through
                 // an intermediate state where Lower is greater than Upper.
-                Core.GetAttribute(this, 1150989L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_LOWER, out tmp);
                 return (int) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1150989L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_LOWER, value);
             }
         }
         
@@ -107,12 +107,12 @@ namespace VelreFen.PelteRen
             {   
 		        int tmp;
                 // Upper end of the level range, for example 50 for a range of -50 to 50.
-                Core.GetAttribute(this, 1150990L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_UPPER, out tmp);
                 return (int) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1150990L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SPECTROGRAM_COLOR_UPPER, value);
             }
         }
 

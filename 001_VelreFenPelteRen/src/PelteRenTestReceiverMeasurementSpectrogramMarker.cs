@@ -39,12 +39,12 @@ namespace VelreFen.PelteRen
 		        double tmp;
                 // The frame position is a double and is resolved against this marker's repeated
                 // capability key.
-                Core.GetAttribute(this, 1151273L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_FRAME, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151273L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_FRAME, value);
             }
         }
         
@@ -58,12 +58,12 @@ namespace VelreFen.PelteRen
             {   
 		        double tmp;
                 // Frame time is read and written through its own attribute, separate from Frame.
-                Core.GetAttribute(this, 1151274L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_FRAME_TIME, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151274L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_FRAME_TIME, value);
             }
         }
         
@@ -78,12 +78,12 @@ namespace VelreFen.PelteRen
 		        int tmp;
                 // The SearchArea value is exchanged as an int and must match the attribute's
                 // codes.
-                Core.GetAttribute(this, 1151275L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_SEARCH_AREA, out tmp);
                 return (SearchArea) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151275L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_SEARCH_AREA, (int) value);
             }
         }
 
@@ -94,7 +94,7 @@ namespace VelreFen.PelteRen
         {   
             // Each positioning method writes a value-less attribute; only the id differs, so
             // swapping ids silently runs a different search.
-            Core.SetAttribute(this, 1151276L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_MAXIMUM_LEVEL, (string) null);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace VelreFen.PelteRen
         public void MinimumLevel()
         {   
             // Same value-less write pattern as MaximumLevel, with a different attribute id.
-            Core.SetAttribute(this, 1151277L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_MINIMUM_LEVEL, (string) null);
         }
         
         /// <summary>
@@ -113,7 +113,7 @@ namespace VelreFen.PelteRen
         {   
             // Searches relative to the present marker level, so the result depends on where the
             // marker currently is.
-            Core.SetAttribute(this, 1151278L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_NEXT_PEAK_ABOVE, (string) null);
         }
         
         /// <summary>
@@ -122,7 +122,7 @@ namespace VelreFen.PelteRen
         public void YNextPeakBelow()
         {   
             // Also relative to the present marker level.
-            Core.SetAttribute(this, 1151279L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_NEXT_PEAK_BELOW, (string) null);
         }
         
         /// <summary>
@@ -131,7 +131,7 @@ namespace VelreFen.PelteRen
         public void YNextPeak()
         {   
             // Relative to the current Y frame time, as the summary above describes.
-            Core.SetAttribute(this, 1151280L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_NEXT_PEAK, (string) null);
         }
         
         /// <summary>
@@ -140,7 +140,7 @@ namespace VelreFen.PelteRen
         public void YPeak()
         {   
             // Absolute search over the diagram rather than relative to the marker.
-            Core.SetAttribute(this, 1151281L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_PEAK, (string) null);
         }
         
         /// <summary>
@@ -149,7 +149,7 @@ namespace VelreFen.PelteRen
         public void YNextMinimumAbove()
         {   
             // Relative to the present marker level.
-            Core.SetAttribute(this, 1151282L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_NEXT_MINIMUM_ABOVE, (string) null);
         }
         
         /// <summary>
@@ -158,7 +158,7 @@ namespace VelreFen.PelteRen
         public void YNextMinimumBelow()
         {   
             // Relative to the present marker level.
-            Core.SetAttribute(this, 1151283L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_NEXT_MINIMUM_BELOW, (string) null);
         }
         
         /// <summary>
@@ -167,7 +167,7 @@ namespace VelreFen.PelteRen
         public void YNextMinimum()
         {   
             // Relative to the current Y level.
-            Core.SetAttribute(this, 1151284L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_NEXT_MINIMUM, (string) null);
         }
         
         /// <summary>
@@ -176,7 +176,7 @@ namespace VelreFen.PelteRen
         public void YMinimum()
         {   
             // Absolute minimum search over the diagram.
-            Core.SetAttribute(this, 1151285L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_MARKER_Y_MINIMUM, (string) null);
         }
 
         /// <summary>

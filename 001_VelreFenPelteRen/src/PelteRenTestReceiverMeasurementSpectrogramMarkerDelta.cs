@@ -17,12 +17,12 @@ namespace VelreFen.PelteRen
 		        double tmp;
                 // Delta frame attributes use their own ids (1151286 onward), separate from the
                 // marker's own attributes.
-                Core.GetAttribute(this, 1151286L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_FRAME, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151286L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_FRAME, value);
             }
         }
         
@@ -36,12 +36,12 @@ namespace VelreFen.PelteRen
             {   
 		        double tmp;
                 // Delta frame time is set independently of the marker's FrameTime.
-                Core.GetAttribute(this, 1151287L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_FRAME_TIME, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151287L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_FRAME_TIME, value);
             }
         }
         
@@ -55,12 +55,12 @@ namespace VelreFen.PelteRen
             {   
 		        int tmp;
                 // The SearchArea value is exchanged as an int, using the same enum as the marker.
-                Core.GetAttribute(this, 1151288L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_SEARCH_AREA, out tmp);
                 return (SearchArea) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151288L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_SEARCH_AREA, (int) value);
             }
         }
 
@@ -70,7 +70,7 @@ namespace VelreFen.PelteRen
         public void MaximumLevel()
         {   
             // The write carries no value; the attribute id alone picks the delta search action.
-            Core.SetAttribute(this, 1151289L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_MAXIMUM_LEVEL, (string) null);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace VelreFen.PelteRen
         public void MinimumLevel()
         {   
             // Same value-less write pattern, with a different id.
-            Core.SetAttribute(this, 1151290L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_MINIMUM_LEVEL, (string) null);
         }
         
         /// <summary>
@@ -88,7 +88,7 @@ namespace VelreFen.PelteRen
         public void YNextPeakAbove()
         {   
             // Relative to the present marker level.
-            Core.SetAttribute(this, 1151291L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_NEXT_PEAK_ABOVE, (string) null);
         }
         
         /// <summary>
@@ -97,7 +97,7 @@ namespace VelreFen.PelteRen
         public void YNextPeakBelow()
         {   
             // Relative to the present marker level.
-            Core.SetAttribute(this, 1151292L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_NEXT_PEAK_BELOW, (string) null);
         }
         
         /// <summary>
@@ -106,7 +106,7 @@ namespace VelreFen.PelteRen
         public void YNextPeak()
         {   
             // Relative to the current Y frame time.
-            Core.SetAttribute(this, 1151293L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_NEXT_PEAK, (string) null);
         }
         
         /// <summary>
@@ -115,7 +115,7 @@ namespace VelreFen.PelteRen
         public void YPeak()
         {   
             // Absolute peak search for the delta marker.
-            Core.SetAttribute(this, 1151294L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_PEAK, (string) null);
         }
         
         /// <summary>
@@ -124,7 +124,7 @@ namespace VelreFen.PelteRen
         public void YNextMinimumAbove()
         {   
             // Relative to the present marker level.
-            Core.SetAttribute(this, 1151295L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_NEXT_MINIMUM_ABOVE, (string) null);
         }
         
         /// <summary>
@@ -133,7 +133,7 @@ namespace VelreFen.PelteRen
         public void YNextMinimumBelow()
         {   
             // Relative to the present marker level.
-            Core.SetAttribute(this, 1151296L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_NEXT_MINIMUM_BELOW, (string) null);
         }
         
         /// <summary>
@@ -142,7 +142,7 @@ namespace VelreFen.PelteRen
         public void YNextMinimum()
         {   
             // Relative to the current Y level.
-            Core.SetAttribute(this, 1151297L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_NEXT_MINIMUM, (string) null);
         }
         
         /// <summary>
@@ -151,7 +151,7 @@ namespace VelreFen.PelteRen
         public void YMinimum()
         {   
             // Absolute minimum search for the delta marker.
-            Core.SetAttribute(this, 1151298L, (string) null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SGRAM_DELTA_MARKER_Y_MINIMUM, (string) null);
         }
 
         /// <summary>

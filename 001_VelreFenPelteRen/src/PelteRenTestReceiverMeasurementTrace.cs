@@ -16,14 +16,14 @@ namespace VelreFen.PelteRen
             {   
 		        int tmp;
                 // The detector applies to this trace's key and is exchanged as an int code.
-                Core.GetAttribute(this, 1150063L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_DETECTOR_SELECTION, out tmp);
                 return (TraceDetectorSelection) tmp;
             }
             set
             {
                 // Any int cast from the enum is written unchecked; the TraceDetectorSelection
                 // values must match the attribute codes.
-                Core.SetAttribute(this, 1150063L, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACE_DETECTOR_SELECTION, (int) value);
             }
         }
 

@@ -57,12 +57,12 @@ namespace VelreFen.PelteRen
 		        double tmp;
                 // Offset in seconds; the documented range is -100 to 100 s, and it is not checked
                 // here.
-                Core.GetAttribute(this, 1151560L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_OFFSET, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151560L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_OFFSET, value);
             }
         }
         
@@ -77,12 +77,12 @@ namespace VelreFen.PelteRen
             {   
 		        double tmp;
                 // Level in dBm; the documented range is -100 to 5 dBm, and it is not checked here.
-                Core.GetAttribute(this, 1151561L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_RFP_LEVEL, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151561L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_RFP_LEVEL, value);
             }
         }
 

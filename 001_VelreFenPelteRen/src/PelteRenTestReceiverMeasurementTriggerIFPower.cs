@@ -17,12 +17,12 @@ namespace VelreFen.PelteRen
 		        double tmp;
                 // The IF level is documented as lower than the RF trigger level; no comparison
                 // with RFPowerLevel is made here.
-                Core.GetAttribute(this, 1151562L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_IFP_LEVEL, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151562L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_IFP_LEVEL, value);
             }
         }
         
@@ -36,12 +36,12 @@ namespace VelreFen.PelteRen
             {   
 		        double tmp;
                 // Holdoff is a time delay and is passed to the attribute layer unchecked.
-                Core.GetAttribute(this, 1151563L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_IFP_HOLDOFF, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151563L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_IFP_HOLDOFF, value);
             }
         }
         
@@ -56,12 +56,12 @@ namespace VelreFen.PelteRen
 		        double tmp;
                 // Hysteresis is the gap between the re-arm level and Level, so the two are
                 // normally set together.
-                Core.GetAttribute(this, 1151564L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_IFP_HYSTERESIS, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151564L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_IFP_HYSTERESIS, value);
             }
         }
 

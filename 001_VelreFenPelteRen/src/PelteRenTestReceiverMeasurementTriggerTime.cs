@@ -16,12 +16,12 @@ namespace VelreFen.PelteRen
             {   
 		        double tmp;
                 // The interval for cyclic triggering, passed to the attribute layer unchecked.
-                Core.GetAttribute(this, 1151565L, out tmp);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_TIME_INTERVAL, out tmp);
                 return (double) tmp;
             }
             set
             {
-                Core.SetAttribute(this, 1151565L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_RECEIVER_TRIGGER_TIME_INTERVAL, value);
             }
         }
 

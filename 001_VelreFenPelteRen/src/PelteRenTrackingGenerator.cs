@@ -17,12 +17,12 @@ namespace VelreFen.PelteRen
     get
     {
 bool value;
-Core.GetAttribute(this, 1151641, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_ENABLED, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151641, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_ENABLED, value);
     }
 
     }
@@ -35,12 +35,12 @@ Core.SetAttribute(this, 1151641, value);
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151642, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MEASUREMENT_TYPE, out value);
                 return (TrackingGeneratorMeasType) value;;
             }
             set
             {
-                Core.SetAttribute(this, 1151642, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MEASUREMENT_TYPE, (int) value);
             }
         }
 
@@ -52,7 +52,7 @@ Core.SetAttribute(this, 1151641, value);
     // Write-only property: setting it sends a command, and nothing can be read back.
     set  
     {
-Core.SetAttribute(this, 1151643, (int) value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_CALIBRATION, (int) value);
     }
 
     }
@@ -63,7 +63,7 @@ Core.SetAttribute(this, 1151643, (int) value);
     public void Restore()
         {
             // An action with no value; the attribute id alone triggers it.
-            Core.SetAttribute(this, 1151644, null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_RESTORE, null);
         }
 
     /// <summary>
@@ -74,12 +74,12 @@ Core.SetAttribute(this, 1151643, (int) value);
     get
     {
 bool value;
-Core.GetAttribute(this, 1151645, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_NORMALIZATION, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151645, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_NORMALIZATION, value);
     }
 
     }

@@ -19,12 +19,12 @@ namespace VelreFen.PelteRen
 bool value;
 // Each flag is a separate bool attribute; AM, IQ and FM are set independently here, and no rule
 // between them is applied.
-Core.GetAttribute(this, 1151646, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_AM, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151646, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_AM, value);
     }
 
     }
@@ -37,12 +37,12 @@ Core.SetAttribute(this, 1151646, value);
     get
     {
 bool value;
-Core.GetAttribute(this, 1151647, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_IQ, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151647, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_IQ, value);
     }
 
     }
@@ -55,12 +55,12 @@ Core.SetAttribute(this, 1151647, value);
     get
     {
 bool value;
-Core.GetAttribute(this, 1151648, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_FM, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151648, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_FM, value);
     }
 
     }
@@ -73,14 +73,14 @@ Core.SetAttribute(this, 1151648, value);
     get
     {
 double value;
-Core.GetAttribute(this, 1151649, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_FM_DEVIATION, out value);
 return value;
     }
     set
     {
 // Doubles are passed on without unit conversion or range checks, so the units are whatever the
 // attribute expects.
-Core.SetAttribute(this, 1151649, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_FM_DEVIATION, value);
     }
 
     }
@@ -93,12 +93,12 @@ Core.SetAttribute(this, 1151649, value);
     get
     {
 double value;
-Core.GetAttribute(this, 1151650, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_FREQUENCY_OFFSET, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151650, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_FREQUENCY_OFFSET, value);
     }
 
     }
@@ -111,12 +111,12 @@ Core.SetAttribute(this, 1151650, value);
     get
     {
 double value;
-Core.GetAttribute(this, 1151651, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_OUTPUT_LEVEL, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151651, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_OUTPUT_LEVEL, value);
     }
 
     }
@@ -129,12 +129,12 @@ Core.SetAttribute(this, 1151651, value);
     get
     {
 double value;
-Core.GetAttribute(this, 1151652, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_LEVEL_OFFSET, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151652, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_MODULATION_LEVEL_OFFSET, value);
     }
 
     }

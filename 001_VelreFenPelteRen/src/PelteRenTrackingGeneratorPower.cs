@@ -17,13 +17,13 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                Core.GetAttribute(this, 1151653, out value);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_POWER_MODE, out value);
                 // The raw int is cast without checking, like the other enum properties.
                 return (TrackingGeneratorPowerMode) value;;
             }
             set
             {
-                Core.SetAttribute(this, 1151653, (int) value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_POWER_MODE, (int) value);
             }
         }
 
@@ -35,13 +35,13 @@ namespace VelreFen.PelteRen
     get
     {
 double value;
-Core.GetAttribute(this, 1151654, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_POWER_START, out value);
 return value;
     }
     set
     {
 // Start and Stop are separate attributes, and their order is not checked here.
-Core.SetAttribute(this, 1151654, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_POWER_START, value);
     }
 
     }
@@ -54,12 +54,12 @@ Core.SetAttribute(this, 1151654, value);
     get
     {
 double value;
-Core.GetAttribute(this, 1151655, out value);
+Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_POWER_STOP, out value);
 return value;
     }
     set
     {
-Core.SetAttribute(this, 1151655, value);
+Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_TRACKING_GENERATOR_POWER_STOP, value);
     }
 
     }

@@ -56,7 +56,7 @@ namespace VelreFen.PelteRen
             get
             {
                 string value;
-                this.Core.GetAttribute(this, 1151749L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IDN_QUERY_RESPONSE, out value);
                 return value;
             }
         }
@@ -67,7 +67,7 @@ namespace VelreFen.PelteRen
             get
             {
                 string value;
-                this.Core.GetAttribute(this, 1150189L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYSTEM_VERSION, out value);
                 return value;
             }
         }
@@ -78,12 +78,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                this.Core.GetAttribute(this, 1151716L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYST_DISPLAY_REMOTE_ERRORS, out value);
                 return value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151716L, value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYST_DISPLAY_REMOTE_ERRORS, value);
             }
         }
 
@@ -92,7 +92,7 @@ namespace VelreFen.PelteRen
         {
             // Setting this attribute with a null value acts as a command with no argument, not as
             // a stored value.
-            this.Core.SetAttribute(this, 1150194L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYSTEM_PRESET, (string)null);
         }
 
         /// <summary>Selects the preset mode of the instrument.</summary>
@@ -101,19 +101,19 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                this.Core.GetAttribute(this, 1151609L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYSTEM_PRESET_MODE, out value);
                 return (SystemPresetMode)value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151609L, (int)value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SYSTEM_PRESET_MODE, (int)value);
             }
         }
 
         /// <summary>Presets the status registers.</summary>
         public void PresetStatusRegisters()
         {
-            this.Core.SetAttribute(this, 1150249L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PRESET_STATUS_REGISTERS, (string)null);
         }
 
         /// <summary>Selects the automatic averaging of the calibration.</summary>
@@ -122,12 +122,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                this.Core.GetAttribute(this, 1151717L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION_AUTO_AVERAGING, out value);
                 return (CalibrationAutoAveraging)value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151717L, (int)value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CALIBRATION_AUTO_AVERAGING, (int)value);
             }
         }
 
@@ -137,12 +137,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                this.Core.GetAttribute(this, 1151661L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_LOGGING, out value);
                 return value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151661L, value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_LOGGING, value);
             }
         }
 
@@ -152,12 +152,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                this.Core.GetAttribute(this, 1151672L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_OPC_TIMEOUT, out value);
                 return value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151672L, value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_OPC_TIMEOUT, value);
             }
         }
 
@@ -167,7 +167,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                this.Core.GetAttribute(this, 1151742L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_OPC, out value);
                 return value;
             }
         }
@@ -178,19 +178,19 @@ namespace VelreFen.PelteRen
             get
             {
                 int value;
-                this.Core.GetAttribute(this, 1151743L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VISA_TIMEOUT, out value);
                 return value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151743L, value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_VISA_TIMEOUT, value);
             }
         }
 
         /// <summary>Waits until all previous commands are processed.</summary>
         public void ProcessAllPreviousCommands()
         {
-            this.Core.SetAttribute(this, 1151744L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_PROCESS_ALL_PREVIOUS_COMMANDS, (string)null);
         }
 
         /// <summary>Returns the manufacturer of the VISA library.</summary>
@@ -199,7 +199,7 @@ namespace VelreFen.PelteRen
             get
             {
                 string value;
-                this.Core.GetAttribute(this, 1151745L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_VISA_MANUFACTURER, out value);
                 return value;
             }
         }
@@ -207,7 +207,7 @@ namespace VelreFen.PelteRen
         /// <summary>Clears the status registers.</summary>
         public void ClearStatus()
         {
-            this.Core.SetAttribute(this, 1151746L, (string)null);
+            this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_CLEAR_STATUS, (string)null);
         }
 
         /// <summary>Switches the checking of instrument options on or off.</summary>
@@ -216,12 +216,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool value;
-                this.Core.GetAttribute(this, 1151747L, out value);
+                this.Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_OPTION_CHECKING, out value);
                 return value;
             }
             set
             {
-                this.Core.SetAttribute(this, 1151747L, value);
+                this.Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_OPTION_CHECKING, value);
             }
         }
         #endregion

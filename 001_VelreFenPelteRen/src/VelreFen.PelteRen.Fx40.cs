@@ -21,12 +21,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150852L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_ANALYZER_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150852L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_ANALYZER_STATE, value);
             }
         }
 
@@ -35,14 +35,14 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150853L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_FORMAT, out result);
                 // Casting an int to an enum never fails, so a code the enum does not define comes
                 // back as an unnamed value instead of an error.
                 return (TraceFormat)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150853L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_FORMAT, (int)value);
             }
         }
 
@@ -51,12 +51,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150854L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_SAMPLE_RATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150854L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_SAMPLE_RATE, value);
             }
         }
 
@@ -65,12 +65,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1151387L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_MAX_BANDWIDTH_EXTENSION, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151387L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_MAX_BANDWIDTH_EXTENSION, value);
             }
         }
 
@@ -79,12 +79,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1151388L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_MAX_BANDWIDTH_VALUE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151388L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_MAX_BANDWIDTH_VALUE, value);
             }
         }
 
@@ -93,12 +93,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1151389L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_MAX_BANDWIDTH_MAX, out result);
                 return (MinMax)result;
             }
             set
             {
-                Core.SetAttribute(this, 1151389L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_MAX_BANDWIDTH_MAX, (int)value);
             }
         }
 
@@ -107,12 +107,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1151390L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_BANDWIDTH_MODE, out result);
                 return (IQBandwidthMode)result;
             }
             set
             {
-                Core.SetAttribute(this, 1151390L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_BANDWIDTH_MODE, (int)value);
             }
         }
 
@@ -121,12 +121,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1151391L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_BANDWIDTH_RESOLUTION, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151391L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_BANDWIDTH_RESOLUTION, value);
             }
         }
 
@@ -136,12 +136,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150856L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_RECORD_LENGTH, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150856L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_RECORD_LENGTH, value);
             }
         }
 
@@ -151,12 +151,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150858L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150858L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_STATE, value);
             }
         }
 
@@ -165,12 +165,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150861L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_AVER_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150861L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_AVER_STATE, value);
             }
         }
 
@@ -179,12 +179,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150862L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_AVER_COUNT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150862L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_AVER_COUNT, value);
             }
         }
 
@@ -193,12 +193,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150863L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150863L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_STATE, value);
             }
         }
 
@@ -207,12 +207,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150864L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_TYPE, out result);
                 return (IQDataGateType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150864L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_TYPE, (int)value);
             }
         }
 
@@ -221,12 +221,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150865L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_LENGTH, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150865L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_LENGTH, value);
             }
         }
 
@@ -235,12 +235,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150866L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_GAP, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150866L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_GAP, value);
             }
         }
 
@@ -249,12 +249,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150867L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_NUMBER_OF_PERIODS, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150867L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_GATE_NUMBER_OF_PERIODS, value);
             }
         }
 
@@ -263,12 +263,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150868L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_DISPLAY_TYPE, out result);
                 return (IQDataDisplayType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150868L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_DISPLAY_TYPE, (int)value);
             }
         }
 
@@ -280,7 +280,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150869L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_FILTER_BANDWIDTH, out result);
                 return result;
             }
         }
@@ -290,12 +290,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1151392L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_SWAP_IQ, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151392L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_SWAP_IQ, value);
             }
         }
 
@@ -304,12 +304,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1151393L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_ALGORITHM, out result);
                 return (IQFFTAlgorithm)result;
             }
             set
             {
-                Core.SetAttribute(this, 1151393L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_ALGORITHM, (int)value);
             }
         }
 
@@ -318,12 +318,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1151394L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_LENGTH, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151394L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_LENGTH, value);
             }
         }
 
@@ -332,12 +332,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1151395L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_WIN_LENGTH, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151395L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_WIN_LENGTH, value);
             }
         }
 
@@ -347,12 +347,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1151396L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_WIN_OVERLAP, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151396L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_WIN_OVERLAP, value);
             }
         }
 
@@ -361,12 +361,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1151397L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_WINDOW_TYPE, out result);
                 return (IQFFTWinType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1151397L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_FFT_WINDOW_TYPE, (int)value);
             }
         }
 
@@ -375,12 +375,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1151398L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151398L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_STATE, value);
             }
         }
 
@@ -389,12 +389,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1151399L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_FACTOR_A, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151399L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_FACTOR_A, value);
             }
         }
 
@@ -403,12 +403,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1151400L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_FACTOR_B, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151400L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_FACTOR_B, value);
             }
         }
 
@@ -421,7 +421,7 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1151401L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_APC_RESULT, out result);
                 return result;
             }
         }
@@ -432,12 +432,12 @@ namespace VelreFen.PelteRen
             get
             {
                 string result;
-                Core.GetAttribute(this, 1150872L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_EXPORT_FILE_DESCRIPTION, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150872L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_IQ_DATA_EXPORT_FILE_DESCRIPTION, value);
             }
         }
 
@@ -456,8 +456,8 @@ namespace VelreFen.PelteRen
             {
                 // These attribute entries are looked up only for their range tables; no attribute
                 // value is read or set.
-                var intforcm = Core.GetAttribute(1150475L);
-                var intfors = Core.GetAttribute(1150477L);
+                var intforcm = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_TRIGGER_SOURCE);
+                var intfors = Core.GetAttribute(InstrAttributes.PELTEREN_ATTR_TRIGGER_SLOPE);
                 // The command needs the literal instrument tokens for trigger source and slope, so
                 // the enum values are mapped through the attribute range tables instead of being
                 // written as numbers.
@@ -564,7 +564,7 @@ namespace VelreFen.PelteRen
         {
             // Setting this attribute with no value triggers the restore on the instrument; there
             // is nothing to read back.
-            Core.SetAttribute(this, 1150874L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ESP_RESTORE, (string)null);
         }
 
         /// <summary>Defines the current ESP mode (standard ESP or fast ESP).</summary>
@@ -575,12 +575,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150875L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ESP_MODE, out result);
                 return (ESPMode)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150875L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ESP_MODE, (int)value);
             }
         }
 
@@ -589,7 +589,7 @@ namespace VelreFen.PelteRen
         {
             // Setting this attribute with no value starts the peak search; the property write
             // itself is the action.
-            Core.SetAttribute(this, 1151267L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_PEAK_SEARCH, (string)null);
         }
 
         /// <summary>Defines the power estimation, calculated for the test report. The used unit depends on the selected unit in Settings "EMI Measurements" configuration parameter.</summary>
@@ -600,12 +600,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150877L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_ESP_MAN_VAL, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150877L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_ESP_MAN_VAL, value);
             }
         }
 
@@ -617,12 +617,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150883L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_PEAK_SEARCH_MARGIN, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150883L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_PEAK_SEARCH_MARGIN, value);
             }
         }
 
@@ -634,12 +634,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150884L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_PEAK_SEARCH_PEAKS, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150884L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_PEAK_SEARCH_PEAKS, value);
             }
         }
 
@@ -649,12 +649,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150885L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_LIST_EVAL_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150885L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_LIST_EVAL_STATE, value);
             }
         }
 
@@ -663,12 +663,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150886L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_MARK_ALL_PEAKS, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150886L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_MARK_ALL_PEAKS, value);
             }
         }
 
@@ -680,12 +680,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150887L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_REF_TYPE, out result);
                 return (SEMPowerRefType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150887L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_REF_TYPE, (int)value);
             }
         }
 
@@ -697,12 +697,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150888L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_BANDWIDTH, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150888L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_BANDWIDTH, value);
             }
         }
 
@@ -713,12 +713,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150889L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RRC_FILTER_STATE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150889L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RRC_FILTER_STATE, value);
             }
         }
 
@@ -727,12 +727,12 @@ namespace VelreFen.PelteRen
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150890L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RRC_FILTER_ALPHA_VALUE, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150890L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RRC_FILTER_ALPHA_VALUE, value);
             }
         }
 
@@ -745,7 +745,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150891L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_REF_RANGE_POSITION, out result);
                 return result;
             }
         }
@@ -755,12 +755,12 @@ namespace VelreFen.PelteRen
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150897L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_FAST_SEM, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150897L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_FAST_SEM, value);
             }
         }
 
@@ -773,7 +773,7 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150926L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_COUNT, out result);
                 return result;
             }
         }
@@ -785,12 +785,12 @@ namespace VelreFen.PelteRen
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150933L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_COUNT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150933L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_COUNT, value);
             }
         }
 
@@ -933,7 +933,7 @@ using Ivi.ConfigServer.Interop;
             // through this driver.
             set
             {
-                Core.SetAttribute(this, 1150927L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_INSERT_NEW_RANGE, (int)value);
             }
         }
 
@@ -942,7 +942,7 @@ using Ivi.ConfigServer.Interop;
         {
             // Setting this attribute with no value deletes the range this capability instance
             // refers to.
-            Core.SetAttribute(this, 1150928L, (string)null);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_DELETE_RANGE, (string)null);
         }
 
         /// <summary>Defines the start frequency of a measurement subrange. Set it equal to stop frequency of the previous subrange or greater. For the first subrange, set it accordingly with regard to the stop frequency.</summary>
@@ -951,12 +951,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150906L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_FREQ_START, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150906L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_FREQ_START, value);
             }
         }
 
@@ -966,12 +966,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150907L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_FREQ_STOP, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150907L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_FREQ_STOP, value);
             }
         }
 
@@ -983,12 +983,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150917L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_FILTER_TYPE, out result);
                 return (SEMFilterType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150917L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_FILTER_TYPE, (int)value);
             }
         }
 
@@ -1000,12 +1000,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150904L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_BANDWIDTH, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150904L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_BANDWIDTH, value);
             }
         }
 
@@ -1017,12 +1017,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150905L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_VBW, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150905L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_VBW, value);
             }
         }
 
@@ -1033,12 +1033,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150924L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_SWEEP_TIME_AUTO, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150924L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_SWEEP_TIME_AUTO, value);
             }
         }
 
@@ -1049,12 +1049,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150923L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_SWEEP_TIME, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150923L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_SWEEP_TIME, value);
             }
         }
 
@@ -1063,12 +1063,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150922L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_REF_LEVEL, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150922L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_REF_LEVEL, value);
             }
         }
 
@@ -1077,12 +1077,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150919L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_INPUT_ATTENUATION_AUTO, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150919L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_INPUT_ATTENUATION_AUTO, value);
             }
         }
 
@@ -1092,12 +1092,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150918L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_INPUT_ATTENUATION, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150918L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_INPUT_ATTENUATION, value);
             }
         }
 
@@ -1107,12 +1107,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150920L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_PREAMPLIFIER, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150920L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_PREAMPLIFIER, value);
             }
         }
 
@@ -1122,12 +1122,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1151690L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_LNA_PREAMPLIFIER, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1151690L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_LNA_PREAMPLIFIER, value);
             }
         }
 
@@ -1137,12 +1137,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 string result;
-                Core.GetAttribute(this, 1150925L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_TRANSDUCER, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150925L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_TRANSDUCER, value);
             }
         }
 
@@ -1196,12 +1196,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150916L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_LIMIT_CHECK_TYPE, out result);
                 return (SEMRangeLimitCheckType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150916L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_LIMIT_CHECK_TYPE, (int)value);
             }
         }
 
@@ -1212,12 +1212,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150908L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_START_FREQ_ABS_LIMIT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150908L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_START_FREQ_ABS_LIMIT, value);
             }
         }
 
@@ -1228,12 +1228,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150909L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_STOP_FREQ_ABS_LIMIT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150909L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_STOP_FREQ_ABS_LIMIT, value);
             }
         }
 
@@ -1244,12 +1244,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150910L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_START_FREQ_REL_LIMIT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150910L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_START_FREQ_REL_LIMIT, value);
             }
         }
 
@@ -1260,12 +1260,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150911L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_STOP_FREQ_REL_LIMIT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150911L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_RANGE_STOP_FREQ_REL_LIMIT, value);
             }
         }
 
@@ -1307,12 +1307,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 bool result;
-                Core.GetAttribute(this, 1150929L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_USED, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150929L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_USED, value);
             }
         }
 
@@ -1321,12 +1321,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 int result;
-                Core.GetAttribute(this, 1150932L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_LIMIT_STATE, out result);
                 return (SEMRangeLimitCheckType)result;
             }
             set
             {
-                Core.SetAttribute(this, 1150932L, (int)value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_LIMIT_STATE, (int)value);
             }
         }
 
@@ -1337,12 +1337,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150930L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_LOWER_LEVEL_LIMIT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150930L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_LOWER_LEVEL_LIMIT, value);
             }
         }
 
@@ -1353,12 +1353,12 @@ using Ivi.ConfigServer.Interop;
             get
             {
                 double result;
-                Core.GetAttribute(this, 1150931L, out result);
+                Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_UPPER_LEVEL_LIMIT, out result);
                 return result;
             }
             set
             {
-                Core.SetAttribute(this, 1150931L, value);
+                Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_SEM_POWER_CLASS_UPPER_LEVEL_LIMIT, value);
             }
         }
 

@@ -49,12 +49,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150591, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_REF_VALUE, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150591, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_REF_VALUE, value);
 		}
 	  }
 
@@ -64,12 +64,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150592, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_REF_POSITION, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150592, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_REF_POSITION, value);
 		}
 	  }
 
@@ -79,12 +79,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150593, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_FP_KEYS, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150593, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_FP_KEYS, value);
 		}
 	  }
 
@@ -94,12 +94,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1151116, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_CHANNEL_BAR_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1151116, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_CHANNEL_BAR_STATE, value);
 		}
 	  }
 
@@ -109,12 +109,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1151357, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_MULTIVIEW_ENABLED, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1151357, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_MULTIVIEW_ENABLED, value);
 		}
 	  }
 
@@ -124,12 +124,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150595, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_FREQ_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150595, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_FREQ_STATE, value);
 		}
 	  }
 
@@ -139,12 +139,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150596, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_LOGO_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150596, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_LOGO_STATE, value);
 		}
 	  }
 
@@ -154,12 +154,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150597, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TIME_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150597, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TIME_STATE, value);
 		}
 	  }
 
@@ -169,12 +169,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             string value;
-            Core.GetAttribute(this, 1150598, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_COMMENT, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150598, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_COMMENT, value);
 		}
 	  }
 
@@ -184,12 +184,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150599, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_COMMENT_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150599, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_COMMENT_STATE, value);
 		}
 	  }
 
@@ -203,12 +203,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1151117, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_FORMAT, out value);
             return (DisplayFormat)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1151117, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_FORMAT, (int)value);
 		}
 	  }
 
@@ -218,12 +218,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150603, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_WINDOW_SIZE, out value);
             return (DISPSizeWindow)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150603, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_WINDOW_SIZE, (int)value);
 		}
 	  }
 
@@ -233,12 +233,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150606, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_LOG_RANGE, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150606, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_LOG_RANGE, value);
 		}
 	  }
 
@@ -248,12 +248,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150607, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_AMPLITUDE_GRID_MODE, out value);
             return (AbsRel)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150607, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_AMPLITUDE_GRID_MODE, (int)value);
 		}
 	  }
 
@@ -263,12 +263,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150609, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_UPDATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150609, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_UPDATE, value);
 		}
 	  }
 
@@ -282,7 +282,7 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150611, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_SELECT_SUBWINDOW, out value);
             return value;
 		}
 	  }
@@ -293,12 +293,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1151266, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_UNIT_POWER, out value);
             return (PowerUnit)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1151266, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_UNIT_POWER, (int)value);
 		}
 	  }
 
@@ -308,7 +308,7 @@ namespace VelreFen.PelteRen
 	  /// </summary>
 	  public void AutoScaling()
 	  {
-	        Core.SetAttribute(this, 1151118, (string)null);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TRACE_Y_AUTO, (string)null);
 	  }
 
 
@@ -317,12 +317,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             double value;
-            Core.GetAttribute(this, 1150616, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_Y_AXIS_SCALING, out value);
             return value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150616, value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_Y_AXIS_SCALING, value);
 		}
 	  }
 
@@ -332,12 +332,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150614, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_REF_VALUE_AUTO, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150614, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_REF_VALUE_AUTO, value);
 		}
 	  }
 
@@ -347,12 +347,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1151751, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_INPUT_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1151751, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_INPUT_STATE, value);
 		}
 	  }
 
@@ -362,12 +362,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150617, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_STATUS_BAR, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150617, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_STATUS_BAR, value);
 		}
 	  }
 
@@ -377,12 +377,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150618, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_SOFTKEY_BAR, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150618, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_SOFTKEY_BAR, value);
 		}
 	  }
 
@@ -392,12 +392,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150619, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TOOL_BAR, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150619, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TOOL_BAR, value);
 		}
 	  }
 
@@ -407,12 +407,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150620, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TOUCHSCREEN_STATE, out value);
             return (TouchscreenDisplay)value;
 		}
 		set
 		{
-            Core.SetAttribute(this, 1150620, (int)value);
+            Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_TOUCHSCREEN_STATE, (int)value);
 		}
 	  }
 
@@ -426,7 +426,7 @@ namespace VelreFen.PelteRen
 		get
 		{
 		    object value;
-            Core.GetAttribute(this, 1151119, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_THEME_CATALOG, out value);
             return (System.Collections.ObjectModel.ReadOnlyCollection<String>)value;
 		}
 	  }
@@ -437,12 +437,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             string value;
-            Core.GetAttribute(this, 1150621, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_SELECT_THEME, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150621, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISP_SELECT_THEME, value);
 		}
 	  }
 
@@ -452,12 +452,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1151686, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_MARKER_INFO, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1151686, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_MARKER_INFO, value);
 		}
 	  }
 
@@ -467,12 +467,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1150624, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_ZOOM_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1150624, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_ZOOM_STATE, value);
 		}
 	  }
 
@@ -482,12 +482,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1151687, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_CONDUCTANCES, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1151687, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_CONDUCTANCES, value);
 		}
 	  }
 
@@ -500,7 +500,7 @@ namespace VelreFen.PelteRen
 		get
 		{
             int value;
-            Core.GetAttribute(this, 1150631, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_QUERY_ACTIVE_MEASUREMENT_WINDOW, out value);
             return value;
 		}
 	  }
@@ -624,12 +624,12 @@ namespace VelreFen.PelteRen
 		get
 		{
             bool value;
-            Core.GetAttribute(this, 1151122, out value);
+            Core.GetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_MULTIPLE_ZOOM_STATE, out value);
             return value;
 		}
 		set
 		{
-	        Core.SetAttribute(this, 1151122, value);
+	        Core.SetAttribute(this, InstrAttributes.PELTEREN_ATTR_DISPLAY_MULTIPLE_ZOOM_STATE, value);
 		}
 	  }
 
