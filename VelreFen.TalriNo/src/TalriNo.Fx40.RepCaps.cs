@@ -1225,13 +1225,11 @@ namespace VelreFen.TalriNo
         }
         
         /// <summary>
-        /// Writes the given UTF-8 encoded bytes to the instrument.
+        /// Writes the given bytes to the instrument as they are.
         /// </summary>
         public void WriteBytes(byte[] buffer)
         {
-            // The bytes go through a UTF-8 decode before writing. Content that is not UTF-8 does
-            // not reach the instrument byte for byte.
-            Core.IO.Write(Encoding.UTF8.GetString(buffer));
+            Core.IO.WriteBinary(buffer);
         }
         
         /// <summary>

@@ -363,6 +363,8 @@ namespace VelreFen.Tests
             d.ReferenceOscillator.Source = ROSCSource.External;
             d.HardCopy.PrintScreen("shot.png");
             d.SystemFph.Network.DHCP = false;
+            d.SystemFph.WriteBytes(System.Text.Encoding.Latin1.GetBytes("DISP:STOR 'b\u00e9.png'"));
+            Sent(s, "DISP:STOR 'b\u00e9.png'");
             Sent(s, "SYST:TIME 12,30,15");
             Sent(s, "SYST:DATE 2024,5,6");
             Sent(s, "DISP:BRIG 80");

@@ -91,6 +91,12 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T08_WriteBytesSendsEachByteAsItIs()
+        {
+            Run(d => d.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("MMEM:CDIR 'b\u00e9'")), "MMEM:CDIR 'b\u00e9'");
+        }
+
+        [Fact]
         public void T09_ReferenceOscillator()
         {
             Run(d =>

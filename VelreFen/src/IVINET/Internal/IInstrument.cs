@@ -26,6 +26,10 @@ namespace IVINET.Internal
         List<ErrorQueryResult> QueryErrorsAll();
         ErrorQueryResult QueryErrorLast();
         void Write(string command);
+        /// <summary>
+        /// Sends the bytes as they are, ended by a line feed.
+        /// </summary>
+        void WriteBinary(byte[] data);
         void WriteWithWai(string command);
         /// <summary>
         /// A null timeoutMs falls back to the timeout set by SetOpcTimeout.

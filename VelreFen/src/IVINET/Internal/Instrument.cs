@@ -251,6 +251,16 @@ namespace IVINET.Internal
             _session.Write(command.EndsWithLF() ? command : command + "\n");
         }
 
+        public void WriteBinary(byte[] data)
+        {
+            if (_simulating)
+            {
+                return;
+            }
+
+            _session.WriteBinary(data.Length > 0 && data[data.Length - 1] == '\n' ? data : data.Concat(new[] { (byte)'\n' }).ToArray());
+        }
+
         public void WriteWithWai(string command)
         {
             Write(command.TrimEnd('\n') + ";*WAI");

@@ -454,7 +454,7 @@ namespace VelreFen.PelleRix
         /// <param name="buffer">This is the binary payload of the command. A binary payload may contain any 8 bit encoded byte sequence.</param>
         public void WriteBytes(Byte[] buffer)
         {
-            Core.IO.Write(System.Text.Encoding.UTF8.GetString(buffer));
+            Core.IO.WriteBinary(buffer);
         }
 
         /// <summary>
