@@ -1334,14 +1334,20 @@ namespace VelreFen.PelteRen
             ((PelteRenSpectrumAnalyzer)Parent.Parent).Measurement.IQ.DataFormat = dataOrder;
             if (!Core.Simulating())
             {
-                int opcTimeout = Core.OpcTimeout;
+                int visaTimeout = Core.NISession.TimeoutMilliseconds;
                 byte[] TempBuffer = new byte[512];
-                Core.OpcTimeout = (int)(maximumTime.SecondsTotal * 1000); // set new timout
-                Core.Write(":FORM REAL,32;:TRAC:IQ:DATA?\n");
-                // The longer timeout is restored right after the write, before the header is read,
-                // so the header and block reads run under the previous timeout.
-                Core.OpcTimeout = opcTimeout;  // set timeout to old value
-                TempBuffer = Core.ReadBinary(2);
+                Core.NISession.TimeoutMilliseconds = (int)(maximumTime.SecondsTotal * 1000); // set new timout
+                // The start of the header is awaited up to the maximum time; the previous VISA
+                // timeout is restored once it has come, so the rest is read under that one.
+                try
+                {
+                    Core.Write(":FORM REAL,32;:TRAC:IQ:DATA?\n");
+                    TempBuffer = Core.ReadBinary(2);
+                }
+                finally
+                {
+                    Core.NISession.TimeoutMilliseconds = visaTimeout;  // set timeout to old value
+                }
                 // The second byte of an IEEE 488.2 definite-length block header ("#" then one
                 // digit) gives how many ASCII digits of byte count follow; subtracting 0x30 turns
                 // that character into its numeric value. A header of "#41024" yields 4 digits,

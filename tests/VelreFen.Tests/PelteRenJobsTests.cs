@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using VelreFen.PelteRen;
 using Xunit;
@@ -140,6 +141,38 @@ namespace VelreFen.Tests
             Assert.Equal(32e6, Sa.Measurement.IQ.SampleRate);
             Sa.Measurement.IQ.Acquisition = true;
             Assert.Equal("ON", Sent("TRAC:IQ"));
+        }
+
+        [Fact]
+        public void P13_IQData_ReadLargeMemoryWaitsUpToTheMaximumTime()
+        {
+            // An instrument that takes 600 ms to send the IQ block (4 bytes), longer than the 200 ms VISA timeout.
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Task.Run(() =>
+            {
+                using TcpClient client = listener.AcceptTcpClient();
+                var reader = new StreamReader(client.GetStream());
+                var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\n" };
+                for (string line; (line = reader.ReadLine()) != null;)
+                {
+                    if (line.Contains("TRAC:IQ:DATA?"))
+                    {
+                        Thread.Sleep(600);
+                        writer.WriteLine("#14abcd");
+                    }
+                    else if (line.Contains('?'))
+                        writer.WriteLine(line.Trim() == "*IDN?" ? StandIn.PelteRenIdn : "0");
+                }
+            });
+            var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
+            driver.UtilityFunctions.VisaTimeout = 200;
+            var iq = driver.SpectrumAnalyzer["Win0"].Trace["TR1"].IQ;
+            Assert.Equal(4, iq.ReadLargeMemory(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), TraceFormat.IQBlock));
+            Assert.Equal("abcd", System.Text.Encoding.ASCII.GetString(iq.ReadLargeMemoryBlock(4)));
+            Assert.Equal(200, driver.UtilityFunctions.VisaTimeout);
+            driver.Close();
+            listener.Stop();
         }
 
         [Fact]
