@@ -1291,12 +1291,22 @@ namespace VelreFen.PelteRen
         /// <param name="imaginaryParts">Returns the imaginary parts of the IQ values</param>
         public void Read(PrecisionTimeSpan maximumTime, out double[] realParts, out double[] imaginaryParts)
         {
-            // maximumTime is not applied here; the measurement timing follows the session's
-            // current settings.
+            // The reply is awaited and read up to maximumTime, on the VISA timeout, which is
+            // then restored.
             if (!Core.Simulating())
             {
-                Core.Write(string.Format(CultureInfo.InvariantCulture, ":TRAC:IQ:DATA:FORM IQBL;:FORM REAL,32;:TRAC:IQ:DATA?\n"));
-                byte[] byteData = Core.ReadBinaryDataBlock(1000000);
+                int visaTimeout = Core.NISession.TimeoutMilliseconds;
+                Core.NISession.TimeoutMilliseconds = (int)(maximumTime.SecondsTotal * 1000);
+                byte[] byteData;
+                try
+                {
+                    Core.Write(string.Format(CultureInfo.InvariantCulture, ":TRAC:IQ:DATA:FORM IQBL;:FORM REAL,32;:TRAC:IQ:DATA?\n"));
+                    byteData = Core.ReadBinaryDataBlock(1000000);
+                }
+                finally
+                {
+                    Core.NISession.TimeoutMilliseconds = visaTimeout;
+                }
                 Core.Write(":FORM ASC\n");
                 Core.CheckStatus();
                 var floatData = new float[byteData.Length / 4];

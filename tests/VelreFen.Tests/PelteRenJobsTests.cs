@@ -144,9 +144,9 @@ namespace VelreFen.Tests
         }
 
         [Fact]
-        public void P13_IQData_ReadLargeMemoryWaitsUpToTheMaximumTime()
+        public void P13_IQData_ReadsWaitUpToTheMaximumTime()
         {
-            // An instrument that takes 600 ms to send the IQ block (4 bytes), longer than the 200 ms VISA timeout.
+            // An instrument that takes 600 ms to send each IQ block (4 bytes), longer than the 200 ms VISA timeout.
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             Task.Run(() =>
@@ -168,6 +168,8 @@ namespace VelreFen.Tests
             var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
             driver.UtilityFunctions.VisaTimeout = 200;
             var iq = driver.SpectrumAnalyzer["Win0"].Trace["TR1"].IQ;
+            iq.Read(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), out double[] realParts, out _);
+            Assert.Empty(realParts);
             Assert.Equal(4, iq.ReadLargeMemory(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), TraceFormat.IQBlock));
             Assert.Equal("abcd", System.Text.Encoding.ASCII.GetString(iq.ReadLargeMemoryBlock(4)));
             Assert.Equal(200, driver.UtilityFunctions.VisaTimeout);
