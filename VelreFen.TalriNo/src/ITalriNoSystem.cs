@@ -27,9 +27,9 @@ namespace VelreFen.TalriNo
 		string AppVersions { get; }
 		
 		/// <summary>
-		/// Integer getter with a method-like name; it reads, it does not set.
+		/// String getter with a method-like name; it reads, it does not set.
 		/// </summary>
-		int GetSystemIDStringFactory { get; }
+		string GetSystemIDStringFactory { get; }
 		
 		bool ApplicationSetupRecovery { get; set; }
 		

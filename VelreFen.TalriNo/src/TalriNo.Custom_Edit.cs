@@ -16,7 +16,7 @@ namespace VelreFen.TalriNo
             switch (id - 300)
             {
                 case 0: return new Attr(TalriNoAttributes.QuerySystemIDStringFactory, "System ID String Factory", AttrDataType.None) { Command = "SYST:IDEN:FACT" };
-                case 1: return new Attr(TalriNoAttributes.GetQuerySystemIDStringFactory, "Get System ID String Factory", AttrDataType.Int32, AttrAccess.ReadOnly, 0) { Command = "SYST:IDEN:FACT?" };
+                case 1: return new Attr(TalriNoAttributes.GetQuerySystemIDStringFactory, "Get System ID String Factory", AttrDataType.String, AttrAccess.ReadOnly, "") { Command = "SYST:IDEN:FACT?" };
                 case 2: return new Attr(TalriNoAttributes.QuerykeepApplicationSetupRecoveryStatus, "Application Setup Recovery", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SYST:APPL:SREC:STAT", InstrModels = "FSV|FSVR|FSVA|FPL" };
                 case 3: return new Attr(TalriNoAttributes.QueryRemoteLoggingState, "Remote Logging State", AttrDataType.Boolean, AttrAccess.ReadWrite, false) { Command = "SYST:CLOG" };
                 // The instrument status is not checked after the shutdown command is sent. A

@@ -722,11 +722,11 @@ namespace VelreFen.TalriNo
         /// <summary>
         /// Queries the IDN string of the instrument, based on the factory firmware version, ignoring identification change from <see cref="IDString"/> method.
         /// </summary>
-        public int GetSystemIDStringFactory
+        public string GetSystemIDStringFactory
         {
             get
             {
-                return Core.GetAttributeInt(this, 301);
+                return Core.GetAttributeString(this, 301);
             }
         }
         

@@ -333,6 +333,16 @@ namespace VelreFen.Tests
         }
 
         [Fact]
+        public void T08_FactoryIdentificationIsReadAsText()
+        {
+            Run(d =>
+            {
+                d.UtilityFunctions.WriteToInstrument("SYST:IDEN:FACT " + StandIn.TalriNoIdn);
+                Assert.Equal(StandIn.TalriNoIdn, d.System.GetSystemIDStringFactory);
+            }, "SYST:IDEN:FACT?");
+        }
+
+        [Fact]
         public void T08_RemoteErrorsOfAnEmptyQueueAreNone()
         {
             Run(d => Assert.Empty(d.System.QueryRemoteErrors()), "SYST:ERR:LIST? REM");
