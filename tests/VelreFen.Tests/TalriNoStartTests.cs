@@ -2,6 +2,7 @@
 using System;
 using System.IO;
 using Ivi.Driver;
+using VelreFen.TalriNo;
 using TalriNoDriver = VelreFen.TalriNo.TalriNo;
 using Xunit;
 
@@ -89,6 +90,24 @@ namespace VelreFen.Tests
                 Assert.False(driver.UtilityFunctions.HasOptionInstalled("K99"));
                 driver.UtilityFunctions.Reset();
                 Assert.True(standIn.Received("*RST"));
+                driver.Close();
+            }
+        }
+
+        [Fact]
+        public void T03_UtilityFunctions_OpcQueryMechanismFollowsItsFlags()
+        {
+            // Only the mechanisms that wait on the ESB bit read and clear the event status after a synchronized query.
+            using (var standIn = new StandIn(StandIn.TalriNoIdn, "K10"))
+            {
+                var driver = new TalriNoDriver(standIn.Resource, true, false);
+                foreach (var (useEsb, clearsEsr) in new[] { (false, false), (true, true) })
+                {
+                    driver.UtilityFunctions.SetOpcSyncQueryMechanism(useEsb, false, useEsb);
+                    int mark = standIn.Mark;
+                    _ = driver.GSM.Analysis.BurstSlot[RepCapGSMSlot.Slot1].ReadSlotCurrentCrest;
+                    Assert.Equal(clearsEsr, standIn.Since(mark).Contains("*ESR?"));
+                }
                 driver.Close();
             }
         }

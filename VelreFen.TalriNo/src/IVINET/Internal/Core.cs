@@ -887,20 +887,18 @@ namespace IVINET.Internal
         }
 
         /// <summary>
-        /// useEsb picks an ESB-based mechanism, with useMav switching to the MAV and error-queue
-        /// check. Without useEsb, clsBefore selects the CLS variant that checks only MAV and the
-        /// error queue. useMav is ignored when useEsb is false, and clsBefore is ignored when
-        /// useEsb is true.
+        /// useEsb picks an ESB-based mechanism, else the one that checks only MAV and the error
+        /// queue; clsBefore selects the CLS variant of either. useMav is ignored.
         /// </summary>
         public void SetOpcSyncQueryMechanism(bool useEsb, bool clsBefore, bool useMav)
         {
             if (useEsb)
             {
-                Instrument.OpcSyncQueryMech = useMav ? OpcSyncQueryMechanism.OnlyCheckMavErrQueue : OpcSyncQueryMechanism.OnlyUseEsb;
+                Instrument.OpcSyncQueryMech = clsBefore ? OpcSyncQueryMechanism.ClsBeforeUseEsb : OpcSyncQueryMechanism.OnlyUseEsb;
             }
             else
             {
-                Instrument.OpcSyncQueryMech = clsBefore ? OpcSyncQueryMechanism.ClsOnlyCheckMavErrQueue : OpcSyncQueryMechanism.ClsBeforeUseEsb;
+                Instrument.OpcSyncQueryMech = clsBefore ? OpcSyncQueryMechanism.ClsOnlyCheckMavErrQueue : OpcSyncQueryMechanism.OnlyCheckMavErrQueue;
             }
         }
 
