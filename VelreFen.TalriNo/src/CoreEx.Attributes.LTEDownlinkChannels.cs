@@ -98,10 +98,9 @@ namespace VelreFen.TalriNo
                 // The names on this line are the values that index selects among.
                 case 26U: // CONF:DL:PDCC:FORM  1Cq0|1Cq1|1Aq0|1Aq1,1CsQ|1CsP,2Aq0|2Aq1|3Aq0|3Aq1
                     return new Attr(3626, "LTE Downlink PDCCH Format FSV", AttrDataType.Int32, AttrAccess.ReadWrite, (0)) { Command = "CONF:DL:PDCC:FORM", RangeTableRanged = talrino_rngLTEDownlinkPDCCHFormat, InstrOptions = "(K100|K102|K104)" };
-                // The PDCCH count reuses the PHICH groups range table, so it is bounded by
-                // whatever that table allows.
+                // The PDCCH count (0 to 80) has its own range table, apart from the PHICH groups (0 to 48).
                 case 27U: // CONF:DL:PDCC:NOPD  Range 0 to 80
-                    return new Attr(3627, "LTE Downlink PDCCH Number of PDCCHs FSV", AttrDataType.Int32, AttrAccess.ReadWrite, (0)) { Command = "CONF:DL:PDCC:NOPD", RangeTableRanged = talrino_rngLTEDownlinkPHICHGroups, InstrOptions = "(K100|K102|K104)" };
+                    return new Attr(3627, "LTE Downlink PDCCH Number of PDCCHs FSV", AttrDataType.Int32, AttrAccess.ReadWrite, (0)) { Command = "CONF:DL:PDCC:NOPD", RangeTableRanged = talrino_rngLTEDownlinkPDCCHCount, InstrOptions = "(K100|K102|K104)" };
                 case 28U: // CONF:DL:PDCC:POW  RangeTable
                     return new Attr(3628, "LTE Downlink PDCCH Relative Power FSV", AttrDataType.Real64, AttrAccess.ReadWrite, (0.0)) { Command = "CONF:DL:PDCC:POW", RangeTableRanged = talrino_rngLTEDownlinkAllocationPower, InstrOptions = "(K100|K102|K104)" };
                 // This Int32 has no range table, so the driver passes any value through to the
@@ -111,7 +110,7 @@ namespace VelreFen.TalriNo
                 case 30U: // CONF:DL:CC%:PDCC:FORM  1Cq0|1Cq1|1Aq0|1Aq1,1CsQ|1CsP,2Aq0|2Aq1|3Aq0|3Aq1,   TSMx: channel
                     return new Attr(3630, "LTE Downlink PDCCH Format", AttrDataType.Int32, AttrAccess.ReadWrite, (0)) { Command = "CONF:DL:CC{cc}:PDCC:FORM", RangeTableRanged = talrino_rngLTEDownlinkPDCCHFormat, InstrModels = "FSW|FPS", InstrOptions = "(K100|K102|K104)" };
                 case 31U: // CONF:DL:CC%:PDCC:NOPD  Range 0 to 80,   TSMx: channel
-                    return new Attr(3631, "LTE Downlink PDCCH Number of PDCCHs", AttrDataType.Int32, AttrAccess.ReadWrite, (0)) { Command = "CONF:DL:CC{cc}:PDCC:NOPD", RangeTableRanged = talrino_rngLTEDownlinkPHICHGroups, InstrModels = "FSW|FPS", InstrOptions = "(K100|K102|K104)" };
+                    return new Attr(3631, "LTE Downlink PDCCH Number of PDCCHs", AttrDataType.Int32, AttrAccess.ReadWrite, (0)) { Command = "CONF:DL:CC{cc}:PDCC:NOPD", RangeTableRanged = talrino_rngLTEDownlinkPDCCHCount, InstrModels = "FSW|FPS", InstrOptions = "(K100|K102|K104)" };
                 case 32U: // CONF:DL:CC%:PDCC:POW  RangeTable,   TSMx: channel
                     return new Attr(3632, "LTE Downlink PDCCH Relative Power", AttrDataType.Real64, AttrAccess.ReadWrite, (0.0)) { Command = "CONF:DL:CC{cc}:PDCC:POW", RangeTableRanged = talrino_rngLTEDownlinkAllocationPower, InstrModels = "FSW|FPS", InstrOptions = "(K100|K102|K104)" };
                 case 33U: // CONF:DL:CC%:PDSC:PB  Range 0 to 3,   TSMx: channel

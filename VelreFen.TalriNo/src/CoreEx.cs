@@ -499,6 +499,7 @@ namespace VelreFen.TalriNo
 		internal IVINET.Internal.RangeTableRanged talrino_rngLTEDownlinkAllocationRBOffset;
 		internal IVINET.Internal.RangeTableRanged talrino_rngLTEDownlinkAllocationPower;
 		internal IVINET.Internal.RangeTableRanged talrino_rngLTEDownlinkPHICHGroups;
+		internal IVINET.Internal.RangeTableRanged talrino_rngLTEDownlinkPDCCHCount;
 		internal IVINET.Internal.RangeTableDiscrete<LTEDownlinkPHICHDuration> talrino_rngLTEDownlinkPHICHDuration;
 		internal IVINET.Internal.RangeTableRanged talrino_rngLTEDownlinkPDCCHFormat;
 		internal IVINET.Internal.RangeTableRanged talrino_rngLTEDownlinkSubframeSelection;
