@@ -887,8 +887,9 @@ namespace IVINET.Internal
         }
 
         /// <summary>
-        /// useEsb picks an ESB-based mechanism, else the one that checks only MAV and the error
-        /// queue; clsBefore selects the CLS variant of either. useMav is ignored.
+        /// useEsb picks an ESB-based mechanism, with clsBefore selecting its CLS variant. Without
+        /// useEsb, useMav selects the mechanism that checks MAV before *OPC?, else the one that
+        /// bypasses that check; clsBefore is ignored then, and useMav when useEsb is true.
         /// </summary>
         public void SetOpcSyncQueryMechanism(bool useEsb, bool clsBefore, bool useMav)
         {
@@ -898,7 +899,7 @@ namespace IVINET.Internal
             }
             else
             {
-                Instrument.OpcSyncQueryMech = clsBefore ? OpcSyncQueryMechanism.ClsOnlyCheckMavErrQueue : OpcSyncQueryMechanism.OnlyCheckMavErrQueue;
+                Instrument.OpcSyncQueryMech = useMav ? OpcSyncQueryMechanism.ClsOnlyCheckMavErrQueue : OpcSyncQueryMechanism.OnlyCheckMavErrQueue;
             }
         }
 
