@@ -530,7 +530,7 @@ namespace VelreFen.TalriNo
                     // are valid; any other value throws IndexOutOfRangeException before anything
                     // is written.
                     string[] valueToCommandMap = {"THR", "OPEN"};
-                    Core.IO.Write("SYST:COMM:TCP:RDEV:GEN:ADDR " + valueToCommandMap[(int)measurementType] + "\n");
+                    Core.IO.Write("CAL:TGEN " + valueToCommandMap[(int)measurementType] + "\n");
                     Core.CheckStatus();
                 }
         }

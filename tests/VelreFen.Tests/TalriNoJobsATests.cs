@@ -370,5 +370,11 @@ namespace VelreFen.Tests
                 Assert.Equal(new double[] { 0, 1, 2, 3, 4 }, d.SpectrogramAndRealtimeSpectrumAnalyzer.Measurement.ReadTrace(RealtimeTraceType.MaxHold));
             }, ":TRAC? HMAX");
         }
+
+        [Fact]
+        public void T23_ExternalGeneratorControl_ReferenceMeasurementAcquiresTheStandard()
+        {
+            Run(d => d.ExternalGeneratorControl.SourceCalibration.InitiateReferenceMeasurement(CorrectionAcquire.Open), "CAL:TGEN OPEN");
+        }
     }
 }
