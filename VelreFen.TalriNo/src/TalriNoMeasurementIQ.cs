@@ -847,18 +847,17 @@ namespace VelreFen.TalriNo
 				// The reply is split on commas and read as two fields; a reply with fewer than two
 				// fields throws an index error before the status check.
 				string[] responseParts = Core.IO.QueryString("MMEM:STOR:IQ:FORM?\n").Trim().Split(',');
-				value.Format = Core.Ex.talrino_rngFormat.GetEnumValue(responseParts[0]);
-				// The reply is read back through different range tables than the ones used when
-				// writing in ConfigureDataFormat, so the returned types differ from the written
-				// ones.
-				value.DataFormat = Core.Ex.talrino_rngTraceFormat.GetEnumValue(responseParts[1]);
+				value.Format = Core.Ex.TalriNo_rngIQFormat.GetEnumValue(responseParts[0]);
+				// The reply is read back through the same range tables that ConfigureDataFormat
+				// writes with.
+				value.DataFormat = Core.Ex.TalriNo_rngIQDataFormat.GetEnumValue(responseParts[1]);
 				Core.CheckStatus();
 			}
 			else
 			{
 				// Fixed defaults in simulation so callers still get a filled struct.
-				value.DataFormat = IQDataFormat.Compatible;
-				value.Format = Format.Float;
+				value.DataFormat = IQFileDataFormat.Complex;
+				value.Format = IQFormat.Float32;
 			}
 			return value;
 		}

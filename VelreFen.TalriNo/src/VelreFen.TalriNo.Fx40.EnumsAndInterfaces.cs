@@ -230,13 +230,13 @@ namespace VelreFen.TalriNo
     IQPair = 2
     }
     /// <summary>
-    /// The struct pairs a Format with an IQDataFormat. Because it is a value type, copying it
+    /// The struct pairs an IQFormat with an IQFileDataFormat. Because it is a value type, copying it
     /// copies both fields, and a default instance holds the zero member of each enum.
     /// </summary>
     public struct IQDataFormatStruct
     {
-    public Format Format;
-    public IQDataFormat DataFormat;
+    public IQFormat Format;
+    public IQFileDataFormat DataFormat;
     }
     public enum IQFFTAlgorithm
     {

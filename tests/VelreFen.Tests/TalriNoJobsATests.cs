@@ -376,5 +376,17 @@ namespace VelreFen.Tests
         {
             Run(d => d.ExternalGeneratorControl.SourceCalibration.InitiateReferenceMeasurement(CorrectionAcquire.Open), "CAL:TGEN OPEN");
         }
+
+        [Fact]
+        public void T21_Measurement_IQFileFormatReadsBackAsConfigured()
+        {
+            Run(d =>
+            {
+                d.Measurement.IQ.ConfigureDataFormat(IQFormat.I32, IQFileDataFormat.Real);
+                IQDataFormatStruct format = d.Measurement.IQ.QueryIQDataFormat();
+                Assert.Equal(IQFormat.I32, format.Format);
+                Assert.Equal(IQFileDataFormat.Real, format.DataFormat);
+            }, "MMEM:STOR:IQ:FORM I32,REAL", "MMEM:STOR:IQ:FORM?");
+        }
     }
 }
