@@ -42,9 +42,9 @@ namespace VelreFen.TalriNo
 		/// <para/></summary>
 		string FirstPrinter { get; }
 
-		/// <summary>Defines, if a page break is carried out for each window, measurement or finally printed at the end a printing.
-		/// <para>Range: WIND/MEAS/JOB
-		/// <para>Default: WIND</para></para></summary>
+		/// <summary>Switches the page count on the printout on or off (HCOP:PAGE:COUN:STAT).
+		/// <para>Range: OFF/ON
+		/// <para>Default: ON</para></para></summary>
 		bool PagePrintingState { get; set; }
 		/// <summary>
 		/// Destination settings are indexed per destination. Print, PrintNext, margins, orientation
