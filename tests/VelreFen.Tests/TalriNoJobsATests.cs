@@ -386,5 +386,23 @@ namespace VelreFen.Tests
                 Assert.Equal(new double[] { 0, 1, 2, 3, 4 }, d.SpectrogramAndRealtimeSpectrumAnalyzer.Measurement.ReadTrace(RealtimeTraceType.MaxHold));
             }, ":TRAC? HMAX");
         }
+
+        [Fact]
+        public void T23_ExternalGeneratorControl_ReferenceMeasurementAcquiresTheStandard()
+        {
+            Run(d => d.ExternalGeneratorControl.SourceCalibration.InitiateReferenceMeasurement(CorrectionAcquire.Open), "CAL:TGEN OPEN");
+        }
+
+        [Fact]
+        public void T21_Measurement_IQFileFormatReadsBackAsConfigured()
+        {
+            Run(d =>
+            {
+                d.Measurement.IQ.ConfigureDataFormat(IQFormat.I32, IQFileDataFormat.Real);
+                IQDataFormatStruct format = d.Measurement.IQ.QueryIQDataFormat();
+                Assert.Equal(IQFormat.I32, format.Format);
+                Assert.Equal(IQFileDataFormat.Real, format.DataFormat);
+            }, "MMEM:STOR:IQ:FORM I32,REAL", "MMEM:STOR:IQ:FORM?");
+        }
     }
 }
