@@ -357,13 +357,13 @@ namespace VelreFen.Tests
         [Fact]
         public void F20_System() => Run((d, s) =>
         {
+            d.SystemFph.WriteBytes(System.Text.Encoding.Latin1.GetBytes("DISP:STOR 'b\u00e9.png'"));
             d.SystemFph.SetSystemTime(12, 30, 15);
             d.SystemFph.SetSystemDate(2024, 5, 6);
             d.Display.Brightness = 80;
             d.ReferenceOscillator.Source = ROSCSource.External;
             d.HardCopy.PrintScreen("shot.png");
             d.SystemFph.Network.DHCP = false;
-            d.SystemFph.WriteBytes(System.Text.Encoding.Latin1.GetBytes("DISP:STOR 'b\u00e9.png'"));
             Sent(s, "DISP:STOR 'b\u00e9.png'");
             Sent(s, "SYST:TIME 12,30,15");
             Sent(s, "SYST:DATE 2024,5,6");

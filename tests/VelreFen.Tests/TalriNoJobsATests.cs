@@ -93,7 +93,11 @@ namespace VelreFen.Tests
         [Fact]
         public void T08_WriteBytesSendsEachByteAsItIs()
         {
-            Run(d => d.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("MMEM:CDIR 'b\u00e9'")), "MMEM:CDIR 'b\u00e9'");
+            Run(d =>
+            {
+                d.System.WriteBytes(System.Text.Encoding.Latin1.GetBytes("MMEM:CDIR 'b\u00e9'"));
+                _ = d.System.LockLocalKey; // a query: its reply comes after the write has arrived
+            }, "MMEM:CDIR 'b\u00e9'");
         }
 
         [Fact]
