@@ -1,8 +1,12 @@
 // Test helper: the instrument stand-in started in-process on a free loopback port, the resource string that
-// reaches it, and the commands it received.
+// reaches it, and the commands it received; and a bare peer for replies the stand-in cannot give.
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using InstrumentStandIn;
 
 namespace VelreFen.Tests
@@ -48,5 +52,33 @@ namespace VelreFen.Tests
         }
 
         public void Dispose() => _server.Dispose();
+    }
+
+    /// <summary>A bare instrument on a free loopback port, for replies the stand-in cannot give: it answers each line it
+    /// receives with <c>reply(line)</c>, or not at all where that is null.</summary>
+    public sealed class Peer : IDisposable
+    {
+        private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+
+        public Peer(Func<string, string> reply)
+        {
+            _listener.Start();
+            Task.Run(() =>
+            {
+                using TcpClient client = _listener.AcceptTcpClient();
+                var reader = new StreamReader(client.GetStream(), Encoding.Latin1);
+                var writer = new StreamWriter(client.GetStream(), Encoding.Latin1) { AutoFlush = true, NewLine = "\n" };
+                for (string line; (line = reader.ReadLine()) != null;)
+                {
+                    string answer = reply(line);
+                    if (answer != null)
+                        writer.WriteLine(answer);
+                }
+            });
+        }
+
+        public string Resource => "TCPIP::127.0.0.1::" + ((IPEndPoint)_listener.LocalEndpoint).Port + "::SOCKET";
+
+        public void Dispose() => _listener.Stop();
     }
 }

@@ -4,11 +4,8 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading;
-using System.Threading.Tasks;
 using VelreFen.PelteRen;
 using Xunit;
 
@@ -92,26 +89,18 @@ namespace VelreFen.Tests
         public void OpcWait_ThrowsTimeoutWhenTheInstrumentNeverCompletes()
         {
             // An instrument that answers every query with 0, *ESR? included, so no operation ever completes.
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Task.Run(() =>
+            using (var peer = new Peer(line =>
             {
-                using TcpClient client = listener.AcceptTcpClient();
-                var reader = new StreamReader(client.GetStream());
-                var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\n" };
-                for (string line; (line = reader.ReadLine()) != null;)
-                {
-                    string[] replies = line.Split(';').Where(c => c.Contains('?')).Select(c => c.Trim() == "*IDN?" ? StandIn.PelteRenIdn : "0").ToArray();
-                    if (replies.Length > 0)
-                        writer.WriteLine(string.Join(";", replies));
-                }
-            });
-            var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
-            driver.UtilityFunctions.OPCTimeout = 50;
-            var error = Assert.Throws<Ivi.Driver.MaxTimeExceededException>(() => driver.SpectrumAnalyzer["Win0"].Measurement.Initiate());
-            Assert.Equal("Timeout of operation completed has been exceeded", error.Message);
-            driver.Close();
-            listener.Stop();
+                string[] replies = line.Split(';').Where(c => c.Contains('?')).Select(c => c.Trim() == "*IDN?" ? StandIn.PelteRenIdn : "0").ToArray();
+                return replies.Length > 0 ? string.Join(";", replies) : null;
+            }))
+            {
+                var driver = new PelteRen.PelteRen(peer.Resource, false, false, "");
+                driver.UtilityFunctions.OPCTimeout = 50;
+                var error = Assert.Throws<Ivi.Driver.MaxTimeExceededException>(() => driver.SpectrumAnalyzer["Win0"].Measurement.Initiate());
+                Assert.Equal("Timeout of operation completed has been exceeded", error.Message);
+                driver.Close();
+            }
         }
 
         [Fact]
@@ -147,34 +136,26 @@ namespace VelreFen.Tests
         public void P13_IQData_ReadsWaitUpToTheMaximumTime()
         {
             // An instrument that takes 600 ms to send each IQ block (4 bytes), longer than the 200 ms VISA timeout.
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Task.Run(() =>
+            using (var peer = new Peer(line =>
             {
-                using TcpClient client = listener.AcceptTcpClient();
-                var reader = new StreamReader(client.GetStream());
-                var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\n" };
-                for (string line; (line = reader.ReadLine()) != null;)
+                if (line.Contains("TRAC:IQ:DATA?"))
                 {
-                    if (line.Contains("TRAC:IQ:DATA?"))
-                    {
-                        Thread.Sleep(600);
-                        writer.WriteLine("#14abcd");
-                    }
-                    else if (line.Contains('?'))
-                        writer.WriteLine(line.Trim() == "*IDN?" ? StandIn.PelteRenIdn : "0");
+                    Thread.Sleep(600);
+                    return "#14abcd";
                 }
-            });
-            var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
-            driver.UtilityFunctions.VisaTimeout = 200;
-            var iq = driver.SpectrumAnalyzer["Win0"].Trace["TR1"].IQ;
-            iq.Read(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), out double[] realParts, out _);
-            Assert.Empty(realParts);
-            Assert.Equal(4, iq.ReadLargeMemory(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), TraceFormat.IQBlock));
-            Assert.Equal("abcd", System.Text.Encoding.ASCII.GetString(iq.ReadLargeMemoryBlock(4)));
-            Assert.Equal(200, driver.UtilityFunctions.VisaTimeout);
-            driver.Close();
-            listener.Stop();
+                return line.Contains('?') ? (line.Trim() == "*IDN?" ? StandIn.PelteRenIdn : "0") : null;
+            }))
+            {
+                var driver = new PelteRen.PelteRen(peer.Resource, false, false, "");
+                driver.UtilityFunctions.VisaTimeout = 200;
+                var iq = driver.SpectrumAnalyzer["Win0"].Trace["TR1"].IQ;
+                iq.Read(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), out double[] realParts, out _);
+                Assert.Empty(realParts);
+                Assert.Equal(4, iq.ReadLargeMemory(Ivi.Driver.PrecisionTimeSpan.FromSeconds(5), TraceFormat.IQBlock));
+                Assert.Equal("abcd", System.Text.Encoding.ASCII.GetString(iq.ReadLargeMemoryBlock(4)));
+                Assert.Equal(200, driver.UtilityFunctions.VisaTimeout);
+                driver.Close();
+            }
         }
 
         [Fact]

@@ -4,10 +4,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading.Tasks;
 using VelreFen.PelteRen;
 using Xunit;
 
@@ -100,30 +97,22 @@ namespace VelreFen.Tests
             BitConverter.GetBytes(1).CopyTo(scan, 8);
             BitConverter.GetBytes(-20.5f).CopyTo(scan, 24);
             scan[38] = 7;
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Task.Run(() =>
+            using (var peer = new Peer(line =>
             {
-                using TcpClient client = listener.AcceptTcpClient();
-                var reader = new StreamReader(client.GetStream(), Encoding.Latin1);
-                var writer = new StreamWriter(client.GetStream(), Encoding.Latin1) { AutoFlush = true, NewLine = "\n" };
-                for (string line; (line = reader.ReadLine()) != null;)
-                {
-                    string query = line.Split(';').LastOrDefault(c => c.Contains('?'));
-                    if (query != null)
-                        writer.WriteLine(query == "*IDN?" ? StandIn.PelteRenIdn : query == ":TRAC? SCAN" ? "#239" + Encoding.Latin1.GetString(scan)
-                            : query == ":TRAC? STAT" ? "#17\0\0\0\0\u0005\u0006\u0007" : "0");
-                }
-            });
-            var driver = new PelteRen.PelteRen("TCPIP::127.0.0.1::" + ((IPEndPoint)listener.LocalEndpoint).Port + "::SOCKET", false, false, "");
-            var lowLevel = driver.TestReceiverMeasurement["Win0"].Measurement.LowLevel;
-            lowLevel.FetchReceiverScanMeasurement(out _, out _, out byte[] status, out double[] trace1, out _, out _);
-            Assert.Equal(new[] { -20.5, 0, 0 }, trace1);
-            Assert.Equal(new byte[] { 0, 0, 7 }, status);
-            lowLevel.FetchReceiverScanMeasurementStatus(out status);
-            Assert.Equal(new byte[] { 5, 6, 7 }, status);
-            driver.Close();
-            listener.Stop();
+                string query = line.Split(';').LastOrDefault(c => c.Contains('?'));
+                return query == null ? null : query == "*IDN?" ? StandIn.PelteRenIdn : query == ":TRAC? SCAN" ? "#239" + Encoding.Latin1.GetString(scan)
+                    : query == ":TRAC? STAT" ? "#17\0\0\0\0\u0005\u0006\u0007" : "0";
+            }))
+            {
+                var driver = new PelteRen.PelteRen(peer.Resource, false, false, "");
+                var lowLevel = driver.TestReceiverMeasurement["Win0"].Measurement.LowLevel;
+                lowLevel.FetchReceiverScanMeasurement(out _, out _, out byte[] status, out double[] trace1, out _, out _);
+                Assert.Equal(new[] { -20.5, 0, 0 }, trace1);
+                Assert.Equal(new byte[] { 0, 0, 7 }, status);
+                lowLevel.FetchReceiverScanMeasurementStatus(out status);
+                Assert.Equal(new byte[] { 5, 6, 7 }, status);
+                driver.Close();
+            }
         }
 
         [Fact]
